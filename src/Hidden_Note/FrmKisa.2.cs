@@ -1,0 +1,17 @@
+using System.IO.Ports;
+using System.ServiceModel;
+using System.Net.Sockets;
+using System.Windows.Forms;
+
+
+namespace Hidden_Note
+{
+    public partial class FrmKisa : System.Windows.Forms.Form
+    {
+   
+
+   
+
+    }
+
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using AxLGUBASEOPENAPILib;
+using System.Net.Sockets;
+using System.Management;
+
+namespace Hidden_Note
+{
+    public partial class FrmKisa : Form
+    {
+        static FrmKisa()
+        {
+        }
+    }
+}
