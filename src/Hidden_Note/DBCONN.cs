@@ -1,13 +1,40 @@
-using Hidden_Note.Procedure;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Configuration;
 
 namespace Hidden_Note
 {
     partial class DBCONN
     {
+        public SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["HIDDEN_NOTE"].ConnectionString);
+
+        public void Open()
+        {
+            if (conn.State != ConnectionState.Open) conn.Open();
+        }
+
+        public void Close()
+        {
+            conn.Close();
+        }
+
+        /// <summary>
+        /// SELECT 마다 테이블 하나 (Tables[0..n])
+        /// </summary>
+        public DataSet GetDataSet(string sql)
+        {
+            DataSet ds = new DataSet();
+            new SqlDataAdapter(sql, conn).Fill(ds);
+            return ds;
+        }
+
+        public void ExecuteSQL(string sql)
+        {
+            new SqlCommand(sql, conn).ExecuteNonQuery();
+        }
+
         /// <summary>
         /// 고객등록
         /// </summary>

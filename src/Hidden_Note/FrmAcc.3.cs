@@ -343,10 +343,6 @@ namespace Hidden_Note
             conn.Close();
         }
 
-        private static string EscapeSqlLiteral(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
         // 엑셀버튼
         private void button8_Click(object sender, EventArgs e)
         {

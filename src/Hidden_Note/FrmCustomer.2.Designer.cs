@@ -4,7 +4,6 @@ namespace Hidden_Note
     using System.Windows.Forms;
 
     using System.Net.Sockets;
-    using AsyncSocket;
     using System.Management;
     using System.Net.Mail;
     using System.Security.Permissions;

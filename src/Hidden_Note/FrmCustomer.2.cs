@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Security.Permissions;
-using AxLGUBASEOPENAPILib;
 using System.Media;
 
 namespace Hidden_Note

@@ -9,7 +9,6 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 
 namespace Hidden_Note {
-    [ComVisible(true)]
 
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : Form {

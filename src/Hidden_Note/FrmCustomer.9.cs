@@ -8,7 +8,6 @@ using System.Security.Permissions;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using Microsoft.Win32;
-using Util;
 
 
 namespace Hidden_Note

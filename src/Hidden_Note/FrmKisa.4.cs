@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AxLGUBASEOPENAPILib;
 using System.Net.Sockets;
 using System.Management;
 

@@ -11,8 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using VALROLIA;
-using VALROLIA.Logic.Common;
 
 
 namespace Hidden_Note

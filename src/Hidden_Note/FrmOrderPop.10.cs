@@ -15,13 +15,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
-using Hidden_Note.Net;
-using Hidden_Note.Service;
 
-using Hidden_Chat;
-using Hidden_Note.NetMap;
-using Hidden_Note.Properties;
-using Hidden_Note.Resources;
 
 
 

@@ -1,4 +1,3 @@
-using Common;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization.Formatters.Binary;

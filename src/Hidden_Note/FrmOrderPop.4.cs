@@ -13,7 +13,6 @@ using System.Drawing;
 
 namespace Hidden_Note
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmOrderPop : System.Windows.Forms.Form
     {

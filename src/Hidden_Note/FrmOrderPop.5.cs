@@ -7,7 +7,6 @@ using System.Security.Permissions;
 
 namespace Hidden_Note
 {
-	[ComVisible(true)]
 	[PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
 	public partial class FrmOrderPop : Form
 	{

@@ -10,11 +10,6 @@ namespace Hidden_Note
 {
     public partial class FrmOrderPop : System.Windows.Forms.Form
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
-
         private void datafare(string gbn)
         {
             if (count < 1) return;

@@ -7,17 +7,14 @@ using System.Security.Permissions;
 using System.Data.SqlClient;
 using System.Security.Principal;
 using Microsoft.Win32;
-using LGU.SLS;
 using System.IO.Ports;
 using System.Management;
 
 using System.Net.Sockets;
-using AsyncSocket;
 
 
 namespace Hidden_Note
 {
-    [ComVisible(true)]
     [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
 
     public partial class FrmOrderPop : System.Windows.Forms.Form

@@ -8,7 +8,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Security.Permissions;
 
-using frmlogin = Hidden_Note.Form1;
 
 namespace Hidden_Note
 {

@@ -1,13 +1,10 @@
 using System;
 using System.Windows.Forms;
-using AxInterop.LGUBASEOPENAPILib;
 using System.Runtime.InteropServices;				// ActiveX control 정상동작을 위하여 반드시 using 선언
 using System.Data.SqlClient;
 using System.Data;
 using System.ServiceModel;
 using System.Data.SqlTypes;
-using frmlogin;
-using AsyncSocket;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Lifetime;

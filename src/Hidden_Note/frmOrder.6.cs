@@ -3,7 +3,6 @@ using System.Net.Sockets;
 using System.Data;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using AsyncSocket;
 using System.Management;
 
 namespace Hidden_Note

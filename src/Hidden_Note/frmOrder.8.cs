@@ -7,7 +7,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
-using com.lg.dbcomp;
 using Microsoft.Win32;
 using System.Diagnostics;
 

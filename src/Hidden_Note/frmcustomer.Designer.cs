@@ -1,6 +1,5 @@
 namespace Hidden_Note
 {
-    [System.Runtime.InteropServices.ComVisible(true)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public partial class FrmCustomer : System.Windows.Forms.Form
     {

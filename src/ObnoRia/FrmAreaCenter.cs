@@ -5,14 +5,13 @@
  * the right-grid query so it shows the change. Each database step opens its own DBCONN and closes
  * it before returning.
  */
-using ObnoRia;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace ObnoRia
+namespace Hidden_Note
 {
 	public class FrmAreaCenter : Form
 	{

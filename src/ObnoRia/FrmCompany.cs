@@ -7,7 +7,7 @@ using Microsoft.Win32;
 using System.Management;
 
 
-namespace ObnoRia
+namespace Hidden_Note
 {
     public partial class FrmCompany : Form
     {

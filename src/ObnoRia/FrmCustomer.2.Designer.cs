@@ -1,4 +1,4 @@
-namespace ObnoRia {
+namespace Hidden_Note {
    
    
    using System;

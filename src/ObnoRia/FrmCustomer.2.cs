@@ -10,19 +10,13 @@ using System.Management;//. IP
 using System.Security.Cryptography;
 using System.Linq;
 
-namespace ObnoRia
+namespace Hidden_Note
 {
     //. 프린트 권한 
-    [ComVisible(true)]
     [PermissionSetAttribute(SecurityAction.Demand, Name = "FullTrust")]
     
     public partial class FrmCustomer : Form
     {
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         private void button46_Click(object sender, EventArgs e)//. 동별요금적용
         {
             if (System.Windows.Forms.DialogResult.OK == System.Windows.Forms.MessageBox.Show("전체 상점에 동별요금을 적용하시겠습니까", "알림", System.Windows.Forms.MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Exclamation))

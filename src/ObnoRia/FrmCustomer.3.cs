@@ -5,7 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-namespace ObnoRia
+namespace Hidden_Note
 {
     public partial class FrmCustomer : Form
     {

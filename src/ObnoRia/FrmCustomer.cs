@@ -6,7 +6,7 @@ using System.Management;
 using Microsoft.Win32;
 using System.Security.Permissions;
 
-namespace ObnoRia
+namespace Hidden_Note
 {
     public partial class FrmCustomer : Form
     {

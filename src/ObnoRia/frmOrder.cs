@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Management;
 using System.ServiceModel;
 
-namespace ObnoRia
+namespace Hidden_Note
 {
 	public partial class frmOrder : System.Windows.Forms.Form
 	{    

@@ -1,0 +1,54 @@
+// Test fixture: starts the SQL Server stand-in (stubs/SqlServer) on a free port with a fresh database built from
+// src/Hidden_Note/Database, and points the program's connection string HIDDEN_NOTE at it.
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using Xunit;
+
+namespace Hidden_Note.Tests
+{
+    public sealed class StandIn : IDisposable
+    {
+        public static readonly string Root = FindRoot();
+        readonly Process server;
+        readonly string data = Path.Combine(Path.GetTempPath(), "hn-test-" + Guid.NewGuid().ToString("N"));
+
+        public StandIn()
+        {
+            string dll = Path.Combine(Root, "stubs/SqlServer/bin/Release/net10.0/SqlServer.dll");
+            if (!File.Exists(dll)) dll = dll.Replace("/Release/", "/Debug/");
+            server = Process.Start(new ProcessStartInfo("dotnet",
+                "\"" + dll + "\" --port 0 --fresh --data \"" + data + "\" --db HIDDEN_NOTE=\"" + Path.Combine(Root, "src/Hidden_Note/Database") + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            string line;
+            while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("LISTENING ")) { }
+            if (line == null) throw new InvalidOperationException("the SQL Server stand-in did not start");
+            string port = line.Substring(line.LastIndexOf(':') + 1);
+            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+            config.ConnectionStrings.ConnectionStrings["HIDDEN_NOTE"].ConnectionString =
+                "Data Source=127.0.0.1," + port + ";Initial Catalog=HIDDEN_NOTE;User ID=hidden;Password=hidden";
+            config.Save();
+            ConfigurationManager.RefreshSection("connectionStrings");
+        }
+
+        static string FindRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "HiddenNote.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        public void Dispose()
+        {
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            if (!server.HasExited) server.Kill();
+            server.WaitForExit();
+            try { Directory.Delete(data, true); } catch (IOException) { }
+        }
+    }
+
+    [CollectionDefinition("db")]
+    public class DbCollection : ICollectionFixture<StandIn> { }
+}
