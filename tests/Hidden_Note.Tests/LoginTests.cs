@@ -27,7 +27,8 @@ namespace Hidden_Note.Tests
             {
                 main.Show();
                 Application.DoEvents();
-                Assert.Equal(frmlogin.global.o_bran_nm, main.Text);
+                Assert.StartsWith(frmlogin.global.o_bran_nm, main.Text);
+                Assert.Contains(main.MdiChildren, child => child is frmOrder);
             }
         }
 
