@@ -831,6 +831,7 @@ namespace Hidden_Note
 			this.s_month.Size = new Size(54, 20);
 			this.s_month.TabIndex = 114;
 			this.s_month.SelectedIndexChanged += new EventHandler(this.s_month_SelectedIndexChanged);
+			this.T_REGDTE1.Format = DateTimePickerFormat.Short;
 			this.T_REGDTE1.Location = new Point(231, 13);
 			this.T_REGDTE1.Name = "T_REGDTE1";
 			this.T_REGDTE1.Size = new Size(169, 21);
@@ -857,6 +858,7 @@ namespace Hidden_Note
 			this.s_company.TabIndex = 110;
 			this.s_company.KeyPress += new KeyPressEventHandler(this.s_company_KeyPress);
 			this.s_company.MouseDown += new MouseEventHandler(this.s_company_MouseDown);
+			this.T_REGDTE.Format = DateTimePickerFormat.Short;
 			this.T_REGDTE.Location = new Point(43, 14);
 			this.T_REGDTE.Name = "T_REGDTE";
 			this.T_REGDTE.Size = new Size(169, 21);

@@ -731,7 +731,7 @@ namespace Hidden_Note
 							this.T_SEQ.Text = "";
 							if (order_seq == "")
 							{
-								this.toform1.Invoke();
+								toform1.Invoke();
 							}
 							this.T_CUST_ADDRDONGNM2.Focus();
 						}
@@ -739,7 +739,7 @@ namespace Hidden_Note
 						{
 							if (order_seq == "")
 							{
-								this.toform1.Invoke();
+								toform1.Invoke();
 							}
 							base.Close();
 						}

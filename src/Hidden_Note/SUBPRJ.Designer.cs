@@ -22,7 +22,7 @@ namespace Hidden_Note
             this.mnuChat = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem6 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
@@ -38,13 +38,13 @@ namespace Hidden_Note
             this.statusStrip1.SuspendLayout();
             this.SuspendLayout();
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuOrder,
             this.mnuAdjust,
             this.mnuArea,
             this.mnuCallset,
             this.mnuChat,
             this.mnuWindow,
             this.mnuExit,
-            this.toolStripMenuItem6,
             this.toolStripMenuItem7,
             this.toolStripMenuItem8,
             this.toolStripMenuItem9,
@@ -81,8 +81,10 @@ namespace Hidden_Note
             this.mnuExit.Size = new System.Drawing.Size(80, 20);
             this.mnuExit.Text = "종료";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
-            this.toolStripMenuItem6.Name = "toolStripMenuItem6";
-            this.toolStripMenuItem6.Visible = false;
+            this.mnuOrder.Name = "mnuOrder";
+            this.mnuOrder.Size = new System.Drawing.Size(80, 20);
+            this.mnuOrder.Text = "접수현황";
+            this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
             this.toolStripMenuItem7.Name = "toolStripMenuItem7";
             this.toolStripMenuItem7.Visible = false;
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
@@ -139,7 +141,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuChat;
         private System.Windows.Forms.ToolStripMenuItem mnuWindow;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem6;
+        private System.Windows.Forms.ToolStripMenuItem mnuOrder;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;

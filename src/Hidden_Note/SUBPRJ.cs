@@ -18,6 +18,7 @@ namespace Hidden_Note
         {
             this.Text = frmlogin.global.o_bran_nm;
             toolStripStatusLabel1.Text = frmlogin.global.o_bran_nm + " / " + frmlogin.global.v_recv_nm;
+            mnuOrder_Click(null, null);
         }
 
         /// <summary>
@@ -36,6 +37,11 @@ namespace Hidden_Note
             }
             frm.MdiParent = this;
             frm.Show();
+        }
+
+        private void mnuOrder_Click(object sender, EventArgs e)
+        {
+            OpenChild(new frmOrder());
         }
 
         private void mnuAdjust_Click(object sender, EventArgs e)

@@ -373,6 +373,7 @@ namespace Hidden_Note
             // TR_AMT_HAL and T_INTERNETSTOP_TIME1 start on their first entries.
             TR_AMT_HAL.SelectedIndex = 0;
             T_INTERNETSTOP_TIME1.SelectedIndex =0;
+            dataview();
         }
 
         #endregion

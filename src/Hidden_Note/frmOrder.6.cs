@@ -355,7 +355,7 @@ namespace Hidden_Note
 
                 if (ds1.Tables[0].Rows.Count > 0)
                 {
-                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
                     {
                         ((SUBPRJ)this.MdiParent).menuStrip.Items[14].Text = "합계" + String.Format("{0:#,###}", Convert.ToInt32(ds1.Tables[0].Rows[i]["cnt"].ToString())) + "건 " + String.Format("{0:#,###}", Convert.ToInt32(ds1.Tables[0].Rows[i]["f_order_totfee"].ToString())) + "원 수수료" + String.Format("{0:#,###}", Convert.ToInt32(ds1.Tables[0].Rows[i]["f_order_rate"].ToString())) + "원";
                     }

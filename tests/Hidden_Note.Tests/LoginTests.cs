@@ -29,6 +29,7 @@ namespace Hidden_Note.Tests
                 Application.DoEvents();
                 Assert.StartsWith(frmlogin.global.o_bran_nm, main.Text);
                 Assert.Contains(main.MdiChildren, child => child is frmOrder);
+                Assert.Equal("mnuStatus", main.menuStrip.Items[14].Name);
             }
         }
 

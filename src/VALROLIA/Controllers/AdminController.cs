@@ -361,7 +361,7 @@ namespace VALROLIA.Controllers
                 imgthree.SaveAs(img3);
                 p.image3 = filename3 + extension3;
             }
-            de.Entry(p).State = System.Data.EntityState.Modified;
+            de.Entry(p).State = System.Data.Entity.EntityState.Modified;
             de.SaveChanges();
             List<products_to_catagories> forRemove = de.products_to_catagories.Where(x => x.product_id == idint).ToList();
             foreach (products_to_catagories r in forRemove)

@@ -57,7 +57,7 @@ namespace VALROLIA.Models
             cu.customer_lastname = c.customer_lastname;
             cu.customer_mobile = c.customer_mobile;
             cu.customer_telephone = c.customer_telephone;
-            de.Entry(cu).State = System.Data.EntityState.Modified;
+            de.Entry(cu).State = System.Data.Entity.EntityState.Modified;
             de.SaveChanges();
         }
         public customer getUserUpdate(string id) 
@@ -82,7 +82,7 @@ namespace VALROLIA.Models
             cc.catagories_id = c.catagories_id;
             cc.catagories_name = c.catagories_name;
             cc.catagories_tag = c.catagories_tag;
-            de.Entry(cc).State = System.Data.EntityState.Modified;
+            de.Entry(cc).State = System.Data.Entity.EntityState.Modified;
 
             de.SaveChanges();
         }
@@ -139,7 +139,7 @@ namespace VALROLIA.Models
             if (c.Count == 1 && c.ElementAt(0).customer_password.Equals(pass))
             {
                 c.ElementAt(0).customer_count = c.ElementAt(0).customer_count + 1;
-                de.Entry(c.ElementAt(0)).State = System.Data.EntityState.Modified;
+                de.Entry(c.ElementAt(0)).State = System.Data.Entity.EntityState.Modified;
                 de.SaveChanges();
                 return true;
             }
@@ -469,7 +469,7 @@ namespace VALROLIA.Models
             {
                 pp.likes_no = pp.likes_no + 1;
             }
-            de.Entry(pp).State = System.Data.EntityState.Modified;
+            de.Entry(pp).State = System.Data.Entity.EntityState.Modified;
             de.SaveChanges();
 
             return "Thanks :)";
@@ -529,7 +529,7 @@ namespace VALROLIA.Models
                 else {
                     p.sales = p.sales + 1;
                 }
-                de.Entry(p).State = System.Data.EntityState.Modified;
+                de.Entry(p).State = System.Data.Entity.EntityState.Modified;
                 de.SaveChanges();
             
             }
@@ -543,7 +543,7 @@ namespace VALROLIA.Models
             if (c.customer_password == oldP)
             {
                 c.customer_password = newP;
-                de.Entry(c).State = System.Data.EntityState.Modified;
+                de.Entry(c).State = System.Data.Entity.EntityState.Modified;
                 de.SaveChanges();
                 return true;
             }
