@@ -332,7 +332,7 @@ namespace Hidden_Note
             }
 
             // Opening conninq here means it is already open for code that runs after load. Open
-            // throws InvalidOperationException on a connection that is already open.
+            // does nothing on a connection that is already open.
             conninq.Open();
 
             // button12 is made visible here only when o_bran_cd is exactly "00001". For any other
