@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Hidden_Note.Tests.Ui;
 
 namespace Hidden_Note.Tests
 {
@@ -16,24 +17,13 @@ namespace Hidden_Note.Tests
         // Logs in as the seeded operator and opens the main window, which opens the order board as its first child.
         static frmOrder OpenBoard(out SUBPRJ main)
         {
-            using (frmlogin login = new frmlogin())
-            {
-                login.Show();
-                login.Controls["T_ID"].Text = "admin";
-                login.Controls["T_PWD"].Text = "1234";
-                ((Button)login.Controls["cmdLogin"]).PerformClick();
-            }
+            LogIn();
             main = new SUBPRJ();
             main.Show();
             frmOrder board = main.MdiChildren.OfType<frmOrder>().Single();
             Wait(board);
             Find<ComboBox>(board, "s_sgbn").SelectedIndex = 0; // 수동: no timed refresh while the test runs
             return board;
-        }
-
-        static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         // Pumps messages until the board's refresh workers are idle (their completion runs on this thread).
@@ -105,6 +95,11 @@ namespace Hidden_Note.Tests
                 int n = pay.Count(p => paid.Contains(p));
                 int sum = Enumerable.Range(0, pay.Length).Where(i => paid.Contains(pay[i])).Sum(i => fee[i]);
                 Assert.EndsWith("/합계:" + string.Format("{0:#,###}", n) + " 건 " + string.Format("{0:#,###}", sum) + " 원", Find<Button>(board, "button34").Text);
+                string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+                SavingTo(file, () => Find<Button>(board, "cmdExcel").PerformClick());
+                string sheet = System.IO.File.ReadAllText(file);
+                Assert.Equal(status.Length + 1, sheet.Split(new[] { "<Row>" }, StringSplitOptions.None).Length - 1);
+                Assert.Contains(Column(board, "F_CUST_COMPNM")[0], sheet);
             }
             finally
             {

@@ -1,9 +1,7 @@
-using System;
-using System.Configuration;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Hidden_Note.Tests.Ui;
 
 namespace Hidden_Note.Tests
 {
@@ -11,46 +9,6 @@ namespace Hidden_Note.Tests
     [Collection("db")]
     public class ScreenTests
     {
-        static object Scalar(string sql)
-        {
-            using (SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["HIDDEN_NOTE"].ConnectionString))
-            {
-                conn.Open();
-                return new SqlCommand(sql, conn).ExecuteScalar();
-            }
-        }
-
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
-        // Answers the message boxes that an action shows with OK (Mono shows them as modal forms).
-        static void AnsweringOk(Action action)
-        {
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                        box.DialogResult = DialogResult.OK;
-                };
-                timer.Start();
-                action();
-            }
-        }
-
-        static void LogIn()
-        {
-            using (frmlogin login = new frmlogin())
-            {
-                login.Show();
-                login.Controls["T_ID"].Text = "admin";
-                login.Controls["T_PWD"].Text = "1234";
-                ((Button)login.Controls["cmdLogin"]).PerformClick();
-            }
-        }
-
         [Fact]
         public void AdjustMovesATickedCompletedOrderToItsCustomersBranch()
         {

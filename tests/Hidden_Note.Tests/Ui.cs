@@ -1,0 +1,78 @@
+// Test helpers shared by the screen tests: log in, find a control, query the database, answer message boxes and the
+// save dialog that an Excel button opens (Mono shows both as modal forms).
+using System;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Hidden_Note.Tests
+{
+    internal static class Ui
+    {
+        public static object Scalar(string sql)
+        {
+            using (SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings["HIDDEN_NOTE"].ConnectionString))
+            {
+                conn.Open();
+                return new SqlCommand(sql, conn).ExecuteScalar();
+            }
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // Logs in as the seeded head-office operator (admin / 1234), which fills frmlogin.global.
+        public static void LogIn()
+        {
+            using (frmlogin login = new frmlogin())
+            {
+                login.Show();
+                login.Controls["T_ID"].Text = "admin";
+                login.Controls["T_PWD"].Text = "1234";
+                ((Button)login.Controls["cmdLogin"]).PerformClick();
+            }
+        }
+
+        // Runs the action, answering every message box it shows with the given button.
+        public static void Answering(DialogResult answer, Action action)
+        {
+            Answering(answer, null, action);
+        }
+
+        public static void AnsweringOk(Action action)
+        {
+            Answering(DialogResult.OK, null, action);
+        }
+
+        // Runs the action, answering a save dialog with the given file and every message box with OK.
+        public static void SavingTo(string file, Action action)
+        {
+            Answering(DialogResult.OK, file, action);
+        }
+
+        static void Answering(DialogResult answer, string file, Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().ToArray())
+                    {
+                        if (box.GetType().Name == "MessageBoxForm")
+                            box.DialogResult = answer;
+                        else if (box.GetType().Name == "DialogForm" && file != null)
+                        {
+                            box.Controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                            ((Button)box.AcceptButton).PerformClick();
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+        }
+    }
+}
