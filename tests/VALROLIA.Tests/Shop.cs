@@ -46,7 +46,15 @@ namespace VALROLIA.Tests
         // GET of a path with query, as the site answers it: the status code and the body.
         public Tuple<int, string> Get(string pathAndQuery)
         {
-            return host.Get(pathAndQuery);
+            string[] r = host.Send("GET", pathAndQuery, null, null, null);
+            return Tuple.Create(int.Parse(r[0]), r[1]);
+        }
+
+        // A request as a browser sends it: the method, a body of the given content type (form fields by default) and the
+        // session cookie. Answers the status, the body, the Location header and the session cookie the site set.
+        public string[] Send(string method, string pathAndQuery, string body, string cookie, string contentType = "application/x-www-form-urlencoded")
+        {
+            return host.Send(method, pathAndQuery, body, contentType, cookie);
         }
 
         static void Copy(string from, string to)
@@ -76,14 +84,17 @@ namespace VALROLIA.Tests
     // Lives in the site's application domain and hands it requests, as the web server does.
     public class SiteHost : MarshalByRefObject
     {
-        public Tuple<int, string> Get(string pathAndQuery)
+        public string[] Send(string method, string pathAndQuery, string body, string contentType, string cookie)
         {
             string[] parts = pathAndQuery.TrimStart('/').Split(new[] { '?' }, 2);
             StringWriter output = new StringWriter();
-            Request request = new Request(parts[0], parts.Length > 1 ? parts[1] : "", output);
+            Request request = new Request(parts[0], parts.Length > 1 ? parts[1] : "", output)
+            {
+                Verb = method, Body = System.Text.Encoding.UTF8.GetBytes(body ?? ""), ContentType = contentType, Cookie = cookie
+            };
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne(TimeSpan.FromMinutes(2));
-            return Tuple.Create(request.Status, output.ToString());
+            return new[] { request.Status.ToString(), output.ToString(), request.Location, request.SetCookie ?? cookie };
         }
 
         public override object InitializeLifetimeService() { return null; }
@@ -97,6 +108,27 @@ namespace VALROLIA.Tests
             public override string GetFilePath() { return path; }
             public override string GetPathInfo() { return ""; }
             public override string GetRawUrl() { return path + (GetQueryString() == "" ? "" : "?" + GetQueryString()); }
+            public string Verb, ContentType, Cookie, Location, SetCookie;
+            public byte[] Body;
+            public override string GetHttpVerbName() { return Verb; }
+            public override string GetKnownRequestHeader(int index)
+            {
+                if (index == HeaderContentType) return Verb == "POST" ? ContentType : null;
+                if (index == HeaderContentLength) return Body.Length.ToString();
+                if (index == HeaderCookie) return Cookie;
+                return base.GetKnownRequestHeader(index);
+            }
+            public override byte[] GetPreloadedEntityBody() { return Body; }
+            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
+            public override void SendKnownResponseHeader(int index, string value)
+            {
+                if (index == HeaderLocation) Location = value;
+                if (index == HeaderSetCookie && value.StartsWith("ASP.NET_SessionId")) SetCookie = value.Split(';')[0];
+            }
+            public override void SendUnknownResponseHeader(string name, string value)
+            {
+                if (name == "Set-Cookie" && value.StartsWith("ASP.NET_SessionId")) SetCookie = value.Split(';')[0];
+            }
             public override void SendStatus(int statusCode, string statusDescription) { Status = statusCode; }
             public override void EndOfRequest() { Done.Set(); }
         }

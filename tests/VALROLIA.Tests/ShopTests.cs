@@ -20,6 +20,28 @@ namespace VALROLIA.Tests
             return Regex.Matches(part, pattern).Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
         }
 
+        // A browser's session: the cookie the site set, sent with every request.
+        class Browser
+        {
+            readonly Shop shop;
+            string cookie;
+            public Browser(Shop shop) { this.shop = shop; }
+            public string[] Go(string method, string path, string body = null, string contentType = "application/x-www-form-urlencoded")
+            {
+                string[] r = shop.Send(method, path, body, cookie, contentType);
+                cookie = r[3];
+                return r;
+            }
+            public string Page(string path) { string[] r = Go("GET", path); Assert.Equal("200", r[0]); return r[1]; }
+        }
+
+        Browser LoggedIn(string email, string password)
+        {
+            Browser b = new Browser(shop);
+            Assert.Equal("/", b.Go("POST", "/Login/Login", "email=" + email + "&password=" + password)[2]);
+            return b;
+        }
+
         [Fact]
         public void HomePageShowsCategoriesSliderTopSalesAndTopLikedFromTheDatabase()
         {
@@ -83,6 +105,121 @@ namespace VALROLIA.Tests
             Assert.True(new UserClass().AddCategory(c));
             Assert.False(new UserClass().AddCategory(c));
             Assert.Equal("CAT9", new UserClass().tagToId("sports"));
+        }
+
+        [Fact]
+        public void SearchByCategoryAndPriceListsProductsWithPages()
+        {
+            JObject r = JObject.Parse(shop.Send("POST", "/Home/Search", "type=women&id=&min=2000&max=5000", null)[1]);
+            Assert.Equal(new[] { "Summer Dress" }, Regex.Matches((string)r["data"], "<p>([^<]*)</p>").Cast<Match>().Select(m => m.Groups[1].Value));
+            r = JObject.Parse(shop.Send("POST", "/AllProducts/Search", "type=all&id=&min=&max=", null)[1]);
+            Assert.Equal(6, Regex.Matches((string)r["data"], "<p>").Count);
+            r = JObject.Parse(shop.Send("POST", "/AllProducts/PageData", "type=All&id=&min=&max=&pageNo=1", null)[1]);
+            Assert.Contains("Leather Jacket", (string)r["data"]);
+            Assert.Contains("Table Lamp", shop.Get("/AllProducts/Index?type=CAT4").Item2);
+        }
+
+        [Fact]
+        public void SignUpLogsInAndAWrongPasswordIsRefused()
+        {
+            Browser b = new Browser(shop);
+            string[] r = b.Go("POST", "/Login/Signup", "customer_firstname=Sara&customer_lastname=Khan&customer_email=Sara@Example.com&customer_password=pw1&customer_city=Lahore");
+            Assert.Equal("/", r[2]);
+            Assert.Contains("My Account", b.Page("/"));
+            Assert.Contains("already registered", new Browser(shop).Go("POST", "/Login/Signup", "customer_email=sara@example.com&customer_password=x")[1]);
+            Assert.Contains("Wrong e-mail or password", new Browser(shop).Go("POST", "/Login/Login", "email=sara@example.com&password=bad")[1]);
+            Browser again = LoggedIn("sara@example.com", "pw1");
+            Assert.Contains("My Account", again.Page("/"));
+            Assert.DoesNotContain("Dashboard", again.Page("/"));
+            again.Go("GET", "/Account/Logout");
+            Assert.Contains("Login / Sign up", again.Page("/"));
+        }
+
+        [Fact]
+        public void ProductPageTakesAReviewALikeAWishAndACartAddThatTheAccountPagesListAndRemove()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            Assert.Contains("Summer Dress", b.Page("/Product/Index?id=4"));
+            b.Go("POST", "/Product/AddComment", "product_id=4&given_vote=5&review_text=Lovely+fabric");
+            Assert.Contains("Lovely fabric", b.Page("/Product/Index?id=4"));
+            Assert.Equal("\"Thanks :)\"", b.Go("POST", "/Product/AddToLike", "pro_id=4")[1]);
+            Assert.Equal("\"Product added to wishlist!\"", b.Go("POST", "/Product/AddToWish", "pro_id=4")[1]);
+            b.Go("POST", "/Product/AddToCart", "pro_id=4");
+            b.Go("POST", "/Product/AddToCart", "pro_id=3");
+            Assert.Contains("Summer Dress", b.Page("/Account/Wishlist"));
+            Assert.Contains("<span id=\"total\">6400</span>", b.Page("/Account/Cart"));
+            b.Go("POST", "/Account/DeleteCart", "pro_id=4");
+            Assert.Contains("<span id=\"total\">2200</span>", b.Page("/Account/Cart"));
+            b.Go("POST", "/Account/Delete", "pro_id=4");
+            Assert.DoesNotContain("Summer Dress", b.Page("/Account/Wishlist"));
+            int sales = new UserClass().getProductById("3")[0].sales.Value;
+            b.Go("POST", "/Account/Checkout", "");
+            Assert.Contains("<span id=\"total\">0</span>", b.Page("/Account/Cart"));
+            Assert.Equal(sales + 1, new UserClass().getProductById("3")[0].sales);
+            int review = new UserClass().getReviewsByProId("4").Single(x => x.review_text == "Lovely fabric").review_id;
+            b.Go("POST", "/Product/deleteRev", "rev_id=" + review);
+            Assert.DoesNotContain("Lovely fabric", b.Page("/Product/Index?id=4"));
+        }
+
+        [Fact]
+        public void AWishlistRemovalLeavesOtherCustomersRows()
+        {
+            Browser b = new Browser(shop);
+            b.Go("POST", "/Login/Signup", "customer_firstname=Ali&customer_lastname=Raza&customer_email=ali@example.com&customer_password=pw");
+            b.Go("POST", "/Product/AddToWish", "pro_id=1");
+            Browser admin = LoggedIn("admin@valrolia.com", "admin");
+            admin.Go("POST", "/Product/AddToWish", "pro_id=1");
+            admin.Go("POST", "/Account/Delete", "pro_id=1");
+            Assert.Contains("Leather Jacket", b.Page("/Account/Wishlist"));
+            Assert.DoesNotContain("Leather Jacket", admin.Page("/Account/Wishlist"));
+        }
+
+        [Fact]
+        public void AdminManagesCategoriesProductsUsersAndTheSlider()
+        {
+            Browser anon = new Browser(shop);
+            Assert.Equal("/", anon.Go("GET", "/Admin/Dashboard")[2]);
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            string dash = b.Page("/Admin/Dashboard");
+            Assert.Contains("<h3 id=\"tp\">" + new MyDataEntities().products.Count() + "</h3>", dash);
+            Assert.Equal("\"Added\"", b.Go("POST", "/Admin/AddCatagory", "cat_id=CAT7&cat_name=Toys&cat_tag=toys")[1]);
+            b.Go("POST", "/Admin/UpdateThisCatagory", "catagories_id=CAT7&catagories_name=Games&catagories_tag=toys");
+            Assert.Contains("Games", b.Page("/Admin/ViewCatagories"));
+
+            string boundary = "----shop";
+            string body = string.Join("\r\n", new[] { "product_name", "Toy Car", "product_price", "900", "product_description", "Red", "product_off", "0", "chk_CAT7", "on" }
+                .Select((v, i) => i % 2 == 0 ? "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + v + "\"\r\n" : v))
+                + "\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"fullimage\"; filename=\"car.png\"\r\nContent-Type: image/png\r\n\r\nPNG\r\n--" + boundary + "--\r\n";
+            Assert.Equal("/Admin/Products", b.Go("POST", "/Admin/AddProductData", body, "multipart/form-data; boundary=" + boundary)[2]);
+            product car = new UserClass().getProducts("CAT7", "", "", "").Single();
+            Assert.Equal(car.product_id + "_00.png", car.product_image);
+            b.Go("POST", "/Admin/UpdateProduct", "product_id=" + car.product_id + "&product_name=Toy+Truck&product_price=950&product_description=Blue&product_off=5&chk_CAT7=on");
+            Assert.Contains("Toy Truck", b.Page("/Admin/EditPro?id=" + car.product_id));
+            Assert.Equal("\"true\"", b.Go("POST", "/Admin/AddSlider", "id=" + car.product_id)[1]);
+            Assert.Contains("Toy Truck", b.Page("/Admin/Slider"));
+            b.Go("POST", "/Admin/removeSlider", "id=" + car.product_id);
+            Assert.DoesNotContain("Toy Truck", b.Page("/Admin/Slider"));
+            b.Go("GET", "/Admin/DeletePro?id=" + car.product_id);
+            Assert.DoesNotContain("Toy Truck", b.Page("/Admin/Products"));
+            b.Go("GET", "/Admin/CatagoryDelete?id=CAT7");
+            Assert.DoesNotContain("Games", b.Page("/Admin/ViewCatagories"));
+
+            new Browser(shop).Go("POST", "/Login/Signup", "customer_firstname=Zed&customer_lastname=Q&customer_email=zed@example.com&customer_password=pw");
+            string id = new UserClass().getByEmail("zed@example.com").customer_id.ToString();
+            b.Go("POST", "/Admin/UpdateUser", "customer_id=" + id + "&customer_firstname=Zeid&customer_lastname=Q&customer_email=zed@example.com&customer_city=Multan");
+            Assert.Contains("Multan", b.Page("/Admin/UserView?id=" + id));
+            Assert.Contains("Zeid", b.Page("/Admin/Users?name=Zei"));
+            b.Go("GET", "/Admin/UserDelete?id=" + id);
+            Assert.DoesNotContain("zed@example.com", b.Page("/Admin/Users"));
+            b.Go("GET", "/Admin/UserDelete?id=" + new UserClass().getByEmail("admin@valrolia.com").customer_id);
+            Assert.Contains("admin@valrolia.com", b.Page("/Admin/Users"));
+        }
+
+        [Fact]
+        public void InfoPagesOpen()
+        {
+            foreach (string page in new[] { "ContactUs", "IndustriesAndOffices", "AboutUs", "ForYourFamily" })
+                Assert.Equal(200, shop.Get("/" + page + "/Index").Item1);
         }
     }
 }

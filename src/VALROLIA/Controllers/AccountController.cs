@@ -48,7 +48,7 @@ namespace VALROLIA.Controllers
             var x = obj.getById(id);
 
             if (Session["USERID"] != null
-                || Session["USER"] != null)
+                && Session["USER"] != null)
             {
                 if (Session["USERID"].ToString() == x.customer_id.ToString().Trim() ||
                 Session["USER"].ToString() == x.customer_email.ToString().Trim())
@@ -116,7 +116,8 @@ namespace VALROLIA.Controllers
         /// <returns> Returns Action result for Index Wishlist URL</returns>
         public ActionResult Delete(FormCollection form)
         {
-            //get the form and call the service to delete
+            //get the form and call the service to delete the signed-in customer's row
+            form["user_id"] = Session["USERID"].ToString();
             obj.deleteWish(form);
 
             return RedirectToAction("Wishlist");

@@ -307,7 +307,7 @@ namespace VALROLIA.Models
         public string tagToId(string tag) 
         {
             tag = tag.Trim();
-            if (tag == "All" || tag == "Type")
+            if (tag == "All" || tag == "all" || tag == "Type")
             {
                 return "";
             }
@@ -500,7 +500,8 @@ namespace VALROLIA.Models
         {
             string pro = form["pro_id"];
             int i = Int32.Parse(pro);
-            wishlist w = de.wishlists.Where(x => x.product_id == i).First();
+            int uId = Int32.Parse(form["user_id"]);
+            wishlist w = de.wishlists.Where(x => x.product_id == i && x.customer_id == uId).First();
             de.wishlists.Remove(w);
             de.SaveChanges();
         }
