@@ -6,6 +6,7 @@ using System.Data.SqlClient;
 using System.Management;
 using Microsoft.Win32;
 using System.Linq;
+using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Web;
 using System.IO.Ports;
@@ -16,6 +17,156 @@ namespace Hidden_Note
 {
     public partial class FrmCustInfo : Form
     {
+        // 여는 쪽이 채운다: 고객관리(FrmCustomer)는 고른 고객(Order_cust_seq), 접수창(FrmOrderPop)은 찾을 이름과 지사.
+        public string Order_cust = "";
+        public string Order_cust_seq = "";
+        public string Order_custnm = "";
+        public string Order_company = "";
+        public string Order_cust_hpno = "";
+        public string Cust_gbn = "";
+
+        // 더블클릭(또는 Enter)으로 고른 고객: 접수창이 읽는다.
+        public string p_SEQ = "";
+        public string p_CUST_COMPNM = "";
+        public string p_CUST_PRS = "";
+        public string p_CUST_DEPT = "";
+        public string p_CUST_HPNO = "";
+        public string p_CUST_TELNO = "";
+        public string p_CUST_ADDRDONG = "";
+        public string p_CUST_ADDRDONGNM = "";
+        public string p_CUST_ADDR = "";
+        public string p_CUST_ADDR_DETAIL = "";
+        public string p_CUST_POSTNO = "";
+        public string p_CUST_BUNGI = "";
+        public string p_CUST_YAKDO = "";
+        public string p_CUST_BIGO = "";
+        public string p_CUST_AMT = "";
+        public string p_CUST_B_GBN = "";
+        public string p_CUST_E_GBN = "";
+        public string p_CUST_COUPON = "";
+        public string p_CUST_COUPON_STD = "";
+        public string p_PAY_GBN = "";
+        public string p_lat = "";
+        public string p_lng = "";
+
+        // 마지막으로 읽은 F_CUST_CD (다음 20건은 그 뒤부터), s_company 의 지사 코드 ([0] = 전체)
+        private string Inq_Seq = "0";
+        private List<string> stringArray = new List<string>();
+
+        public FrmCustInfo()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmCustInfo_Load(object sender, EventArgs e)
+        {
+            DBCONN db = new DBCONN();
+            db.Open();
+            SqlCommand cmd = new SqlCommand("select '' as F_BRAN_CD, '전체' as F_BRAN_COMPNM"
+                + " union all select F_BRAN_CD, F_BRAN_COMPNM from N_COMPANY with(nolock) where F_BRAN_CD = @bran"
+                + " union all select a.F_BRAN_BDCD, b.F_BRAN_COMPNM from N_COMPANY_CALL a with(nolock)"
+                + " join N_COMPANY b with(nolock) on a.F_BRAN_BDCD = b.F_BRAN_CD where a.F_BRAN_DPCD = @bran", db.conn);
+            cmd.Parameters.AddWithValue("@bran", frmlogin.global.o_bran_cd);
+            DataTable branches = new DataTable();
+            new SqlDataAdapter(cmd).Fill(branches);
+            db.Close();
+            foreach (DataRow row in branches.Rows)
+            {
+                stringArray.Add(row["F_BRAN_CD"].ToString());
+            }
+            s_company.DataSource = branches;
+            s_company.DisplayMember = "F_BRAN_COMPNM";
+            s_company.ValueMember = "F_BRAN_CD";
+            if (Order_company != "" && s_company.FindStringExact(Order_company) >= 0)
+            {
+                s_company.SelectedIndex = s_company.FindStringExact(Order_company);
+            }
+
+            if (Order_cust_seq != "")
+            {
+                T_SEQ.Text = Order_cust_seq;
+                s_comp_nm.Text = Order_cust;
+                dataview1("1");
+            }
+            else if (Order_custnm != "")
+            {
+                s_comp_nm.Text = Order_custnm;
+                dataview1("");
+            }
+        }
+
+        private void cmdInq_Click(object sender, EventArgs e)
+        {
+            dataGridView1.Rows.Clear();
+            dataview1("");
+        }
+
+        private void s_comp_nm_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (e.KeyChar == 13)
+            {
+                cmdInq_Click(null, null);
+            }
+        }
+
+        // 고른 줄의 고객 번호
+        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null) return;
+            T_SEQ.Text = dataGridView1.CurrentRow.Cells["F_SEQ"].Value.ToString();
+        }
+
+        // 아래로 끝까지 내리면 다음 20건
+        private void dataGridView1_Scroll(object sender, ScrollEventArgs e)
+        {
+            if (e.Type == ScrollEventType.SmallIncrement || e.Type == ScrollEventType.LargeIncrement)
+            {
+                if (dataGridView1.Rows.Count > 0 && e.NewValue == dataGridView1.Rows.Count - dataGridView1.DisplayedRowCount(false))
+                {
+                    dataview1("");
+                }
+            }
+        }
+
+        private void dataGridView1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Return)
+            {
+                e.Handled = true;
+                dataGridView1_DoubleClick(sender, e);
+            }
+        }
+
+        // 고객을 골라 여는 쪽에 돌려주고 닫는다. 고객관리에서 연 창(Cust_gbn "Y")은 보기만 한다.
+        private void dataGridView1_DoubleClick(object sender, EventArgs e)
+        {
+            if (dataGridView1.CurrentRow == null || Cust_gbn == "Y") return;
+            DataGridViewCellCollection cells = dataGridView1.CurrentRow.Cells;
+            p_SEQ = cells["F_SEQ"].Value.ToString();
+            p_CUST_COMPNM = cells["F_CUST_COMPNM"].Value.ToString();
+            p_CUST_PRS = cells["F_CUST_PRS"].Value.ToString();
+            p_CUST_DEPT = cells["F_CUST_DEPT"].Value.ToString();
+            p_CUST_HPNO = cells["F_CUST_HPNO"].Value.ToString();
+            p_CUST_TELNO = cells["F_CUST_TELNO"].Value.ToString();
+            p_CUST_ADDRDONG = cells["F_CUST_ADDRDONG"].Value.ToString();
+            p_CUST_ADDRDONGNM = cells["F_CUST_ADDRDONGNM"].Value.ToString();
+            p_CUST_ADDR = cells["F_CUST_ADDR"].Value.ToString();
+            p_CUST_ADDR_DETAIL = cells["F_CUST_ADDR_DETAIL"].Value.ToString();
+            p_CUST_POSTNO = cells["F_CUST_POSTNO"].Value.ToString();
+            p_CUST_BUNGI = cells["F_CUST_BUNGI"].Value.ToString();
+            p_CUST_YAKDO = cells["F_CUST_YAKDO"].Value.ToString();
+            p_CUST_BIGO = cells["F_CUST_BIGO"].Value.ToString();
+            p_CUST_AMT = cells["F_CUST_AMT"].Value.ToString();
+            p_CUST_B_GBN = cells["F_CUST_B_GBN"].Value.ToString();
+            p_CUST_E_GBN = cells["F_CUST_E_GBN"].Value.ToString();
+            p_CUST_COUPON = cells["F_CUST_COUPON"].Value.ToString();
+            p_CUST_COUPON_STD = cells["F_CUST_COUPON_STD"].Value.ToString();
+            p_PAY_GBN = cells["F_PAY_GBN"].Value.ToString();
+            p_lat = cells["f_lat"].Value.ToString();
+            p_lng = cells["f_lng"].Value.ToString();
+            this.Close();
+        }
+
         #region 조회하기
         private void dataview1(String gbn)
         {

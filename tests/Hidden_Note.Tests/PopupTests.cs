@@ -58,5 +58,33 @@ namespace Hidden_Note.Tests
             Assert.Equal(new[] { "06236", "116801010010001", "테헤란로", "역삼동", "0" }, new[] { post.p_Post, post.p_Dong, post.p_Dongnm, post.p_dongnm1, post.p_amt });
             Assert.StartsWith("서울특별시 강남구 테헤란로 152", post.p_Addr);
         }
+
+        [Fact]
+        public void CustInfoFindsACustomerByPhoneForTheOrderAndShowsOneCustomerForTheCustomerScreen()
+        {
+            LogIn();
+            FrmCustInfo info = new FrmCustInfo { Order_cust_seq = "", Order_cust = "", Order_custnm = "2345-6789" };
+            string[] listed = null;
+            ShowDialog(info, () =>
+            {
+                listed = Column(info, "dataGridView1", "F_CUST_COMPNM");
+                DoubleClick(Find<DataGridView>(info, "dataGridView1"), 0);
+            });
+            Assert.Equal(new[] { "한빛상사" }, listed);
+            Assert.Equal(new[] { "1", "한빛상사", "박과장", "1", "0", "37.5003" }, new[] { info.p_SEQ, info.p_CUST_COMPNM, info.p_CUST_PRS, info.p_PAY_GBN, info.p_CUST_AMT, info.p_lat });
+
+            info = new FrmCustInfo { Order_cust = "맛나치킨 역삼점", Order_cust_seq = "2", Cust_gbn = "Y" };
+            bool stays = false;
+            ShowDialog(info, () =>
+            {
+                listed = Column(info, "dataGridView1", "F_SEQ");
+                DoubleClick(Find<DataGridView>(info, "dataGridView1"), 0);
+                stays = info.Visible;
+                info.Close();
+            });
+            Assert.Equal(new[] { "2" }, listed);
+            Assert.True(stays);
+            Assert.Equal("", info.p_CUST_COMPNM);
+        }
     }
 }
