@@ -86,5 +86,41 @@ namespace Hidden_Note.Tests
             Assert.True(stays);
             Assert.Equal("", info.p_CUST_COMPNM);
         }
+
+        [Fact]
+        public void SignShowsTheOrdersSignatureImage()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(40, 30)) bmp.Save(file);
+            FrmSign sign = new FrmSign { p_sign = file };
+            System.Drawing.Size shown = System.Drawing.Size.Empty;
+            ShowDialog(sign, () => { shown = Find<PictureBox>(sign, "pictureBox1").Image.Size; sign.Close(); });
+            Assert.Equal(new System.Drawing.Size(40, 30), shown);
+        }
+
+        [Fact]
+        public void OrderHistoryListsTheOrdersSavesInOrder()
+        {
+            Scalar("insert into N_ORDER_HIS (F_ORDER_SEQ, F_STATUS, F_KISA_NM, F_ORDER_TOTFEE, F_RECV_NM) values (9001, '01', '', 8000, '관리자'), (9001, '03', '김기사', 9000, '관리자'), (9002, '01', '', 1, '')");
+            using (FrmOrderHistory history = new FrmOrderHistory { p_seq = "9001" })
+            {
+                history.Show();
+                Assert.Equal(new[] { "접수", "배차" }, Column(history, "dataGridView1", "F_STATUSNM"));
+                Assert.Equal(new[] { "8000", "9000" }, Column(history, "dataGridView1", "F_ORDER_TOTFEE"));
+            }
+        }
+
+        [Fact]
+        public void SmsKisaRecordsTheMessageForTheSmsService()
+        {
+            LogIn();
+            using (FrmSmsKisa sms = new FrmSmsKisa { p_kisaseq = "1", p_kisanm = "김기사", p_hpno = "010-1111-2222", p_telno = "02-1588-1234", p_comp = "히든노트 본사", p_BRAN_CD = "00001" })
+            {
+                sms.Show();
+                Find<TextBox>(sms, "T_MSG").Text = "역삼동 픽업 부탁합니다";
+                AnsweringOk(() => Find<Button>(sms, "cmdSend").PerformClick());
+            }
+            Assert.Equal("1|01011112222|0215881234|00001|1", Scalar("select F_KISA_SEQ + '|' + F_HPNO + '|' + F_TELNO + '|' + F_BRAN_CD + '|' + F_RECVSEQ from N_KISA_SMS where F_MSG = '역삼동 픽업 부탁합니다'"));
+        }
     }
 }

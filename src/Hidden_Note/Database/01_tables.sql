@@ -1030,3 +1030,33 @@ CREATE TABLE dbo.N_KONGI (
   F_TITLE varchar(100)
 )
 GO
+-- FrmOrderHistory: one row per order save (pr_order_proc), the order's change history
+CREATE TABLE dbo.N_ORDER_HIS (
+  F_SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_ORDER_SEQ int,
+  F_STATUS varchar(2),
+  F_KISA_NM varchar(50),
+  F_CUST_ADDRDONGNM1 varchar(100),
+  F_CUST_ADDRDONGNM2 varchar(100),
+  F_ORDER_TOTFEE int DEFAULT (0),
+  F_KISA_FEE int DEFAULT (0),
+  F_ORDER_BIGO varchar(200),
+  F_RECV_SEQ varchar(20),
+  F_RECV_NM varchar(50),
+  F_REGDTE datetime DEFAULT (getdate())
+)
+GO
+-- FrmSmsKisa: SMS/notices to drivers, left here for the SMS service (outside the program) to send
+CREATE TABLE dbo.N_KISA_SMS (
+  F_SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_BRAN_CD varchar(5),
+  F_KISA_SEQ varchar(20),
+  F_KISA_NM varchar(50),
+  F_HPNO varchar(20),
+  F_TELNO varchar(20),
+  F_MSG varchar(2000),
+  F_RECVSEQ varchar(20),
+  F_RECVNM varchar(50),
+  F_REGDTE datetime DEFAULT (getdate())
+)
+GO
