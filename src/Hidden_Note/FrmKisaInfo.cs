@@ -8,6 +8,88 @@ namespace Hidden_Note
 {
 	public partial class FrmKisaInfo : Form
 	{
+		// 여는 쪽(접수창의 기사관제)이 오더의 기사를 넘기고, 고른 기사 이름(p_KISA_NM)을 읽는다.
+		public string Order_kisa = "";
+		public string Order_kisaseq = "";
+		public string p_KISA_map = "";
+		public string p_KISA_NM = "";
+
+		private string Inq_Seq = "0";
+		private string score_gbn = "";
+
+		public FrmKisaInfo()
+		{
+			InitializeComponent();
+		}
+
+		private void FrmKisaInfo_Load(object sender, EventArgs e)
+		{
+			dataview();
+			frmKisa_Inq();
+			dataview1(T_SEQ.Text != "" ? "1" : "");
+		}
+
+		private void s_kisa_nm_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (e.KeyChar == 13)
+			{
+				dataGridView1.Rows.Clear();
+				dataview1("");
+			}
+		}
+
+		// 고른 기사의 정보를 오른쪽에, 그 기사의 오늘 오더를 아래에 보인다.
+		private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (dataGridView1.CurrentRow == null)
+			{
+				return;
+			}
+			DataGridViewCellCollection cells = dataGridView1.CurrentRow.Cells;
+			T_SEQ.Text = cells["F_SEQ"].Value.ToString();
+			T_KISA_NM.Text = cells["F_KISA_NM"].Value.ToString();
+			T_KISA_HPNO.Text = cells["F_KISA_HPNO"].Value.ToString();
+			T_KISA_CARGB.SelectedValue = cells["F_KISA_CARGB1"].Value.ToString();
+			T_KISA_JOBGB.SelectedValue = cells["F_KISA_JOBGB"].Value.ToString();
+			T_KISA_JOBTYPE.SelectedValue = cells["F_KISA_JOBTYPE"].Value.ToString();
+			T_CUST_GB.SelectedIndex = T_CUST_GB.FindStringExact(cells["F_KISA_STATUS"].Value.ToString());
+			T_KISA_DRVGB.SelectedValue = cells["F_KISA_DRVGB"].Value.ToString();
+			T_KISA_DEGREE.SelectedValue = cells["F_KISA_DEGREE"].Value.ToString();
+			T_KISA_INS.SelectedValue = cells["F_KISA_INS"].Value.ToString();
+			T_KISA_SEX.SelectedValue = cells["F_KISA_SEX"].Value.ToString();
+			p_KISA_NM = T_KISA_NM.Text;
+			dataview2();
+		}
+
+		private void dataview2()
+		{
+			DBCONN dbconn = new DBCONN();
+			dbconn.Open();
+			SqlCommand cmd = new SqlCommand(" select F_SEQ as f_seq1, F_ORDER_TIME, F_STATUS, [dbo].[FN_CODENM]('022', F_STATUS) as F_STATUSNM, F_CUST_COMPNM,"
+				+ " F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_ORDER_TOTFEE, isnull(O_BRAN_CD,'') as O_BRAN_CD, isnull(F_SIGN,'') as F_SIGN,"
+				+ " F_KISA_SEQ, F_KISA_NM, isnull(F_RECV_NM1,'') as F_RECV_SEQNM from N_ORDER with(nolock)"
+				+ " where F_KISA_SEQ = @seq and F_ORDER_DTE = convert(varchar(8), getdate(), 112) order by F_SEQ desc", dbconn.conn);
+			cmd.Parameters.AddWithValue("@seq", T_SEQ.Text);
+			DataTable dt = new DataTable();
+			new SqlDataAdapter(cmd).Fill(dt);
+			dbconn.Close();
+			dataGridView2.DataSource = dt;
+		}
+
+		// 같은 창이 열린 만큼 새 창(변경이력, SMS)을 비켜 연다.
+		private bool FormIsExist_Order(Type tp)
+		{
+			Common.order_global.P_ORDERPOP_POS = 10;
+			foreach (Form tempForm in Application.OpenForms)
+			{
+				if (tempForm.GetType() == tp)
+				{
+					Common.order_global.P_ORDERPOP_POS += 20;
+				}
+			}
+			return false;
+		}
+
 		private void GridClickEventHandler(object sender, EventArgs e)
 		{
 			string text = (sender as MenuItem).Text;
@@ -350,7 +432,7 @@ namespace Hidden_Note
 				}
 				for (int i = 0; i < dataSet.Tables[8].Rows.Count; i = checked(i + 1))
 				{
-					dictionary.Add(dataSet.Tables[8].Rows[i]["F_BRAN_CD"].ToString(), dataSet.Tables[8].Rows[i]["F_BRAN_COMPNM"].ToString());
+					dictionary[dataSet.Tables[8].Rows[i]["F_BRAN_CD"].ToString()] = dataSet.Tables[8].Rows[i]["F_BRAN_COMPNM"].ToString();
 				}
 				s_company.DataSource = new BindingSource(dictionary, null);
 				s_company.DisplayMember = "Value";

@@ -122,5 +122,82 @@ namespace Hidden_Note.Tests
             }
             Assert.Equal("1|01011112222|0215881234|00001|1", Scalar("select F_KISA_SEQ + '|' + F_HPNO + '|' + F_TELNO + '|' + F_BRAN_CD + '|' + F_RECVSEQ from N_KISA_SMS where F_MSG = '역삼동 픽업 부탁합니다'"));
         }
+
+        static MenuItem Menu(DataGridView grid, string text)
+        {
+            return grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
+        }
+
+        [Fact]
+        public void KisaInfoShowsTheOrdersDriverAndChangesHisOrdersStatusFromTheMenu()
+        {
+            LogIn();
+            string order = Scalar("insert into N_ORDER (F_BRAN_CD, F_ORDER_DTE, F_STATUS, F_CUST_COMPNM, F_KISA_SEQ, F_KISA_NM, F_ORDER_TOTFEE)" +
+                " values ('00002', convert(varchar(8), getdate(), 112), '03', '관제상사', '2', '이기사', 7000); select max(F_SEQ) from N_ORDER").ToString();
+            FrmKisaInfo info = new FrmKisaInfo { Order_kisa = "이기사", Order_kisaseq = "2", p_KISA_map = "Y" };
+            string[] shown = null;
+            ShowDialog(info, () =>
+            {
+                shown = new[] { Find<TextBox>(info, "T_KISA_NM").Text, Find<ComboBox>(info, "T_KISA_CARGB").Text, Find<ComboBox>(info, "T_CUST_GB").Text, Find<ComboBox>(info, "T_KISA_JOBGB").Text };
+                DataGridView orders = Find<DataGridView>(info, "dataGridView2");
+                Assert.Equal(new[] { order }, Column(info, "dataGridView2", "f_seq1"));
+                Answering(DialogResult.OK, () => Menu(orders, "오더픽업").PerformClick());
+                Assert.Equal(new[] { "픽업" }, Column(info, "dataGridView2", "F_STATUSNM"));
+                info.Close();
+            });
+            Assert.Equal(new[] { "이기사", "다마스", "근무", "직영" }, shown);
+            Assert.Equal("이기사", info.p_KISA_NM);
+            Assert.Equal("04", Scalar("select F_STATUS from N_ORDER where F_SEQ = " + order));
+        }
+
+        [Fact]
+        public void KisaInfoRatesAnotherBranchsDriverButNotItsOwn()
+        {
+            LogIn();
+            int before = Convert.ToInt32(Scalar("select isnull(F_KISA_SCORE, 0) from N_KISA where F_SEQ = 2"));
+            FrmKisaInfo info = new FrmKisaInfo { Order_kisa = "이기사", Order_kisaseq = "2" };
+            ShowDialog(info, () =>
+            {
+                Find<TextBox>(info, "T_BIGO1").Text = "친절";
+                Find<Button>(info, "button7").PerformClick();
+                AnsweringOk(() => Find<Button>(info, "button5").PerformClick());
+                Assert.Equal((before + 1).ToString(), Column(info, "dataGridView1", "F_KISA_SCORE")[0]);
+                Assert.False(Find<Panel>(info, "panel5").Visible);
+                info.Close();
+            });
+            Assert.Equal(before + 1, Convert.ToInt32(Scalar("select F_KISA_SCORE from N_KISA where F_SEQ = 2")));
+            Assert.Equal("친절", Scalar("select max(F_BIGO) from N_KISA_SCOREHIS where F_SEQ = 2 and F_SCORE = 1"));
+
+            info = new FrmKisaInfo { Order_kisa = "김기사", Order_kisaseq = "1" };
+            ShowDialog(info, () =>
+            {
+                AnsweringOk(() => Find<Button>(info, "button7").PerformClick());
+                AnsweringOk(() => Find<Button>(info, "button5").PerformClick());
+                info.Close();
+            });
+            Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from N_KISA_SCOREHIS where F_SEQ = 1")));
+        }
+
+        [Fact]
+        public void KisaInfoBranchListHoldsAllOnceForACallRoutingHeadOffice()
+        {
+            LogIn();
+            frmlogin.global.v_BRAN_CALLGB = "1";
+            try
+            {
+                FrmKisaInfo info = new FrmKisaInfo { Order_kisa = "김기사", Order_kisaseq = "1" };
+                string[] branches = null;
+                ShowDialog(info, () =>
+                {
+                    branches = Find<ComboBox>(info, "s_company").Items.Cast<object>().Select(o => ((System.Collections.Generic.KeyValuePair<string, string>)o).Value).ToArray();
+                    info.Close();
+                });
+                Assert.Equal(new[] { "전체", "히든노트 본사" }, branches);
+            }
+            finally
+            {
+                LogIn();
+            }
+        }
     }
 }
