@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 
 namespace Hidden_Note
@@ -113,7 +114,6 @@ namespace Hidden_Note
                 T_INTERNETSTOP_TIME.SelectedIndex = 0;
                 T_INTERNETSTOP_TIME1.SelectedIndex = 0;
             }
-            dbconn.Close();
 
             //주문예약인터넷사용
             T_INTERNET_TIME.Items.Add("1.YES");
@@ -152,6 +152,104 @@ namespace Hidden_Note
 
             dbconn.Close();
 
+        }
+
+        // Runs one batch with its values as the parameters @p0, @p1, ... and returns what it selects
+        private static DataSet Query(string sql, params object[] values)
+        {
+            DBCONN dbconn = new DBCONN();
+            dbconn.Open();
+            SqlCommand cmd = new SqlCommand(sql, dbconn.conn);
+            for (int i = 0; i < values.Length; i++)
+            {
+                cmd.Parameters.AddWithValue("@p" + i, values[i] ?? "");
+            }
+            DataSet ds = new DataSet();
+            new SqlDataAdapter(cmd).Fill(ds);
+            dbconn.Close();
+            return ds;
+        }
+
+        //수수료설정
+        private void dataview1()
+        {
+            dataload("N_COMPANY_FEE");
+        }
+
+        //관리,설정
+        private void dataview2()
+        {
+            dataload("N_COMPANY_MANAGE");
+        }
+
+        // The branch's row of the table: each F_xxx column that holds a value into the box T_xxx (a combo box selects
+        // its "code." entry)
+        private void dataload(string table)
+        {
+            DataTable dt = Query(" Select * from " + table + " with(nolock) where F_BRAN_CD = @p0", frmlogin.global.v_bran_cd).Tables[0];
+            foreach (DataColumn col in dt.Columns)
+            {
+                if (dt.Rows.Count == 0 || dt.Rows[0][col] == DBNull.Value)
+                {
+                    continue;
+                }
+                foreach (Control box in this.Controls.Find("T" + col.ColumnName.Substring(1), true))
+                {
+                    ComboBox combo = box as ComboBox;
+                    if (combo == null)
+                    {
+                        box.Text = dt.Rows[0][col].ToString();
+                    }
+                    else if (combo.FindString(dt.Rows[0][col] + ".") >= 0)
+                    {
+                        combo.SelectedIndex = combo.FindString(dt.Rows[0][col] + ".");
+                    }
+                }
+            }
+        }
+
+        //공통코드
+        private void dataview_common()
+        {
+            dataGridView1.DataSource = Query(" Select F_GB, F_GBNM, F_CODE, F_CODENM, F_DELYN from N_CODE with(nolock) order by F_GB, F_CODE").Tables[0];
+        }
+
+        //기사업무지역 시군
+        private void dataview_sigu()
+        {
+            dataGridSigu.DataSource = Query(" Select rtrim(f_addr_si_do) as f_addr_si_do, rtrim(f_addr_gu_gun) as f_addr_gu_gun, rtrim(f_addr_code_1) as f_addr_code_1 from N_ADDR_SIGU with(nolock) order by f_seq").Tables[0];
+        }
+
+        //영업지역 시군
+        private void dataarea_sigu()
+        {
+            dataGridSigu1.DataSource = Query(" Select rtrim(f_addr_code_1) as f_addr_code_2, rtrim(f_addr_si_do) as f_addr_si_do1, rtrim(f_addr_gu_gun) as f_addr_gu_gun1 from N_ADDR_SIGU with(nolock) order by f_seq").Tables[0];
+        }
+
+        // The addresses of N_NEWADDR in a si/gun ('' for all) whose road or dong name and building number start with the
+        // given texts, each joined to the area table (alias a, owner as @p3, @p4): owned "" lists all, ticking those in the
+        // area; "1" lists only those in it, "0" only the others
+        private void areaview(DataGridView grid, string area, string owned, string sigu, string road, string bun, params string[] owner)
+        {
+            string sql = " Select case when a.F_ADDR_CODE is null then '0' else '1' end as chk, b.f_buildingbun as f_addr_code, b.f_postno as f_zip_code";
+            sql += " ,rtrim(b.f_Sido)+' '+rtrim(b.f_SiGunGu)+' '+rtrim(b.f_roadnm)+' '+rtrim(b.f_buildingb)+'-'+rtrim(b.f_buildingb1)+' '+rtrim(b.f_buildingnm) as f_addr_name_2";
+            sql += " from n_newaddr b with(nolock) left join " + area + " and a.F_ADDR_CODE = b.f_buildingbun";
+            sql += " where (@p0 = '' or b.f_addr_code_1 = @p0) and (b.f_roadnm like @p1 + '%' or b.f_bupjungupdong like @p1 + '%') and b.f_buildingb like @p2 + '%'";
+            if (owned == "1")
+            {
+                sql += " and a.F_ADDR_CODE is not null";
+            }
+            if (owned == "0")
+            {
+                sql += " and a.F_ADDR_CODE is null";
+            }
+            sql += " order by 1 desc, 4";
+            DataTable dt = Query(sql, sigu, road.Trim(), bun.Trim(), owner[0], owner.Length > 1 ? owner[1] : "").Tables[0];
+            grid.Rows.Clear();
+            foreach (DataRow row in dt.Rows)
+            {
+                grid.Rows.Add(owned == "" && row["chk"].ToString() == "1", row["f_addr_code"], row["f_zip_code"], row["f_addr_name_2"]);
+            }
         }
     }
 }

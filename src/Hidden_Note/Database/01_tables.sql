@@ -111,7 +111,9 @@ GO
 CREATE TABLE dbo.N_CODE (
   F_CODE varchar(5) NOT NULL,
   F_CODENM varchar(50),
+  F_DELYN varchar(1) DEFAULT ('N'),
   F_GB varchar(5) NOT NULL,
+  F_GBNM varchar(50),
   CONSTRAINT PK_N_CODE PRIMARY KEY (F_GB, F_CODE)
 )
 GO
@@ -538,7 +540,8 @@ GO
 CREATE TABLE dbo.N_COMPANY_AREA (
   F_ADDR_CODE varchar(25),
   F_BRAN_CD varchar(5),
-  F_DONG_NAME varchar(50)
+  F_DONG_NAME varchar(50),
+  F_GBN varchar(1) DEFAULT ('1')
 )
 GO
 CREATE TABLE dbo.N_COMPANY_BRANFEE (
@@ -816,14 +819,45 @@ CREATE TABLE dbo.N_COMPANY_GP (
 GO
 CREATE TABLE dbo.N_COMPANY_MANAGE (
   F_BRAN_CD varchar(5) NOT NULL PRIMARY KEY,
+  F_CONTENT_CHARGED varchar(50),
+  F_CONTENT_CHARGEM varchar(50),
+  F_DP_FARE varchar(50),
+  F_GP_FARE varchar(50),
+  F_INS_TAX varchar(50),
   F_INTERNETEND_TIME varchar(50),
+  F_INTERNETEND_TIME1 varchar(50),
   F_INTERNETRSV_TIME varchar(50),
+  F_INTERNETRSV_TIME1 varchar(50),
+  F_INTERNETSTOP_TIME varchar(50),
   F_INTERNETSTOP_TIME1 varchar(50),
+  F_INTERNET_TIME varchar(50),
+  F_INTERNET_TIME1 varchar(50),
+  F_IRS_CHARGED varchar(50),
+  F_IRS_CHARGEM varchar(50),
+  F_J_TAX varchar(50),
+  F_KM_TAX varchar(50),
+  F_KONG_FARE varchar(50),
+  F_K_TAX varchar(50),
   F_LATYN varchar(1),
+  F_MD_TAX varchar(50),
+  F_MEMBER_FARE varchar(50),
+  F_ORDER_CALLFEE varchar(50),
+  F_ORDER_COMPAMT varchar(50),
+  F_ORDER_DRVFEE varchar(50),
+  F_ORDER_KISAAMT varchar(50),
+  F_OUTAMT_FEE varchar(50),
   F_POSCNT_YN varchar(1),
   F_POS_AUTOGBN varchar(1),
   F_POS_INQGBN varchar(1),
-  F_POS_NMYN varchar(1)
+  F_POS_NMYN varchar(1),
+  F_PROGRAM_CHARGED varchar(50),
+  F_PROGRAM_CHARGEM varchar(50),
+  F_RSV_TIME varchar(50),
+  F_SAVE_COMPAMT varchar(50),
+  F_SAVE_KISAAMT varchar(50),
+  F_SD_TAX varchar(50),
+  F_SJ_FARE varchar(50),
+  F_WAIT_TIME varchar(50)
 )
 GO
 CREATE TABLE dbo.N_COMPANY_SMS (
@@ -1028,5 +1062,18 @@ CREATE TABLE dbo.N_KONGI (
   F_BRAN_CD varchar(5),
   F_REGDTE varchar(8),
   F_TITLE varchar(100)
+)
+GO
+-- FrmConfig: driver work areas (기사업무지역설정), addresses of N_NEWADDR per driver
+CREATE TABLE dbo.N_KISA_AREA (
+  F_KISA_SEQ int NOT NULL,
+  F_ADDR_CODE varchar(25) NOT NULL,
+  F_DONG_NAME varchar(200)
+)
+GO
+-- FrmConfig: business days of each branch (월별영업일세팅), one row per day
+CREATE TABLE dbo.N_BUSINESS_DAY (
+  F_BRAN_CD varchar(5) NOT NULL,
+  F_REGDATE varchar(8) NOT NULL
 )
 GO
