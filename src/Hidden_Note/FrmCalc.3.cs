@@ -41,8 +41,8 @@ namespace Hidden_Note
         private TextBox s_comp_nm1;
         private TextBox txtamtk;
         /// <summary>
-        /// txtamtk, txtamt1 and txtamt2 are set back to "0" by the reset button before the grid is
-        /// reloaded.
+        /// txtamtk, txtamt1 and txtamt2 are set back to "0" by the driver query button before the
+        /// driver list is reloaded.
         /// </summary>
         private TextBox txtamt2;
         private TextBox txtamt1;
@@ -116,6 +116,49 @@ namespace Hidden_Note
                 sql = sql + " ,a.inamt as 입금,a.outamt as 출금,a.F_ORDER_TFEE as 탁송료,a.addamt as 적립금,a.F_ETC4 as 결제";
                 sql = sql + " ,a.F_ETC2 as 차종,a.F_ETC1 as 운행구분,a.f_kisanm as 기사,a.bigo as 입출금내역,a.F_BRAN_CDNM as 접수점,a.K_BRAN_CDNM as 운행점,a.F_ORDER_GBN as 주문방법 ";
                 sql = sql + " from  ";
+                sql = sql + ledger_sql();
+                // Rows sort by company name, then by f_order_dte, then by gbn, which groups each
+                // company's ledger together in time order.
+                sql = sql + " order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
+                
+
+                // Only the first table of the returned DataSet is exported.
+                DataSet ds = dbconn.GetDataSet(sql);
+
+                string fileName = "";
+                // The dialog is reset to the same default name, .xls extension and root folder on
+                // every export.
+                saveFileDialog1.FileName = "TempName";
+                saveFileDialog1.DefaultExt = "xls";
+                saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
+                saveFileDialog1.InitialDirectory = "c:\\";
+
+                // Cancelling the dialog closes the connection and leaves without writing anything,
+                // although the query has already run.
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                    fileName = saveFileDialog1.FileName;
+                else
+                {
+                    dbconn.Close();
+                    return;
+                }
+
+                // The openAfter argument is passed as true, so the confirmation message is shown
+                // before the file is launched.
+                ExcelExport(ds.Tables[0], fileName, true);
+
+                dbconn.Close();
+            
+        }
+
+        /// <summary>
+        /// The seven parts of the branch ledger as one derived table named a, filtered by the range
+        /// T_REGDTEKB..T_REGDTEKB1, the branch in s_company2 (or the login's scope), s_etc4_c and
+        /// s_comp_nm1; button3_exl exports it and cmdInq2_Click lists it.
+        /// </summary>
+        private string ledger_sql()
+        {
+                string sql = "";
                 // Part one, the previous day's reserve. It is tagged gbn 5 while every other part
                 // is tagged 1, so within the same company and timestamp the reserve sorts after
                 // the movements. Only addamt carries a value, taken from f_bran_amt.
@@ -588,38 +631,7 @@ namespace Hidden_Note
                 // Closes the derived table that holds all seven parts; the outer select and sort
                 // work on the merged rows.
                 sql = sql + " ) a ";
-                // Rows sort by company name, then by f_order_dte, then by gbn, which groups each
-                // company's ledger together in time order.
-                sql = sql + " order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
-                
-
-                // Only the first table of the returned DataSet is exported.
-                DataSet ds = dbconn.GetDataSet(sql);
-
-                string fileName = "";
-                // The dialog is reset to the same default name, .xls extension and root folder on
-                // every export.
-                saveFileDialog1.FileName = "TempName";
-                saveFileDialog1.DefaultExt = "xls";
-                saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
-                saveFileDialog1.InitialDirectory = "c:\\";
-
-                // Cancelling the dialog closes the connection and leaves without writing anything,
-                // although the query has already run.
-                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
-                    fileName = saveFileDialog1.FileName;
-                else
-                {
-                    dbconn.Close();
-                    return;
-                }
-
-                // The openAfter argument is passed as true, so the confirmation message is shown
-                // before the file is launched.
-                ExcelExport(ds.Tables[0], fileName, true);
-
-                dbconn.Close();
-            
+                return sql;
         }
 
         /// <summary>
@@ -751,9 +763,9 @@ namespace Hidden_Note
         private void button5_Click(object sender, EventArgs e)
         {
             dataGridView6.Rows.Clear();
-            txtamtk.Text = "0";
-            txtamt1.Text = "0";
-            txtamt2.Text = "0";
+            t_amt1.Text = "0";
+            t_amt2.Text = "0";
+            t_amt3.Text = "0";
 
             dataGridView6_cmdInq();
 

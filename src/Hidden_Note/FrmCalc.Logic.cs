@@ -229,8 +229,8 @@ namespace Hidden_Note
 
                     if (etc4 == "신용")
                     {
-                        dataGridView4[8, i].Style.ForeColor = Color.Red;
-                        dataGridView4[11, i].Style.ForeColor = Color.Red;
+                        dataGridView4[9, i].Style.ForeColor = Color.Red;
+                        dataGridView4[12, i].Style.ForeColor = Color.Red;
                     }
                 }
             }

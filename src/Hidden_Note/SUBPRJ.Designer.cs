@@ -26,7 +26,7 @@ namespace Hidden_Note
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCalc = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,7 +48,7 @@ namespace Hidden_Note
             this.toolStripMenuItem7,
             this.toolStripMenuItem8,
             this.toolStripMenuItem9,
-            this.toolStripMenuItem10,
+            this.mnuCalc,
             this.toolStripMenuItem11,
             this.toolStripMenuItem12,
             this.toolStripMenuItem13,
@@ -91,8 +91,10 @@ namespace Hidden_Note
             this.toolStripMenuItem8.Visible = false;
             this.toolStripMenuItem9.Name = "toolStripMenuItem9";
             this.toolStripMenuItem9.Visible = false;
-            this.toolStripMenuItem10.Name = "toolStripMenuItem10";
-            this.toolStripMenuItem10.Visible = false;
+            this.mnuCalc.Name = "mnuCalc";
+            this.mnuCalc.Size = new System.Drawing.Size(80, 20);
+            this.mnuCalc.Text = "정산관리";
+            this.mnuCalc.Click += new System.EventHandler(this.mnuCalc_Click);
             this.toolStripMenuItem11.Name = "toolStripMenuItem11";
             this.toolStripMenuItem11.Visible = false;
             this.toolStripMenuItem12.Name = "toolStripMenuItem12";
@@ -145,7 +147,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
+        private System.Windows.Forms.ToolStripMenuItem mnuCalc;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;

@@ -64,6 +64,11 @@ namespace Hidden_Note
             OpenChild(new FrmChat());
         }
 
+        private void mnuCalc_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCalc());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -1,0 +1,286 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static Hidden_Note.Tests.Ui;
+
+namespace Hidden_Note.Tests
+{
+    // 정산관리: each tab run through its own buttons and grid clicks, on rows seeded in 2032 so that other tests' rows stay out.
+    [Collection("db")]
+    public class FrmCalcTests
+    {
+        static FrmCalc Open()
+        {
+            LogIn();
+            FrmCalc calc = new FrmCalc();
+            calc.Show();
+            return calc;
+        }
+
+        static void Range(FrmCalc calc, string from, string to, DateTime start, DateTime end)
+        {
+            Find<DateTimePicker>(calc, from).Value = start;
+            Find<DateTimePicker>(calc, to).Value = end;
+        }
+
+        // Brings the button's tab to the front (a button on a hidden tab can't be clicked), then clicks it.
+        static void Click(FrmCalc calc, string button)
+        {
+            Button b = Find<Button>(calc, button);
+            Control page = b;
+            while (!(page is TabPage)) page = page.Parent;
+            Find<TabControl>(calc, "TabPAGES").SelectedTab = (TabPage)page;
+            b.PerformClick();
+        }
+
+        // Clicks a grid row the way the operator does: the row becomes current, then the grid's Click and CellClick run.
+        static void ClickRow(DataGridView grid, DataGridViewRow row)
+        {
+            int col = grid.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index;
+            grid.CurrentCell = row.Cells[col];
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { EventArgs.Empty });
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(col, row.Index) });
+        }
+
+        static DataGridViewRow Row(FrmCalc calc, string grid, string col, string value)
+        {
+            return Find<DataGridView>(calc, grid).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[col].Value) == value);
+        }
+
+        static double Sum(FrmCalc calc, string grid, string col)
+        {
+            return Find<DataGridView>(calc, grid).Rows.Cast<DataGridViewRow>().Sum(r => Amount(r.Cells[col].Value));
+        }
+
+        static double Amount(object value)
+        {
+            string text = Convert.ToString(value).Replace(",", "");
+            return text == "" ? 0 : Convert.ToDouble(text);
+        }
+
+        static string Money(double amount)
+        {
+            return string.Format("{0:#,###}", amount);
+        }
+
+        // Runs an Excel button, answering the save dialog with a new file; returns the sheet's rows (the header row first).
+        static string[] Sheet(FrmCalc calc, string button)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            SavingTo(file, () => Click(calc, button));
+            return File.ReadAllText(file).Split(new[] { "<Row>" }, StringSplitOptions.None).Skip(1).ToArray();
+        }
+
+        // Runs the action, answering every message box with OK, and returns their texts.
+        static List<string> Messages(Action action)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        static string Order(string bran, string dte, string status, string cust, string kisa, string etc2, string etc4, int fee, int rate)
+        {
+            return Scalar("insert into N_ORDER (F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, F_DAY_SEQ, F_CUSTOMER_SEQ, F_CUST_COMPNM, F_CUST_PRS," +
+                " F_CUST_ADDRDONGNM1, F_CUST_ADDRDONGNM2, F_KISA_SEQ, F_ORDER_FEE, F_KISA_FEE, F_ORDER_RATE, F_ORDER_ADDFEE, F_ORDER_TFEE," +
+                " F_ORDER_DISFEE, F_ORDER_CARDFEE, F_ORDER_TOTFEE, F_ETC1, F_ETC2, F_ETC3, F_ETC4, F_ORDER_GBN) select '" + bran + "', '" + dte + "', '1000', '" +
+                status + "', 7, F_SEQ, F_CUST_COMPNM, F_CUST_PRS, '역삼동', '서초동', '" + kisa + "', " + fee + ", " + fee + ", " + rate +
+                ", 0, 0, 0, 0, " + fee + ", '1', '" + etc2 + "', '01', '" + etc4 + "', '1' from N_CUSTOMER where F_SEQ = " + cust +
+                "; select max(F_SEQ) from N_ORDER").ToString();
+        }
+
+        [Fact]
+        public void MenuOpensTheSettlementScreenWithEveryTabLaidOut()
+        {
+            LogIn();
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                main.Show();
+                main.menuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "정산관리").PerformClick();
+                FrmCalc calc = main.MdiChildren.OfType<FrmCalc>().Single();
+                TabControl tabs = Find<TabControl>(calc, "TabPAGES");
+                Assert.Equal(14, tabs.TabPages.Count);
+                Assert.All(tabs.TabPages.Cast<TabPage>(), t => Assert.NotEqual("", t.Text.Trim()));
+                Assert.Equal("mnuStatus", main.menuStrip.Items[14].Name);
+                // every control the designer creates hangs in the form and has a place of its own
+                foreach (FieldInfo field in typeof(FrmCalc).GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
+                    .Where(f => typeof(Control).IsAssignableFrom(f.FieldType) && f.FieldType != typeof(ContextMenuStrip)))
+                {
+                    Control c = (Control)field.GetValue(calc);
+                    Assert.True(c.FindForm() == calc, field.Name + " is not on the form");
+                    Assert.True(c is TabPage || c.Dock != DockStyle.None || c.Location != Point.Empty || c.Parent.Controls.Count == 1, field.Name + " is not placed");
+                }
+            }
+        }
+
+        [Fact]
+        public void PeriodMenusAndMonthCombosSetTheirOwnTabsDates()
+        {
+            using (FrmCalc calc = Open())
+            {
+                int year = Find<DateTimePicker>(calc, "T_REGDTEKB").Value.Year;
+                Find<ComboBox>(calc, "s_month2").SelectedIndex = 1;
+                Assert.Equal(new DateTime(year, 2, 1), Find<DateTimePicker>(calc, "T_REGDTEKB").Value);
+                Assert.Equal(new DateTime(year, 3, 1).AddDays(-1), Find<DateTimePicker>(calc, "T_REGDTEKB1").Value);
+                // the customer tab's month combo moves the customer tab's dates, not the company tab's
+                Find<ComboBox>(calc, "s_month").SelectedIndex = 3;
+                Assert.Equal(new DateTime(year, 4, 30), Find<DateTimePicker>(calc, "T_REGDTE1").Value);
+                Assert.Equal(new DateTime(year, 2, 1), Find<DateTimePicker>(calc, "T_REGDTEKB").Value);
+                PictureBox icon = Find<PictureBox>(calc, "imgCalendar7");
+                icon.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "지난달").PerformClick();
+                DateTime first = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+                Assert.Equal(first.AddMonths(-1), Find<DateTimePicker>(calc, "kdte1").Value);
+                Assert.Equal(first.AddDays(-1), Find<DateTimePicker>(calc, "kdte2").Value);
+            }
+        }
+
+        [Fact]
+        public void CustomerSettlementListsCustomersTheirOrdersAndTotals()
+        {
+            string cust = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_PRS, F_PAY_GBN) values ('00002', '정산상사', '홍대리', '2'); select max(F_SEQ) from N_CUSTOMER").ToString();
+            Scalar("if not exists (select 1 from N_CODE where F_GB = '008' and F_CODE = '9') insert into N_CODE (F_GB, F_CODE, F_CODENM) values ('008', '9', '신용')");
+            Order("00002", "20320110", "16", cust, "", "03", "1", 7000, 700);
+            Order("00002", "20320111", "16", cust, "", "03", "9", 5000, 500);
+            Order("00002", "20320111", "18", cust, "", "03", "1", 9000, 900);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTE", "T_REGDTE1", new DateTime(2032, 1, 10), new DateTime(2032, 1, 11));
+                Click(calc, "cmdInq");
+                DataGridViewRow row = Row(calc, "dataGridView1", "f_custseq", cust);
+                Assert.Equal(2, Amount(row.Cells["cnt"].Value));
+                Assert.Equal(12000, Amount(row.Cells["f_s_amt"].Value));
+                Assert.Equal("외상", row.Cells["f_pay"].Value);
+                Assert.Equal(Money(Sum(calc, "dataGridView1", "cnt")), Find<TextBox>(calc, "txttotcnt").Text);
+                Assert.Equal(Money(Sum(calc, "dataGridView1", "f_s_amt")), Find<TextBox>(calc, "txttotsamt").Text);
+
+                ClickRow(Find<DataGridView>(calc, "dataGridView1"), row);
+                DataGridView orders = Find<DataGridView>(calc, "dataGridView4");
+                Assert.Equal(2, orders.Rows.Count);
+                Assert.Equal("12,000", Find<TextBox>(calc, "txttotamt").Text);
+                Assert.Equal("1,200", Find<TextBox>(calc, "txtfee").Text);
+                // a credit (신용) order is marked red in its payment and company columns
+                DataGridViewRow credit = Row(calc, "dataGridView4", "s_ETC4NM", "신용");
+                Assert.Equal(Color.Red, credit.Cells["s_ETC4NM"].Style.ForeColor);
+                Assert.Equal(Color.Red, credit.Cells["s_CUST_COMPNM"].Style.ForeColor);
+
+                string[] sheet = Sheet(calc, "button8");
+                Assert.Equal(3, sheet.Length);
+                Assert.Contains("정산상사", sheet[1]);
+            }
+        }
+
+        [Fact]
+        public void DriverLedgerListsCommissionsDepositsAndWithdrawalsOfTheChosenDriver()
+        {
+            string kisa = Scalar("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS, F_KISA_CARGB, F_KISA_AMT) values ('00002', '901', '정산기사', '1', '03', 45000);" +
+                " select max(F_SEQ) from N_KISA").ToString();
+            Order("00002", "20320110", "16", "1", kisa, "03", "1", 8000, 1600);
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', '" + kisa + "', 20000, '충전', '20320110')");
+            Scalar("insert into N_KISAAMT_OUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (" + kisa + ", 3000, '2032-01-11 10:00:00', 'N')");
+            using (FrmCalc calc = Open())
+            {
+                Find<TextBox>(calc, "s_kisa_nm").Text = "정산기사";
+                Click(calc, "cmdInq1");
+                Assert.Equal("45,000", Find<TextBox>(calc, "txtamtk").Text);
+                Range(calc, "T_REGDTEK", "T_REGDTEK1", new DateTime(2032, 1, 10), new DateTime(2032, 1, 11));
+                ClickRow(Find<DataGridView>(calc, "dataGridView5"), Row(calc, "dataGridView5", "s1_kisa_seq", kisa));
+                DataGridView ledger = Find<DataGridView>(calc, "dataGridView2");
+                Assert.Equal(3, ledger.Rows.Count);
+                Assert.Equal(20000, Sum(calc, "dataGridView2", "inamt"));
+                Assert.Equal(4600, Sum(calc, "dataGridView2", "outamt"));
+                Assert.Equal("8,000", Find<TextBox>(calc, "txtamt1").Text);
+                Assert.Equal("1,600", Find<TextBox>(calc, "txtamt2").Text);
+                Assert.Equal("20,000", Find<TextBox>(calc, "txtamt3").Text);
+                Assert.Equal("4,600", Find<TextBox>(calc, "txtamt4").Text);
+
+                string[] sheet = Sheet(calc, "button1");
+                Assert.Equal(4, sheet.Length);
+                Assert.Contains("충전", string.Join("", sheet));
+
+                Assert.Equal(new[] { "기사정산 완료" }, Messages(() => Click(calc, "cmdkisacac")));
+                Assert.NotEqual(0, Convert.ToInt32(Scalar("select count(*) from N_KISA_CAC where F_CAC_DTE = convert(varchar(8), getdate(), 112)")));
+            }
+        }
+
+        [Fact]
+        public void CompanyLedgerListsReserveMovementsAndItsReportsNeedABranch()
+        {
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_REG_DTE) values ('3', '00002', 30000, '입금', '20320110', '2032-01-10 09:00:00')," +
+                " ('3', '00002', -5000, '송금', '20320111', '2032-01-11 09:00:00')");
+            Scalar("insert into N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_REG_DTE, F_YN) values ('00002', 2000, '출금요청', '2032-01-11 11:00:00', 'N')");
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTEKB", "T_REGDTEKB1", new DateTime(2032, 1, 10), new DateTime(2032, 1, 11));
+                Find<ComboBox>(calc, "s_company2").SelectedValue = "00002";
+                // 지점정산 keeps the day's reserve; the ledger opens with it as 전일적립금
+                Find<DateTimePicker>(calc, "T_CACDTE").Value = new DateTime(2032, 1, 9);
+                Assert.Equal(new[] { "지점정산 완료" }, Messages(() => Click(calc, "cmdbrancac")));
+                Click(calc, "cmdInq2");
+                Assert.Equal(4, Find<DataGridView>(calc, "dataGridView3").Rows.Count);
+                Assert.Equal(30000, Sum(calc, "dataGridView3", "inamt1"));
+                Assert.Equal(7000, Sum(calc, "dataGridView3", "outamt1"));
+                Assert.Equal(Convert.ToDouble(Scalar("select F_BRAN_AMT from N_COMPANY where F_BRAN_CD = '00002'")), Sum(calc, "dataGridView3", "addamt1"));
+                Assert.Equal("30,000", Find<TextBox>(calc, "textamt3").Text);
+                Assert.Equal("7,000", Find<TextBox>(calc, "textamt4").Text);
+
+                // every report by 정산조회 writes a sheet; all but 전체 refuse without a branch
+                ComboBox report = Find<ComboBox>(calc, "s_gbn1");
+                for (int i = 0; i < report.Items.Count; i++)
+                {
+                    report.SelectedIndex = i;
+                    Assert.True(Sheet(calc, "button3").Length >= 1, report.Text);
+                }
+                report.SelectedIndex = 0;
+                Assert.Equal(5, Sheet(calc, "button3").Length);
+                report.SelectedIndex = 4;
+                Assert.Equal(3, Sheet(calc, "button3").Length);
+                Find<ComboBox>(calc, "s_company2").SelectedValue = "";
+                Assert.Equal(new[] { "접수사를 선택하세요" }, Messages(() => Click(calc, "button3")));
+            }
+        }
+
+        [Fact]
+        public void QuickSettlementSplitsEachCommissionByVehicleGroup()
+        {
+            Scalar("insert into N_COMPANY (F_BRAN_CD, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_COMPNM, F_CALLCENTERCD) values ('09901', '04', '2', '분배지사', '00001')");
+            Scalar("insert into N_COMPANY_ALLOTFEE (F_BRAN_CD, F_GBN, C_BRAN_CD, C_BRAN_NM, F_USE_YN) values ('09901', '4', '00002', '강남지사', 'Y')");
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            string bike = Order("09901", today, "16", "1", "", "03", "1", 10000, 1000);
+            string truck = Order("09901", today, "16", "1", "", "08", "1", 20000, 2000);
+            using (FrmCalc calc = Open())
+            {
+                Assert.Equal(new[] { "퀵정산 완료" }, Messages(() => Click(calc, "button2")));
+                Range(calc, "T_REGDTEQH", "T_REGDTEQH1", DateTime.Today, DateTime.Today);
+                Click(calc, "button5");
+                DataGridViewRow row = Row(calc, "dataGridView6", "F_QSEQ", bike);
+                Assert.Equal(new double[] { 1000, 400, 300, 200, 100 }, new[] { "F_FEE_QAMT", "F_COMP1_AMT", "F_COMP2_AMT", "F_COMP3_AMT", "F_COMP4_AMT" }.Select(c => Amount(row.Cells[c].Value)));
+                Assert.Equal("분배지사", row.Cells["F_COMP3"].Value);
+                Assert.Equal("강남지사", row.Cells["F_COMP4"].Value);
+                row = Row(calc, "dataGridView6", "F_QSEQ", truck);
+                Assert.Equal(new double[] { 1000, 400, 400, 200 }, new[] { "F_COMP1_AMT", "F_COMP2_AMT", "F_COMP3_AMT", "F_COMP4_AMT" }.Select(c => Amount(row.Cells[c].Value)));
+                for (int i = 1; i <= 4; i++)
+                {
+                    Assert.Equal(Money(Sum(calc, "dataGridView6", "F_COMP" + i + "_AMT")), Find<TextBox>(calc, "t_amt" + i).Text);
+                }
+                Assert.Equal(Find<DataGridView>(calc, "dataGridView6").Rows.Count + 1, Sheet(calc, "button4").Length);
+            }
+        }
+    }
+}
