@@ -69,6 +69,11 @@ namespace Hidden_Note
             OpenChild(new FrmConfig());
         }
 
+        private void mnuCalc_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCalc());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

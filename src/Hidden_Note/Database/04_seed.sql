@@ -226,3 +226,15 @@ GO
 UPDATE dbo.N_CODE SET F_GBNM = '관리지역' WHERE F_GB = '005'
 UPDATE dbo.N_CODE SET F_GBNM = '사업유형' WHERE F_GB = '016'
 GO
+-- FrmCalc: the head office's order-commission split (환경설정 ...오더수수료배분, percent of the commission by vehicle group A..H:
+-- 1 본사, 2 콜센터, 3 영업점, 4 추천사) and today's settlement of the completed order 4 (오더정산 입금) for the company ledger
+UPDATE dbo.N_COMPANY_FEE SET
+  F_ALLOTFEE1_A = 50, F_ALLOTFEE1_B = 40, F_ALLOTFEE1_C = 50, F_ALLOTFEE1_D = 50, F_ALLOTFEE1_E = 50, F_ALLOTFEE1_F = 50, F_ALLOTFEE1_G = 50, F_ALLOTFEE1_H = 50,
+  F_ALLOTFEE2_A = 20, F_ALLOTFEE2_B = 30, F_ALLOTFEE2_C = 20, F_ALLOTFEE2_D = 20, F_ALLOTFEE2_E = 20, F_ALLOTFEE2_F = 20, F_ALLOTFEE2_G = 20, F_ALLOTFEE2_H = 20,
+  F_ALLOTFEE3_A = 20, F_ALLOTFEE3_B = 20, F_ALLOTFEE3_C = 20, F_ALLOTFEE3_D = 20, F_ALLOTFEE3_E = 20, F_ALLOTFEE3_F = 20, F_ALLOTFEE3_G = 20, F_ALLOTFEE3_H = 20,
+  F_ALLOTFEE4_A = 10, F_ALLOTFEE4_B = 10, F_ALLOTFEE4_C = 10, F_ALLOTFEE4_D = 10, F_ALLOTFEE4_E = 10, F_ALLOTFEE4_F = 10, F_ALLOTFEE4_G = 10, F_ALLOTFEE4_H = 10
+WHERE F_BRAN_CD = '00001'
+GO
+INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, O_SEQ) VALUES
+  ('00001', convert(varchar(8), getdate(), 112), 1600, '1', '오더정산 입금', 4)
+GO
