@@ -329,7 +329,7 @@ namespace Hidden_Note
 
         private void dataview1()
         {
-            dataGridView2.Rows.Clear();
+            dataGridView1.Rows.Clear();
 
             DBCONN db = new DBCONN();
             db.Open();

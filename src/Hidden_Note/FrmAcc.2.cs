@@ -99,8 +99,8 @@ namespace Hidden_Note
             sql = sql + "    and a.f_status = '16' ";
             if (s_company.SelectedValue.ToString() != "")//접수지점
             {
-                sql = sql + " and (a.F_CUST_ADDRDONG1 in ( select c.f_addr_code from N_COMPANY_AREA c with(nolock) where c.f_bran_cd = '" + EscapeSqlLiteral(frmlogin.global.v_bran_cd) + "' )";
-                sql = sql + " or a.F_CUST_ADDRDONG2 in ( select d.f_addr_code from N_COMPANY_AREA d with(nolock) where d.f_bran_cd = '" + EscapeSqlLiteral(frmlogin.global.v_bran_cd) + "' ) )";
+                sql = sql + " and (a.F_CUST_ADDRDONG1 in ( select c.f_addr_code from N_COMPANY_AREA c with(nolock) where c.f_bran_cd = '" + EscapeSqlLiteral(s_company.SelectedValue) + "' )";
+                sql = sql + " or a.F_CUST_ADDRDONG2 in ( select d.f_addr_code from N_COMPANY_AREA d with(nolock) where d.f_bran_cd = '" + EscapeSqlLiteral(s_company.SelectedValue) + "' ) )";
             }
             else
             {
@@ -285,7 +285,7 @@ namespace Hidden_Note
             sql = sql + "    from N_KISA_CAC a with(nolock)  ";
             sql = sql + "    join N_KISA b with(nolock) on a.f_kisa_seq = b.F_SEQ ";
 
-            sql = sql + "    where a.f_cac_dte between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
+            sql = sql + "    where a.f_cac_dte between '" + T_REGDTEK.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTEK1.Value.ToString("yyyyMMdd") + "'";
 
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {

@@ -87,8 +87,8 @@ namespace Hidden_Note
 
             if (s_company1.SelectedValue.ToString() != "")
             {
-                cmdText1 += " and (a.F_CUST_ADDRDONG1 in ( select c.f_addr_code from N_COMPANY_AREA c with(nolock) where c.f_bran_cd = '" + EscapeSqlLiteral(frmlogin.global.v_bran_cd) + "' )";
-                cmdText1 += " or a.F_CUST_ADDRDONG2 in ( select d.f_addr_code from N_COMPANY_AREA d with(nolock) where d.f_bran_cd = '" + EscapeSqlLiteral(frmlogin.global.v_bran_cd) + "' ) )";
+                cmdText1 += " and (a.F_CUST_ADDRDONG1 in ( select c.f_addr_code from N_COMPANY_AREA c with(nolock) where c.f_bran_cd = '" + EscapeSqlLiteral(s_company1.SelectedValue) + "' )";
+                cmdText1 += " or a.F_CUST_ADDRDONG2 in ( select d.f_addr_code from N_COMPANY_AREA d with(nolock) where d.f_bran_cd = '" + EscapeSqlLiteral(s_company1.SelectedValue) + "' ) )";
             }
             else
             {
@@ -241,9 +241,8 @@ namespace Hidden_Note
         private void cmdInq2_Click(object sender, EventArgs e)
         {
             dataGridView3.Rows.Clear();
-            txtamt1.Text = "0";
-            txttotamt1.Text = "0";
-            txtfee1.Text = "0";
+            txttotamt2.Text = "0";
+            txtfee2.Text = "0";
 
             dataGridView3_cmdInq1();
         }

@@ -452,6 +452,7 @@ namespace Hidden_Note
             // 
             // T_END_DTE3
             // 
+            this.T_END_DTE3.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_END_DTE3.Location = new System.Drawing.Point(438, 78);
             this.T_END_DTE3.Name = "T_END_DTE3";
             this.T_END_DTE3.Size = new System.Drawing.Size(169, 21);
@@ -554,6 +555,7 @@ namespace Hidden_Note
             // 
             // T_END_DTE2
             // 
+            this.T_END_DTE2.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_END_DTE2.Location = new System.Drawing.Point(438, 49);
             this.T_END_DTE2.Name = "T_END_DTE2";
             this.T_END_DTE2.Size = new System.Drawing.Size(169, 21);
@@ -656,6 +658,7 @@ namespace Hidden_Note
             // 
             // T_END_DTE1
             // 
+            this.T_END_DTE1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_END_DTE1.Location = new System.Drawing.Point(438, 19);
             this.T_END_DTE1.Name = "T_END_DTE1";
             this.T_END_DTE1.Size = new System.Drawing.Size(169, 21);
@@ -789,6 +792,7 @@ namespace Hidden_Note
             // 
             // T_END_DTE4
             // 
+            this.T_END_DTE4.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_END_DTE4.Location = new System.Drawing.Point(438, 107);
             this.T_END_DTE4.Name = "T_END_DTE4";
             this.T_END_DTE4.Size = new System.Drawing.Size(169, 21);

@@ -28,7 +28,10 @@ namespace Hidden_Note
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAcc = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAccList = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAmt = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRebate = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -50,7 +53,7 @@ namespace Hidden_Note
             this.toolStripMenuItem9,
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
-            this.toolStripMenuItem12,
+            this.mnuAcc,
             this.toolStripMenuItem13,
             this.mnuStatus});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
@@ -95,8 +98,25 @@ namespace Hidden_Note
             this.toolStripMenuItem10.Visible = false;
             this.toolStripMenuItem11.Name = "toolStripMenuItem11";
             this.toolStripMenuItem11.Visible = false;
-            this.toolStripMenuItem12.Name = "toolStripMenuItem12";
-            this.toolStripMenuItem12.Visible = false;
+            this.mnuAcc.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAccList,
+            this.mnuAmt,
+            this.mnuRebate});
+            this.mnuAcc.Name = "mnuAcc";
+            this.mnuAcc.Size = new System.Drawing.Size(80, 20);
+            this.mnuAcc.Text = "정산조회";
+            this.mnuAccList.Name = "mnuAccList";
+            this.mnuAccList.Size = new System.Drawing.Size(150, 22);
+            this.mnuAccList.Text = "정산/실적 조회";
+            this.mnuAccList.Click += new System.EventHandler(this.mnuAccList_Click);
+            this.mnuAmt.Name = "mnuAmt";
+            this.mnuAmt.Size = new System.Drawing.Size(150, 22);
+            this.mnuAmt.Text = "적립금";
+            this.mnuAmt.Click += new System.EventHandler(this.mnuAmt_Click);
+            this.mnuRebate.Name = "mnuRebate";
+            this.mnuRebate.Size = new System.Drawing.Size(150, 22);
+            this.mnuRebate.Text = "리베이트관리";
+            this.mnuRebate.Click += new System.EventHandler(this.mnuRebate_Click);
             this.toolStripMenuItem13.Name = "toolStripMenuItem13";
             this.toolStripMenuItem13.Visible = false;
             this.mnuStatus.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
@@ -147,7 +167,10 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;
+        private System.Windows.Forms.ToolStripMenuItem mnuAcc;
+        private System.Windows.Forms.ToolStripMenuItem mnuAccList;
+        private System.Windows.Forms.ToolStripMenuItem mnuAmt;
+        private System.Windows.Forms.ToolStripMenuItem mnuRebate;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
         private System.Windows.Forms.ToolStripMenuItem mnuStatus;
         private System.Windows.Forms.StatusStrip statusStrip1;

@@ -64,6 +64,21 @@ namespace Hidden_Note
             OpenChild(new FrmChat());
         }
 
+        private void mnuAccList_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAcc());
+        }
+
+        private void mnuAmt_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAmt());
+        }
+
+        private void mnuRebate_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmRebate());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

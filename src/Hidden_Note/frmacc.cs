@@ -15,6 +15,81 @@ namespace Hidden_Note
             DBCONN m_dbConn = new DBCONN();
             m_dbConn.Open();
 
+            string m_str = CompanySql();
+
+            m_str += " Select f_code	,f_codenm";
+            m_str += " from N_CODE with(nolock) where f_gb = '016' order by f_code asc";
+
+            m_str += " Select f_code	,f_codenm";
+            m_str += " from N_CODE with(nolock) where f_gb = '026' order by f_code asc";
+
+            m_str += " Select '' as F_BRAN_CD	,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE";
+            m_str += " union all";
+
+            m_str += " Select F_BRAN_CD	,F_BRAN_COMPNM+'   TEL: '+F_BRAN_HPNO+' HPNO: '+F_BRAN_TELNO AS F_BRAN_COMPNM ,F_REGDTE";
+            m_str += " from N_COMPANY with(nolock) ";
+            if (frmlogin.global.o_bran_cd == "24704")
+            {
+                m_str += "  where (F_BRAN_CARDGB = '4' or F_BRAN_CARDGB = '5' or F_BRAN_CARDGB = '6' or F_IDLOGIN = 'Y') ";
+                m_str += "  and (F_BRAN_COMPGB = '4' or F_BRAN_COMPGB = '1') ";
+            }
+            if (frmlogin.global.o_bran_cd == "26091")
+            {
+                m_str += "  where (F_BRAN_CARDGB = '7' or F_BRAN_CARDGB = '8')  ";
+            }
+
+            DataSet m_ds = m_dbConn.GetDataSet(m_str);
+            BindCompany(m_ds.Tables[0], s_company, s_company1, s_company2);
+            Dictionary<string, string> m_com = new Dictionary<string, string>();
+            m_com.Clear();
+            if (m_ds.Tables[1].Rows.Count > 0)
+            {
+                m_com.Add("", "전체");
+                for (int i = 0; i < m_ds.Tables[1].Rows.Count; i++)
+                {
+                    m_com.Add(m_ds.Tables[1].Rows[i]["f_code"].ToString(), m_ds.Tables[1].Rows[i]["f_codenm"].ToString());
+                }
+
+                this.S_KISA_JOBGB.DataSource = new BindingSource(m_com, null);
+                this.S_KISA_JOBGB.DisplayMember = "Value";
+                this.S_KISA_JOBGB.ValueMember = "Key";
+            }
+
+            m_com.Clear();
+            if (m_ds.Tables[2].Rows.Count > 0)
+            {
+                m_com.Add("", "전체");
+                for (int i = 0; i < m_ds.Tables[2].Rows.Count; i++)
+                {
+                    m_com.Add(m_ds.Tables[2].Rows[i]["f_code"].ToString(), m_ds.Tables[2].Rows[i]["f_codenm"].ToString());
+                }
+
+                this.S_ORDERGB.DataSource = new BindingSource(m_com, null);
+                this.S_ORDERGB.DisplayMember = "Value";
+                this.S_ORDERGB.ValueMember = "Key";
+            }
+
+            m_com.Clear();
+            if (m_ds.Tables[3].Rows.Count > 0)
+            {
+                for (int i = 0; i < m_ds.Tables[3].Rows.Count; i++)
+                {
+                    m_com.Add(m_ds.Tables[3].Rows[i]["F_BRAN_CD"].ToString(), m_ds.Tables[3].Rows[i]["F_BRAN_COMPNM"].ToString());
+                }
+
+                this.s_company3.DataSource = new BindingSource(m_com, null);
+                this.s_company3.DisplayMember = "Value";
+                this.s_company3.ValueMember = "Key";
+            }
+
+            m_dbConn.Close();
+        }
+
+        /// <summary>
+        /// 로그인 지점이 볼 수 있는 지점 목록 (F_BRAN_CD, F_BRAN_COMPNM, F_REGDTE); FrmAmt 도 쓴다
+        /// </summary>
+        internal static string CompanySql()
+        {
             string m_str = "";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
@@ -61,107 +136,43 @@ namespace Hidden_Note
                 }
             }
 
-            m_str += " Select f_code	,f_codenm";
-            m_str += " from N_CODE with(nolock) where f_gb = '016' order by f_code asc";
+            return m_str;
+        }
 
-            m_str += " Select f_code	,f_codenm";
-            m_str += " from N_CODE with(nolock) where f_gb = '026' order by f_code asc";
-
-            m_str += " Select '' as F_BRAN_CD	,'전체' as F_BRAN_COMPNM,'19000101' as F_REGDTE";
-            m_str += " union all";
-
-            m_str += " Select F_BRAN_CD	,F_BRAN_COMPNM+'   TEL: '+F_BRAN_HPNO+' HPNO: '+F_BRAN_TELNO AS F_BRAN_COMPNM ,F_REGDTE";
-            m_str += " from N_COMPANY with(nolock) ";
-            if (frmlogin.global.o_bran_cd == "24704")
-            {
-                m_str += "  where (F_BRAN_CARDGB = '4' or F_BRAN_CARDGB = '5' or F_BRAN_CARDGB = '6' or F_IDLOGIN = 'Y') ";
-                m_str += "  and (F_BRAN_COMPGB = '4' or F_BRAN_COMPGB = '1') ";
-            }
-            if (frmlogin.global.o_bran_cd == "26091")
-            {
-                m_str += "  where (F_BRAN_CARDGB = '7' or F_BRAN_CARDGB = '8')  ";
-            }
-
-            DataSet m_ds = m_dbConn.GetDataSet(m_str);
+        /// <summary>
+        /// 지점 목록을 콤보들에 묶는다 (상위 지점이면 "전체" 다음의 첫 지점을 고른다)
+        /// </summary>
+        internal static void BindCompany(DataTable table, params ComboBox[] boxes)
+        {
             Dictionary<string, string> m_com = new Dictionary<string, string>();
-            m_com.Clear();
-            if (m_ds.Tables[0].Rows.Count > 0)
+            if (table.Rows.Count > 0)
             {
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                // v_BRAN_CALLGB "1" 의 목록은 이미 '' 전체 행으로 시작한다
+                if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
                 {
                     m_com.Add("", "전체");
                 }
-                for (int i = 0; i < m_ds.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < table.Rows.Count; i++)
                 {
-                    m_com.Add(m_ds.Tables[0].Rows[i]["F_BRAN_CD"].ToString(), m_ds.Tables[0].Rows[i]["F_BRAN_COMPNM"].ToString());
+                    m_com.Add(table.Rows[i]["F_BRAN_CD"].ToString(), table.Rows[i]["F_BRAN_COMPNM"].ToString());
                 }
 
-                this.s_company.DataSource = new BindingSource(m_com, null);
-                this.s_company.DisplayMember = "Value";
-                this.s_company.ValueMember = "Key";
-                this.s_company1.DataSource = new BindingSource(m_com, null);
-                this.s_company1.DisplayMember = "Value";
-                this.s_company1.ValueMember = "Key";
-                this.s_company2.DataSource = new BindingSource(m_com, null);
-                this.s_company2.DisplayMember = "Value";
-                this.s_company2.ValueMember = "Key";
+                foreach (ComboBox box in boxes)
+                {
+                    box.DataSource = new BindingSource(m_com, null);
+                    box.DisplayMember = "Value";
+                    box.ValueMember = "Key";
 
-                if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
-                {
-                    this.s_company.SelectedIndex = 1;
-                    this.s_company1.SelectedIndex = 1;
-                    this.s_company2.SelectedIndex = 1;
-                }
-                else
-                {
-                    this.s_company.SelectedIndex = 0;
-                    this.s_company1.SelectedIndex = 0;
-                    this.s_company2.SelectedIndex = 0;
+                    if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+                    {
+                        box.SelectedIndex = 1;
+                    }
+                    else
+                    {
+                        box.SelectedIndex = 0;
+                    }
                 }
             }
-
-            m_com.Clear();
-            if (m_ds.Tables[1].Rows.Count > 0)
-            {
-                m_com.Add("", "전체");
-                for (int i = 0; i < m_ds.Tables[1].Rows.Count; i++)
-                {
-                    m_com.Add(m_ds.Tables[1].Rows[i]["f_code"].ToString(), m_ds.Tables[1].Rows[i]["f_codenm"].ToString());
-                }
-
-                this.S_KISA_JOBGB.DataSource = new BindingSource(m_com, null);
-                this.S_KISA_JOBGB.DisplayMember = "Value";
-                this.S_KISA_JOBGB.ValueMember = "Key";
-            }
-
-            m_com.Clear();
-            if (m_ds.Tables[2].Rows.Count > 0)
-            {
-                m_com.Add("", "전체");
-                for (int i = 0; i < m_ds.Tables[2].Rows.Count; i++)
-                {
-                    m_com.Add(m_ds.Tables[2].Rows[i]["f_code"].ToString(), m_ds.Tables[2].Rows[i]["f_codenm"].ToString());
-                }
-
-                this.S_ORDERGB.DataSource = new BindingSource(m_com, null);
-                this.S_ORDERGB.DisplayMember = "Value";
-                this.S_ORDERGB.ValueMember = "Key";
-            }
-
-            m_com.Clear();
-            if (m_ds.Tables[3].Rows.Count > 0)
-            {
-                for (int i = 0; i < m_ds.Tables[3].Rows.Count; i++)
-                {
-                    m_com.Add(m_ds.Tables[3].Rows[i]["F_BRAN_CD"].ToString(), m_ds.Tables[3].Rows[i]["F_BRAN_COMPNM"].ToString());
-                }
-
-                this.s_company3.DataSource = new BindingSource(m_com, null);
-                this.s_company3.DisplayMember = "Value";
-                this.s_company3.ValueMember = "Key";
-            }
-
-            m_dbConn.Close();
         }
 
         public bool FormIsExist_Order(Type tp)
@@ -470,7 +481,7 @@ namespace Hidden_Note
 
         private void dataview1()
         {
-            this.dataGridView2.Rows.Clear();
+            this.dataGridView1.Rows.Clear();
 
             DBCONN m_dbConn = new DBCONN();
             m_dbConn.Open();

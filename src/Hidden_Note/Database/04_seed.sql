@@ -222,3 +222,18 @@ INSERT INTO dbo.N_ORDER (F_SEQ, F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, 
 GO
 SET IDENTITY_INSERT dbo.N_ORDER OFF
 GO
+-- FrmAcc/FrmAmt: today's settlement of completed order 4 (as pr_kisa_cac_j / pr_extra_cac write it), its mileage, withdrawal requests
+UPDATE dbo.N_ORDER SET F_CUST_MILEAGE = 100 WHERE F_SEQ = 4
+GO
+INSERT INTO dbo.N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_CUST_COMPNM, F_ORDER_AMT, F_AMT) VALUES
+  (convert(varchar(8), getdate(), 112), 1, '한빛상사', 6400, 50000)
+GO
+INSERT INTO dbo.N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_ORDER_AMT, F_AMT, F_BIGO, F_REGDTE) VALUES
+  (4, '00001', convert(varchar(8), getdate(), 112), convert(varchar(8), getdate(), 112), 1600, 8000, '오더정산', convert(varchar(8), getdate(), 112))
+GO
+INSERT INTO dbo.N_MILEOUT (F_SEQ, F_AMT, F_YN) VALUES (1, 10000, 'N'), (1, 500, 'N'), (2, 20000, 'Y')
+GO
+INSERT INTO dbo.N_KISAAMT_OUT (F_SEQ, F_AMT, F_YN) VALUES (1, 30000, 'N'), (1, 500, 'N')
+GO
+INSERT INTO dbo.N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_YN) VALUES ('00002', 100000, '출금요청', 'N'), ('00002', 500, '출금수수료', 'N')
+GO
