@@ -74,6 +74,21 @@ namespace Hidden_Note
             OpenChild(new FrmCalc());
         }
 
+        private void mnuAccList_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAcc());
+        }
+
+        private void mnuAmt_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAmt());
+        }
+
+        private void mnuRebate_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmRebate());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
