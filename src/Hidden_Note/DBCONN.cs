@@ -339,6 +339,445 @@ namespace Hidden_Note
             Common.order_global.G_ORDER_CUSTCD = (string)cmd.Parameters["@F_SUCCCESS"].Value;
         }
 
+        /// <summary>
+        /// 회원사등록 (F_BRAN_CD 가 "" 이면 새 코드로 등록)
+        /// </summary>
+        public void RegisterCompany(string F_BRAN_GB,
+                                 string F_BRAN_CD,
+                                 string F_BRAN_COMPGB,
+                                 string F_BRAN_ID,
+                                 string F_BRAN_PWD,
+                                 string F_BRAN_COMPNM,
+                                 string F_BRAN_DEPNM,
+                                 string F_BRAN_HPNO,
+                                 string F_BRAN_TELNO,
+                                 string F_BRAN_FAXNO,
+                                 string F_BRAN_EMAIL,
+                                 string F_BRAN_HOMEPAGE,
+                                 string F_BRAN_ADDRDONG,
+                                 string F_BRAN_ADDRDONGNM,
+                                 string F_BRAN_POSTNO,
+                                 string F_BRAN_ADDR,
+                                 string F_BRAN_ADDR_DETAIL,
+                                 string F_BRAN_YAKDO,
+                                 string F_BRAN_BIGO,
+                                 string F_BRAN_MEMO,
+                                 string F_BRAN_DEPNO,
+                                 string F_BRAN_BANKCD,
+                                 string F_BRAN_DEPNO_NAME,
+                                 string F_BRAN_OUTMONEYGB,
+                                 string F_BRAN_MANAGEGB,
+                                 string F_BRAN_FEE,
+                                 string F_BRAN_CALLGB,
+                                 string F_BRAN_CALL_CD,
+                                 string F_BRAN_CALL_FEE,
+                                 string F_BRAN_DELYN,
+                                 string F_TAXBRAN_DEPNM,
+                                 string F_TAXBRAN_COMPNM,
+                                 string F_TAXBRAN_ADDR,
+                                 string F_TAXBRAN_BANKCD,
+                                 string F_TAXBRAN_DEPNO,
+                                 string F_TAXBRAN_DEPNO_NAME,
+                                 string F_TAXBRAN_COMPNO,
+                                 string F_TAXBRAN_COMPNO1,
+                                 string F_TAXBRAN_COMPNO2,
+                                 string F_TAXBRAN_CORPNO,
+                                 string F_TAXBRAN_CORPNO1,
+                                 string F_TAXBRAN_CORPNO2,
+                                 string F_TAXBRAN_UPT,
+                                 string F_TAXBRAN_MOK,
+                                 string F_BRAN_ADDRDONGNM1,
+                                 string F_BRAN_STATUS,
+                                 string F_DOMAIN_CD,
+                                 string F_REGDTE,
+                                 string F_BRAN_AMT1,
+                                 string F_BRAN_DEPNO1,
+                                 string F_BRAN_BANKCD1,
+                                 string F_BRAN_DEPNO_NAME1,
+                                 string F_BRAN_FEEOPT,
+                                 string F_PRGDTE,
+                                 string F_BRAN_KONGYN,
+                                 string F_CARGB,
+                                 string F_BRAN_MORDER1,
+                                 string F_BRAN_MORDER2,
+                                 string F_BRAN_MORDER3,
+                                 string F_BRAN_MORDER4,
+                                 string F_BRAN_MORDER5,
+                                 string F_BRAN_MORDER6,
+                                 string F_BRAN_MORDER7,
+                                 string F_BRAN_MORDER8,
+                                 string F_BRAN_MORDER9,
+                                 string F_BRAN_MORDER10,
+                                 string F_BRAN_CARDGB,
+                                 string F_DELV_FEE,
+                                 string F_KISA_CANCELYN,
+                                 string F_KISA_CARDYN,
+                                 string F_AMT_MODYN,
+                                 string F_KISA_CANCELYN1,
+                                 string F_TOTAL_FEE,
+                                 string F_TOTAL_FEEW,
+                                 string F_STORE_FEE,
+                                 string F_STORE_FEEW,
+                                 string F_STORE_MAMTYN,
+                                 string F_DEPNO_YN,
+                                 string F_CUSTOMER_LIMITAMT,
+                                 string F_STORE_AREA,
+                                 string F_LOGIN_YN,
+                                 string F_ORDERYN,
+                                 string F_IDLOGIN,
+                                 string F_STORE_VIEW,
+                                 string F_B_CHK)
+        {
+            SqlCommand cmd = new SqlCommand("pr_company_proc", conn);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            SqlParameter param = new SqlParameter("@F_BRAN_GB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_GB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_CD", SqlDbType.VarChar, 5);
+            param.Value = F_BRAN_CD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_COMPGB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_COMPGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ID", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_ID;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_PWD", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_PWD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_COMPNM", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_COMPNM;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DEPNM", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DEPNM;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_HPNO", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_HPNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_TELNO", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_TELNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_FAXNO", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_FAXNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_EMAIL", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_EMAIL;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_HOMEPAGE", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_HOMEPAGE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ADDRDONG", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_ADDRDONG;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ADDRDONGNM", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_ADDRDONGNM;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_POSTNO", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_POSTNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ADDR", SqlDbType.VarChar, 200);
+            param.Value = F_BRAN_ADDR;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ADDR_DETAIL", SqlDbType.VarChar, 200);
+            param.Value = F_BRAN_ADDR_DETAIL;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_YAKDO", SqlDbType.VarChar, 200);
+            param.Value = F_BRAN_YAKDO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_BIGO", SqlDbType.VarChar, 200);
+            param.Value = F_BRAN_BIGO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MEMO", SqlDbType.VarChar, 200);
+            param.Value = F_BRAN_MEMO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DEPNO", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DEPNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_BANKCD", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_BANKCD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DEPNO_NAME", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DEPNO_NAME;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_OUTMONEYGB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_OUTMONEYGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MANAGEGB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MANAGEGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_FEE", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_FEE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_CALLGB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_CALLGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_CALL_CD", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_CALL_CD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_CALL_FEE", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_CALL_FEE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DELYN", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DELYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_DEPNM", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_DEPNM;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_COMPNM", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_COMPNM;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_ADDR", SqlDbType.VarChar, 200);
+            param.Value = F_TAXBRAN_ADDR;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_BANKCD", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_BANKCD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_DEPNO", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_DEPNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_DEPNO_NAME", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_DEPNO_NAME;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_COMPNO", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_COMPNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_COMPNO1", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_COMPNO1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_COMPNO2", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_COMPNO2;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_CORPNO", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_CORPNO;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_CORPNO1", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_CORPNO1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_CORPNO2", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_CORPNO2;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_UPT", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_UPT;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TAXBRAN_MOK", SqlDbType.VarChar, 100);
+            param.Value = F_TAXBRAN_MOK;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_ADDRDONGNM1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_ADDRDONGNM1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_STATUS", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_STATUS;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_DOMAIN_CD", SqlDbType.VarChar, 100);
+            param.Value = F_DOMAIN_CD;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_REGDTE", SqlDbType.VarChar, 100);
+            param.Value = F_REGDTE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_AMT1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_AMT1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DEPNO1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DEPNO1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_BANKCD1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_BANKCD1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_DEPNO_NAME1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_DEPNO_NAME1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_FEEOPT", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_FEEOPT;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_PRGDTE", SqlDbType.VarChar, 100);
+            param.Value = F_PRGDTE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_KONGYN", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_KONGYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_CARGB", SqlDbType.VarChar, 100);
+            param.Value = F_CARGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER1", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER2", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER2;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER3", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER3;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER4", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER4;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER5", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER5;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER6", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER6;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER7", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER7;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER8", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER8;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER9", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER9;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_MORDER10", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_MORDER10;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_BRAN_CARDGB", SqlDbType.VarChar, 100);
+            param.Value = F_BRAN_CARDGB;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_DELV_FEE", SqlDbType.VarChar, 100);
+            param.Value = F_DELV_FEE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_KISA_CANCELYN", SqlDbType.VarChar, 100);
+            param.Value = F_KISA_CANCELYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_KISA_CARDYN", SqlDbType.VarChar, 100);
+            param.Value = F_KISA_CARDYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_AMT_MODYN", SqlDbType.VarChar, 100);
+            param.Value = F_AMT_MODYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_KISA_CANCELYN1", SqlDbType.VarChar, 100);
+            param.Value = F_KISA_CANCELYN1;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TOTAL_FEE", SqlDbType.VarChar, 100);
+            param.Value = F_TOTAL_FEE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_TOTAL_FEEW", SqlDbType.VarChar, 100);
+            param.Value = F_TOTAL_FEEW;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_STORE_FEE", SqlDbType.VarChar, 100);
+            param.Value = F_STORE_FEE;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_STORE_FEEW", SqlDbType.VarChar, 100);
+            param.Value = F_STORE_FEEW;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_STORE_MAMTYN", SqlDbType.VarChar, 100);
+            param.Value = F_STORE_MAMTYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_DEPNO_YN", SqlDbType.VarChar, 100);
+            param.Value = F_DEPNO_YN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_CUSTOMER_LIMITAMT", SqlDbType.VarChar, 100);
+            param.Value = F_CUSTOMER_LIMITAMT;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_STORE_AREA", SqlDbType.VarChar, 100);
+            param.Value = F_STORE_AREA;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_LOGIN_YN", SqlDbType.VarChar, 100);
+            param.Value = F_LOGIN_YN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_ORDERYN", SqlDbType.VarChar, 100);
+            param.Value = F_ORDERYN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_IDLOGIN", SqlDbType.VarChar, 100);
+            param.Value = F_IDLOGIN;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_STORE_VIEW", SqlDbType.VarChar, 100);
+            param.Value = F_STORE_VIEW;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_B_CHK", SqlDbType.VarChar, 100);
+            param.Value = F_B_CHK;
+            cmd.Parameters.Add(param);
+
+            param = new SqlParameter("@F_SUCCCESS", SqlDbType.VarChar, 100);
+            param.Direction = ParameterDirection.Output;
+            cmd.Parameters.Add(param);
+
+            cmd.ExecuteNonQuery();
+        }
+
     }
 
 }

@@ -33,7 +33,7 @@ namespace Hidden_Note
                 T_AMT1.Focus();
                 return;
             }
-            if ((Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amt)) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
+            if ((Convert.ToDouble(T_BRAN_AMT.Text.Replace(",", "")) - Convert.ToDouble(amt) - 500) < Convert.ToDouble(frmlogin.global.v_SAVE_COMPAMT))
             {
                 MessageBox.Show("적립금한도액을 초과하였습니다 적립금한도액:" + frmlogin.global.v_SAVE_COMPAMT);
                 return;

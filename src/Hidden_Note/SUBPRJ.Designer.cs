@@ -25,7 +25,7 @@ namespace Hidden_Note
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,7 +47,7 @@ namespace Hidden_Note
             this.mnuExit,
             this.toolStripMenuItem7,
             this.toolStripMenuItem8,
-            this.toolStripMenuItem9,
+            this.mnuCompany,
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
             this.toolStripMenuItem12,
@@ -89,8 +89,10 @@ namespace Hidden_Note
             this.toolStripMenuItem7.Visible = false;
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Visible = false;
-            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
-            this.toolStripMenuItem9.Visible = false;
+            this.mnuCompany.Name = "mnuCompany";
+            this.mnuCompany.Size = new System.Drawing.Size(80, 20);
+            this.mnuCompany.Text = "회원사관리";
+            this.mnuCompany.Click += new System.EventHandler(this.mnuCompany_Click);
             this.toolStripMenuItem10.Name = "toolStripMenuItem10";
             this.toolStripMenuItem10.Visible = false;
             this.toolStripMenuItem11.Name = "toolStripMenuItem11";
@@ -144,7 +146,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
+        private System.Windows.Forms.ToolStripMenuItem mnuCompany;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;

@@ -79,7 +79,7 @@ namespace Hidden_Note
 
             string F_DOMAIN_CD = T_DOMAIN_CD.Text;
             string F_REGDTE = T_REGDTE.Value.ToString("yyyyMMdd");
-            string F_BRAN_AMT1 = T_BRAN_AMT1.Text.Replace("-", "");
+            string F_BRAN_AMT1 = T_BRAN_AMT1.Text.Replace(",", "");
             string F_BRAN_DEPNO1 = T_BRAN_DEPNO1.Text;
             string F_BRAN_BANKCD1 = T_BRAN_BANKCD1.SelectedValue.ToString();
             string F_BRAN_DEPNO_NAME1 = T_BRAN_DEPNO_NAME1.Text;
@@ -188,6 +188,11 @@ namespace Hidden_Note
             if (T_BRAN_CARDGB.SelectedIndex.ToString() == "8")
                 F_BRAN_CARDGB = "8";
 
+            if (F_BRAN_FEEOPT == "자사")
+                F_BRAN_FEEOPT = "2";
+            else
+                F_BRAN_FEEOPT = "1";
+
             if (F_BRAN_KONGYN == "YES")
                 F_BRAN_KONGYN = "1";
             else
@@ -276,107 +281,7 @@ namespace Hidden_Note
             Int32 vscol = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingColumnIndex.ToString());
             Int32 vsrow = Convert.ToInt32(dataGridView1.FirstDisplayedScrollingRowIndex.ToString());
 
-            string sql = " Select F_BRAN_GB ";
-            sql += "  ,[dbo].[FN_CODENM]('002',F_BRAN_GB) as F_BRAN_GBNM    ";
-            sql += " ,F_BRAN_CD ";
-            sql += " ,F_BRAN_COMPGB ";
-            sql += " ,F_BRAN_COMPNM ";
-            sql += " ,F_BRAN_DEPNM ";
-            sql += " ,F_BRAN_ID ";
-            sql += " ,F_BRAN_PWD ";
-            sql += " ,[dbo].[FN_HANDPH](F_BRAN_HPNO) as  F_BRAN_HPNONEW";
-            sql += " ,F_BRAN_TELNO as F_BRAN_TELNONEW";
-            sql += " ,F_BRAN_ADDRDONGNM ";
-            sql += " ,F_BRAN_FAXNO ";
-            sql += " ,F_BRAN_EMAIL ";
-            sql += " ,F_BRAN_HOMEPAGE ";
-            sql += " ,F_BRAN_ADDRDONG ";
-            sql += " ,CASE WHEN F_BRAN_POSTNO = '' THEN '' ELSE  SUBSTRING(F_BRAN_POSTNO,1,3) + '-' + SUBSTRING(F_BRAN_POSTNO,4,6) END AS F_BRAN_POSTNO";
-            sql += " ,F_BRAN_ADDR ";
-            sql += " ,F_BRAN_ADDR_DETAIL ";
-            sql += " ,F_BRAN_YAKDO ";
-            sql += " ,F_BRAN_BIGO ";
-            sql += " ,F_BRAN_MEMO ";
-            sql += " ,F_BRAN_DEPNO ";
-            sql += " ,F_BRAN_BANKCD ";
-            sql += " ,F_BRAN_DEPNO_NAME ";
-            sql += " ,F_BRAN_OUTMONEYGB ";
-            sql += " ,F_BRAN_MANAGEGB ";
-            sql += " ,F_BRAN_FEE ";
-            sql += " ,F_BRAN_CALLGB ";
-            sql += " ,F_BRAN_CALL_CD ";
-            sql += " ,F_BRAN_CALL_FEE ";
-            sql += " ,F_BRAN_DELYN ";
-            sql += " ,F_REGDTE ";
-            sql += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD) AS F_BRAN_BANKNM";
-            sql += " ,F_TAXBRAN_DEPNM ";
-            sql += " ,F_TAXBRAN_COMPNM ";
-            sql += " ,F_TAXBRAN_ADDR";
-            sql += " ,F_TAXBRAN_BANKCD ";
-            sql += " ,[dbo].[FN_BANKNM](F_TAXBRAN_BANKCD) AS F_TAXBRAN_BANKNM";
-            sql += " ,F_TAXBRAN_DEPNO ";
-            sql += " ,F_TAXBRAN_DEPNO_NAME ";
-            sql += " ,F_TAXBRAN_COMPNO ";
-            sql += " ,F_TAXBRAN_COMPNO1 ";
-            sql += " ,F_TAXBRAN_COMPNO2 ";
-            sql += " ,F_TAXBRAN_CORPNO ";
-            sql += " ,F_TAXBRAN_CORPNO1 ";
-            sql += " ,F_TAXBRAN_CORPNO2";
-            sql += " ,F_TAXBRAN_UPT";
-            sql += " ,F_TAXBRAN_MOK";
-            sql += " ,isnull(F_BRAN_AMT,0) as F_BRAN_AMT";
-            sql += " ,F_BRAN_ADDRDONGNM1 ";
-            sql += " ,F_BRAN_STATUS ";
-            sql += " ,F_DOMAIN_CD ";
-            sql += " ,isnull(F_BRAN_AMT1,0) as F_BRAN_AMT1 ";
-            sql += " ,F_BRAN_DEPNO1 ";
-
-            sql += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD1) AS F_BRAN_BANKCD1";
-            sql += " ,F_BRAN_DEPNO_NAME1 ";
-            sql += " ,[dbo].[FN_BRANNM](F_BRAN_CALL_CD) as  F_BRAN_CALL_CDNM ";
-            sql += " ,case when F_BRAN_FEEOPT = '2' then '자사' else '공유' end as F_BRAN_FEEOPT";
-            sql += " ,[dbo].[FN_CONDTE](F_PRGDTE)  as F_PRGDTE\t";
-            sql += " ,F_BRAN_KONGYN ";
-            sql += " ,[dbo].[FN_CODENM]('024',F_CARGB) as F_CARGB    ";
-
-            sql += " ,F_BRAN_MORDER1 ";
-            sql += " ,F_BRAN_MORDER2 ";
-            sql += " ,F_BRAN_MORDER3 ";
-            sql += " ,F_BRAN_MORDER4 ";
-            sql += " ,F_BRAN_MORDER5 ";
-            sql += " ,F_BRAN_MORDER6 ";
-            sql += " ,F_BRAN_MORDER7 ";
-            sql += " ,F_BRAN_MORDER8 ";
-            sql += " ,F_BRAN_MORDER9 ";
-            sql += " ,F_BRAN_MORDER10 ";
-
-            sql += " ,F_BRAN_CARDGB ";
-            sql += " ,isnull(F_DELV_FEE,0) as F_DELV_FEE ";
-
-            sql += " ,isnull(F_KISA_CANCELYN,'') as F_KISA_CANCELYN ";
-            sql += " ,isnull(F_KISA_CANCELYN1,'') as F_KISA_CANCELYN1 ";
-            sql += " ,isnull(F_KISA_CARDYN,'') as F_KISA_CARDYN ";
-            sql += " ,isnull(F_AMT_MODYN,'') as F_AMT_MODYN ";
-            sql += " ,isnull(F_TOTAL_FEE,'0') as F_TOTAL_FEE  ";
-            sql += " ,isnull(F_TOTAL_FEEW,'0') as F_TOTAL_FEEW ";
-
-
-            sql += " ,isnull(F_STORE_FEE,'0') as F_STORE_FEE  ";
-            sql += " ,isnull(F_STORE_FEEW,'0') as F_STORE_FEEW ";
-
-            sql += " ,isnull(F_CALLCENTERCD,'') as F_CALLCENTERCD ";
-            sql += " ,isnull(F_KISACENTERCD,'') as F_KISACENTERCD ";
-            sql += " ,isnull(F_STORE_MAMTYN,'0') as F_STORE_MAMTYN";
-            sql += " ,isnull(F_DEPNO_YN,'N') as F_DEPNO_YN";
-
-            sql += " ,F_CUSTOMER_LIMITAMT ";
-
-            sql += " ,isnull(F_STORE_AREA,'') as F_STORE_AREA";
-            sql += " ,isnull(F_LOGIN_YN,'Y') as F_LOGIN_YN";
-            sql += " ,isnull(F_STORE_VIEW,'N') as F_STORE_VIEW";
-            sql += " ,isnull(F_B_CHK,'0') as F_B_CHK";
-
-            sql += " from N_COMPANY with(nolock) ";
+            string sql = company_select();
             sql = sql + " where F_BRAN_CD = '" + (Seq ?? "").Replace("'", "''") + "' ";
 
             DataSet ds = cdb.GetDataSet(sql);
@@ -468,7 +373,7 @@ namespace Hidden_Note
                 dataGridView1.Rows[col].Cells["F_KISA_CARDYN"].Value = ds.Tables[0].Rows[rr]["F_KISA_CARDYN"].ToString();
                 dataGridView1.Rows[col].Cells["F_AMT_MODYN"].Value = ds.Tables[0].Rows[rr]["F_AMT_MODYN"].ToString();
                 dataGridView1.Rows[col].Cells["F_TOTAL_FEE"].Value = ds.Tables[0].Rows[rr]["F_TOTAL_FEE"].ToString();
-                dataGridView1.Rows[col].Cells["F_AMT_MODYN"].Value = ds.Tables[0].Rows[rr]["F_TOTAL_FEEW"].ToString();
+                dataGridView1.Rows[col].Cells["F_TOTAL_FEEW"].Value = ds.Tables[0].Rows[rr]["F_TOTAL_FEEW"].ToString();
 
 
                 dataGridView1.Rows[col].Cells["F_STORE_FEE"].Value = ds.Tables[0].Rows[rr]["F_STORE_FEE"].ToString();
@@ -481,10 +386,123 @@ namespace Hidden_Note
                 dataGridView1.Rows[col].Cells["F_CUSTOMER_LIMITAMT"].Value = ds.Tables[0].Rows[rr]["F_CUSTOMER_LIMITAMT"].ToString();
                 dataGridView1.Rows[col].Cells["F_STORE_AREA"].Value = ds.Tables[0].Rows[rr]["F_STORE_AREA"].ToString();
                 dataGridView1.Rows[col].Cells["F_LOGIN_YN"].Value = ds.Tables[0].Rows[rr]["F_LOGIN_YN"].ToString();
+                dataGridView1.Rows[col].Cells["F_ORDERYN"].Value = ds.Tables[0].Rows[rr]["F_ORDERYN"].ToString();
+                dataGridView1.Rows[col].Cells["F_IDLOGIN"].Value = ds.Tables[0].Rows[rr]["F_IDLOGIN"].ToString();
 
             }
 
             cdb.Close();
+        }
+
+        /// <summary>
+        /// 회원사 목록/한 행 조회의 select ~ from (where 는 부르는 쪽이 붙인다)
+        /// </summary>
+        private string company_select()
+        {
+            string sql = " Select F_BRAN_GB ";
+            sql += "  ,[dbo].[FN_CODENM]('002',F_BRAN_GB) as F_BRAN_GBNM    ";
+            sql += " ,F_BRAN_CD ";
+            sql += " ,F_BRAN_COMPGB ";
+            sql += " ,F_BRAN_COMPNM ";
+            sql += " ,F_BRAN_DEPNM ";
+            sql += " ,F_BRAN_ID ";
+            sql += " ,F_BRAN_PWD ";
+            sql += " ,[dbo].[FN_HANDPH](F_BRAN_HPNO) as  F_BRAN_HPNONEW";
+            sql += " ,F_BRAN_TELNO as F_BRAN_TELNONEW";
+            sql += " ,F_BRAN_ADDRDONGNM ";
+            sql += " ,F_BRAN_FAXNO ";
+            sql += " ,F_BRAN_EMAIL ";
+            sql += " ,F_BRAN_HOMEPAGE ";
+            sql += " ,F_BRAN_ADDRDONG ";
+            sql += " ,CASE WHEN F_BRAN_POSTNO = '' THEN '' ELSE  SUBSTRING(F_BRAN_POSTNO,1,3) + '-' + SUBSTRING(F_BRAN_POSTNO,4,6) END AS F_BRAN_POSTNO";
+            sql += " ,F_BRAN_ADDR ";
+            sql += " ,F_BRAN_ADDR_DETAIL ";
+            sql += " ,F_BRAN_YAKDO ";
+            sql += " ,F_BRAN_BIGO ";
+            sql += " ,F_BRAN_MEMO ";
+            sql += " ,F_BRAN_DEPNO ";
+            sql += " ,F_BRAN_BANKCD ";
+            sql += " ,F_BRAN_DEPNO_NAME ";
+            sql += " ,F_BRAN_OUTMONEYGB ";
+            sql += " ,F_BRAN_MANAGEGB ";
+            sql += " ,F_BRAN_FEE ";
+            sql += " ,F_BRAN_CALLGB ";
+            sql += " ,F_BRAN_CALL_CD ";
+            sql += " ,F_BRAN_CALL_FEE ";
+            sql += " ,F_BRAN_DELYN ";
+            sql += " ,F_REGDTE ";
+            sql += " ,[dbo].[FN_BANKNM](F_BRAN_BANKCD) AS F_BRAN_BANKNM";
+            sql += " ,F_TAXBRAN_DEPNM ";
+            sql += " ,F_TAXBRAN_COMPNM ";
+            sql += " ,F_TAXBRAN_ADDR";
+            sql += " ,F_TAXBRAN_BANKCD ";
+            sql += " ,[dbo].[FN_BANKNM](F_TAXBRAN_BANKCD) AS F_TAXBRAN_BANKNM";
+            sql += " ,F_TAXBRAN_DEPNO ";
+            sql += " ,F_TAXBRAN_DEPNO_NAME ";
+            sql += " ,F_TAXBRAN_COMPNO ";
+            sql += " ,F_TAXBRAN_COMPNO1 ";
+            sql += " ,F_TAXBRAN_COMPNO2 ";
+            sql += " ,F_TAXBRAN_CORPNO ";
+            sql += " ,F_TAXBRAN_CORPNO1 ";
+            sql += " ,F_TAXBRAN_CORPNO2";
+            sql += " ,F_TAXBRAN_UPT";
+            sql += " ,F_TAXBRAN_MOK";
+            sql += " ,isnull(F_BRAN_AMT,0) as F_BRAN_AMT";
+            sql += " ,F_BRAN_ADDRDONGNM1 ";
+            sql += " ,F_BRAN_STATUS ";
+            sql += " ,F_DOMAIN_CD ";
+            sql += " ,isnull(F_BRAN_AMT1,0) as F_BRAN_AMT1 ";
+            sql += " ,F_BRAN_DEPNO1 ";
+
+            sql += " ,F_BRAN_BANKCD1";
+            sql += " ,F_BRAN_DEPNO_NAME1 ";
+            sql += " ,[dbo].[FN_BRANNM](F_BRAN_CALL_CD) as  F_BRAN_CALL_CDNM ";
+            sql += " ,case when F_BRAN_FEEOPT = '2' then '자사' else '공유' end as F_BRAN_FEEOPT";
+            sql += " ,[dbo].[FN_CONDTE](F_PRGDTE)  as F_PRGDTE\t";
+            sql += " ,F_BRAN_KONGYN ";
+            sql += " ,F_CARGB ";
+
+            sql += " ,F_BRAN_MORDER1 ";
+            sql += " ,F_BRAN_MORDER2 ";
+            sql += " ,F_BRAN_MORDER3 ";
+            sql += " ,F_BRAN_MORDER4 ";
+            sql += " ,F_BRAN_MORDER5 ";
+            sql += " ,F_BRAN_MORDER6 ";
+            sql += " ,F_BRAN_MORDER7 ";
+            sql += " ,F_BRAN_MORDER8 ";
+            sql += " ,F_BRAN_MORDER9 ";
+            sql += " ,F_BRAN_MORDER10 ";
+
+            sql += " ,F_BRAN_CARDGB ";
+            sql += " ,isnull(F_DELV_FEE,0) as F_DELV_FEE ";
+
+            sql += " ,isnull(F_KISA_CANCELYN,'') as F_KISA_CANCELYN ";
+            sql += " ,isnull(F_KISA_CANCELYN1,'') as F_KISA_CANCELYN1 ";
+            sql += " ,isnull(F_KISA_CARDYN,'') as F_KISA_CARDYN ";
+            sql += " ,isnull(F_AMT_MODYN,'') as F_AMT_MODYN ";
+            sql += " ,isnull(F_TOTAL_FEE,'0') as F_TOTAL_FEE  ";
+            sql += " ,isnull(F_TOTAL_FEEW,'0') as F_TOTAL_FEEW ";
+
+
+            sql += " ,isnull(F_STORE_FEE,'0') as F_STORE_FEE  ";
+            sql += " ,isnull(F_STORE_FEEW,'0') as F_STORE_FEEW ";
+
+            sql += " ,isnull(F_CALLCENTERCD,'') as F_CALLCENTERCD ";
+            sql += " ,isnull(F_KISACENTERCD,'') as F_KISACENTERCD ";
+            sql += " ,isnull(F_STORE_MAMTYN,'0') as F_STORE_MAMTYN";
+            sql += " ,isnull(F_DEPNO_YN,'N') as F_DEPNO_YN";
+
+            sql += " ,F_CUSTOMER_LIMITAMT ";
+
+            sql += " ,isnull(F_STORE_AREA,'') as F_STORE_AREA";
+            sql += " ,isnull(F_LOGIN_YN,'Y') as F_LOGIN_YN";
+            sql += " ,isnull(F_STORE_VIEW,'N') as F_STORE_VIEW";
+            sql += " ,isnull(F_B_CHK,'0') as F_B_CHK";
+            sql += " ,isnull(F_ORDERYN,'Y') as F_ORDERYN";
+            sql += " ,isnull(F_IDLOGIN,'N') as F_IDLOGIN";
+
+            sql += " from N_COMPANY with(nolock) ";
+            return sql;
         }
     }
 }

@@ -3,7 +3,9 @@
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Hidden_Note.Tests
@@ -45,6 +47,28 @@ namespace Hidden_Note.Tests
         public static void AnsweringOk(Action action)
         {
             Answering(DialogResult.OK, null, action);
+        }
+
+        // Runs the action, answering every message box with OK; returns their texts in the order shown.
+        public static List<string> Messages(Action action)
+        {
+            List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        if (seen.Add(box))
+                            texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
 
         // Runs the action, answering a save dialog with the given file and every message box with OK.
