@@ -25,7 +25,7 @@ namespace Hidden_Note
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCalc = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuConfig = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAcc = new System.Windows.Forms.ToolStripMenuItem();
@@ -50,7 +50,7 @@ namespace Hidden_Note
             this.mnuExit,
             this.toolStripMenuItem7,
             this.toolStripMenuItem8,
-            this.toolStripMenuItem9,
+            this.mnuCompany,
             this.mnuCalc,
             this.mnuConfig,
             this.mnuAcc,
@@ -92,8 +92,10 @@ namespace Hidden_Note
             this.toolStripMenuItem7.Visible = false;
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Visible = false;
-            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
-            this.toolStripMenuItem9.Visible = false;
+            this.mnuCompany.Name = "mnuCompany";
+            this.mnuCompany.Size = new System.Drawing.Size(80, 20);
+            this.mnuCompany.Text = "회원사관리";
+            this.mnuCompany.Click += new System.EventHandler(this.mnuCompany_Click);
             this.mnuCalc.Name = "mnuCalc";
             this.mnuCalc.Size = new System.Drawing.Size(80, 20);
             this.mnuCalc.Text = "정산관리";
@@ -168,7 +170,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
+        private System.Windows.Forms.ToolStripMenuItem mnuCompany;
         private System.Windows.Forms.ToolStripMenuItem mnuCalc;
         private System.Windows.Forms.ToolStripMenuItem mnuConfig;
         private System.Windows.Forms.ToolStripMenuItem mnuAcc;
