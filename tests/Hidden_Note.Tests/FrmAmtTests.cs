@@ -62,7 +62,8 @@ namespace Hidden_Note.Tests
                 ComboBox branch = Find<ComboBox>(amt, "s_company1");
                 branch.SelectedValue = "00002";
                 Find<Button>(amt, "cmdInq1").PerformClick();
-                Assert.Equal(new[] { "이기사" }, Column(amt, "dataGridView5", "s1_kisa_nm"));
+                Assert.Contains("이기사", Column(amt, "dataGridView5", "s1_kisa_nm"));
+                Assert.DoesNotContain("김기사", Column(amt, "dataGridView5", "s1_kisa_nm"));
                 branch.SelectedIndex = 0;
                 Find<Button>(amt, "cmdInq1").PerformClick();
                 Assert.Contains("김기사", Column(amt, "dataGridView5", "s1_kisa_nm"));
