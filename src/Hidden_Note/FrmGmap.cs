@@ -158,6 +158,7 @@ namespace Hidden_Note
 
         private void chkAdd_CheckedChanged(object sender, EventArgs e)
         {
+            this.timer1.Enabled = this.chkAdd.Checked;
         }
 
         private void button4_Click(object sender, EventArgs e)

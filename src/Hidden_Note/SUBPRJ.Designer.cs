@@ -29,7 +29,7 @@ namespace Hidden_Note
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGmap = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -51,7 +51,7 @@ namespace Hidden_Note
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
             this.toolStripMenuItem12,
-            this.toolStripMenuItem13,
+            this.mnuGmap,
             this.mnuStatus});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.MdiWindowListItem = this.mnuWindow;
@@ -99,8 +99,10 @@ namespace Hidden_Note
             this.toolStripMenuItem11.Visible = false;
             this.toolStripMenuItem12.Name = "toolStripMenuItem12";
             this.toolStripMenuItem12.Visible = false;
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Visible = false;
+            this.mnuGmap.Name = "mnuGmap";
+            this.mnuGmap.Size = new System.Drawing.Size(80, 20);
+            this.mnuGmap.Text = "기사위치";
+            this.mnuGmap.Click += new System.EventHandler(this.mnuGmap_Click);
             this.mnuStatus.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.mnuStatus.ForeColor = System.Drawing.Color.Blue;
             this.mnuStatus.Name = "mnuStatus";
@@ -150,7 +152,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
+        private System.Windows.Forms.ToolStripMenuItem mnuGmap;
         private System.Windows.Forms.ToolStripMenuItem mnuStatus;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;

@@ -69,6 +69,11 @@ namespace Hidden_Note
             OpenChild(new FrmCompany());
         }
 
+        private void mnuGmap_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmGmap());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
