@@ -3,6 +3,7 @@
  * 신규, 아이디 중복확인(dup_chk), 숫자 확인. 목록은 로그인한 지사와 그 아래 지사들만 보인다.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
@@ -40,13 +41,16 @@ namespace Hidden_Note
             ComboBox[] combos = { T_BRAN_GB, T_BRAN_COMPGB, T_CARGB, T_BRAN_BANKCD, T_BRAN_BANKCD1, s_company, s_companye };
             for (int t = 0; t < combos.Length; t++)
             {
-                DataRow blank = ds.Tables[t].NewRow();
-                blank["f_code"] = "";
-                blank["f_codenm"] = combos[t] == s_company ? "전체" : "";
-                ds.Tables[t].Rows.InsertAt(blank, 0);
-                combos[t].DataSource = ds.Tables[t];
-                combos[t].DisplayMember = "f_codenm";
-                combos[t].ValueMember = "f_code";
+                // 항목이 [코드, 이름] 으로 보여서 s_company_KeyPress 가 이름으로 찾을 수 있다
+                Dictionary<string, string> hmap = new Dictionary<string, string>();
+                hmap.Add("", combos[t] == s_company ? "전체" : "");
+                foreach (DataRow r in ds.Tables[t].Rows)
+                {
+                    hmap[r["f_code"].ToString()] = r["f_codenm"].ToString();
+                }
+                combos[t].DataSource = new BindingSource(hmap, null);
+                combos[t].DisplayMember = "Value";
+                combos[t].ValueMember = "Key";
             }
             cmdNew_Click(null, null);
             dataview1();

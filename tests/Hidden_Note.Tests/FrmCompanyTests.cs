@@ -57,6 +57,15 @@ namespace Hidden_Note.Tests
                 Assert.Equal("04", Find<ComboBox>(company, "T_BRAN_GB").SelectedValue);
                 Assert.Equal("004", Find<ComboBox>(company, "T_BRAN_BANKCD").SelectedValue);
                 Assert.Equal("공유", Find<ComboBox>(company, "T_BRAN_FEEOPT").Text);
+
+                // 찾기 lets the operator type part of a name into the company combo; Enter picks it, 조회 lists it alone
+                ComboBox pick = Find<ComboBox>(company, "s_company");
+                Click(company, "button16");
+                pick.Text = "강남";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pick, new object[] { new KeyPressEventArgs('\r') });
+                Assert.Equal("00002", pick.SelectedValue);
+                Click(company, "cmdInq");
+                Assert.Equal(new[] { "00002" }, Grid(company).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_BRAN_CD"].Value.ToString()));
             }
         }
 
