@@ -32,7 +32,7 @@ namespace Hidden_Note
             this.mnuAccList = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuAmt = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuRebate = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGmap = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -54,7 +54,7 @@ namespace Hidden_Note
             this.mnuCalc,
             this.mnuConfig,
             this.mnuAcc,
-            this.toolStripMenuItem13,
+            this.mnuGmap,
             this.mnuStatus});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.MdiWindowListItem = this.mnuWindow;
@@ -123,8 +123,10 @@ namespace Hidden_Note
             this.mnuRebate.Size = new System.Drawing.Size(150, 22);
             this.mnuRebate.Text = "리베이트관리";
             this.mnuRebate.Click += new System.EventHandler(this.mnuRebate_Click);
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Visible = false;
+            this.mnuGmap.Name = "mnuGmap";
+            this.mnuGmap.Size = new System.Drawing.Size(80, 20);
+            this.mnuGmap.Text = "기사위치";
+            this.mnuGmap.Click += new System.EventHandler(this.mnuGmap_Click);
             this.mnuStatus.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.mnuStatus.ForeColor = System.Drawing.Color.Blue;
             this.mnuStatus.Name = "mnuStatus";
@@ -177,7 +179,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuAccList;
         private System.Windows.Forms.ToolStripMenuItem mnuAmt;
         private System.Windows.Forms.ToolStripMenuItem mnuRebate;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
+        private System.Windows.Forms.ToolStripMenuItem mnuGmap;
         private System.Windows.Forms.ToolStripMenuItem mnuStatus;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
