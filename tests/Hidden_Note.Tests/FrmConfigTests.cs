@@ -55,11 +55,13 @@ namespace Hidden_Note.Tests
             using (FrmConfig config = Open("tabPage2"))
             {
                 Find<TextBox>(config, "T_QUICK_FEE1").Text = "7.5";
+                Find<TextBox>(config, "t_allotfee1_h").Text = "1,000";
                 AnsweringOk(() => Find<Button>(config, "cmdSave").PerformClick());
             }
             using (FrmConfig config = Open("tabPage2"))
             {
                 Assert.Equal(7.5m, decimal.Parse(Find<TextBox>(config, "T_QUICK_FEE1").Text));
+                Assert.Equal(1000m, decimal.Parse(Find<TextBox>(config, "t_allotfee1_h").Text));
                 Assert.Equal(20m, decimal.Parse(Find<TextBox>(config, "T_QUICK_FEE").Text));
             }
         }
