@@ -9,5 +9,10 @@ namespace Hidden_Note
         static FrmKisa()
         {
         }
+
+        public FrmKisa()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -402,8 +402,6 @@ namespace Hidden_Note
                 s_Query = s_Query + " update N_KISA set F_KISA_KDEPNO  = ''";
                 s_Query = s_Query + "     where f_bran_cd = '" + this.s_company.SelectedValue.ToString() + "' ";
 
-                b_dbconn1.ExecuteSQL(s_Query);
-
                 if (s_Query != "")
                 {
                     b_dbconn1.ExecuteSQL(s_Query);

@@ -243,6 +243,11 @@ namespace Hidden_Note
 
         private void dataGridView4_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (dataGridView4.Rows.Count == 0)
+            {
+                return;
+            }
+
             Formkisaamthis formkisaamt = new Formkisaamthis();
 
             string SEQ = dataGridView4.CurrentRow.Cells["SEQ"].Value.ToString();

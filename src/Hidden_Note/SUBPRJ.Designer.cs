@@ -24,7 +24,7 @@ namespace Hidden_Note
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuKisa = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
@@ -46,7 +46,7 @@ namespace Hidden_Note
             this.mnuWindow,
             this.mnuExit,
             this.toolStripMenuItem7,
-            this.toolStripMenuItem8,
+            this.mnuKisa,
             this.toolStripMenuItem9,
             this.toolStripMenuItem10,
             this.toolStripMenuItem11,
@@ -87,8 +87,10 @@ namespace Hidden_Note
             this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
             this.toolStripMenuItem7.Name = "toolStripMenuItem7";
             this.toolStripMenuItem7.Visible = false;
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Visible = false;
+            this.mnuKisa.Name = "mnuKisa";
+            this.mnuKisa.Size = new System.Drawing.Size(80, 20);
+            this.mnuKisa.Text = "기사관리";
+            this.mnuKisa.Click += new System.EventHandler(this.mnuKisa_Click);
             this.toolStripMenuItem9.Name = "toolStripMenuItem9";
             this.toolStripMenuItem9.Visible = false;
             this.toolStripMenuItem10.Name = "toolStripMenuItem10";
@@ -143,7 +145,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem mnuKisa;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;

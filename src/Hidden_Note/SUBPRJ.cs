@@ -64,6 +64,11 @@ namespace Hidden_Note
             OpenChild(new FrmChat());
         }
 
+        private void mnuKisa_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmKisa());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -222,3 +222,12 @@ INSERT INTO dbo.N_ORDER (F_SEQ, F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, 
 GO
 SET IDENTITY_INSERT dbo.N_ORDER OFF
 GO
+-- FrmKisa: 김기사's savings deposit and a daily deduction today (적립금 지급현황, 기사차감 현황), and the branch's extra fee / daily deduction ledger (추가비/일차감 현황)
+INSERT INTO dbo.N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_RECVSEQ, F_RECVNM) VALUES
+  ('1', '1', 50000, '적립금 입금', convert(varchar(8), getdate(), 112), '1', '관리자'),
+  ('1', '1', -3000, '기사일차금 차감', convert(varchar(8), getdate(), 112), '1', '관리자')
+GO
+INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VALUES
+  ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
+  ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
+GO
