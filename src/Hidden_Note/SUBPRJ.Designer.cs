@@ -24,7 +24,7 @@ namespace Hidden_Note
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuKisa = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCalc = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuConfig = new System.Windows.Forms.ToolStripMenuItem();
@@ -49,7 +49,7 @@ namespace Hidden_Note
             this.mnuWindow,
             this.mnuExit,
             this.toolStripMenuItem7,
-            this.toolStripMenuItem8,
+            this.mnuKisa,
             this.mnuCompany,
             this.mnuCalc,
             this.mnuConfig,
@@ -90,8 +90,10 @@ namespace Hidden_Note
             this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
             this.toolStripMenuItem7.Name = "toolStripMenuItem7";
             this.toolStripMenuItem7.Visible = false;
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Visible = false;
+            this.mnuKisa.Name = "mnuKisa";
+            this.mnuKisa.Size = new System.Drawing.Size(80, 20);
+            this.mnuKisa.Text = "기사관리";
+            this.mnuKisa.Click += new System.EventHandler(this.mnuKisa_Click);
             this.mnuCompany.Name = "mnuCompany";
             this.mnuCompany.Size = new System.Drawing.Size(80, 20);
             this.mnuCompany.Text = "회원사관리";
@@ -171,7 +173,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
+        private System.Windows.Forms.ToolStripMenuItem mnuKisa;
         private System.Windows.Forms.ToolStripMenuItem mnuCompany;
         private System.Windows.Forms.ToolStripMenuItem mnuCalc;
         private System.Windows.Forms.ToolStripMenuItem mnuConfig;

@@ -99,6 +99,11 @@ namespace Hidden_Note
             OpenChild(new FrmGmap());
         }
 
+        private void mnuKisa_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmKisa());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();
