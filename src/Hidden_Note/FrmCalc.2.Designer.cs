@@ -459,6 +459,7 @@ namespace Hidden_Note
             this.button27.TabIndex = 193;
             this.button27.Text = "엑셀";
             this.button27.UseVisualStyleBackColor = false;
+            this.button27.Click += new System.EventHandler(this.button27_Click);
             // 
             // button28
             // 
@@ -876,6 +877,7 @@ namespace Hidden_Note
             this.button31.TabIndex = 193;
             this.button31.Text = "엑셀";
             this.button31.UseVisualStyleBackColor = false;
+            this.button31.Click += new System.EventHandler(this.button31_Click);
             // 
             // button32
             // 
@@ -1436,6 +1438,7 @@ namespace Hidden_Note
             this.button19.TabIndex = 193;
             this.button19.Text = "엑셀";
             this.button19.UseVisualStyleBackColor = false;
+            this.button19.Click += new System.EventHandler(this.button19_Click);
             // 
             // s_comp_nm2
             // 

@@ -187,6 +187,7 @@ namespace Hidden_Note
             this.button41.TabIndex = 193;
             this.button41.Text = "엑셀";
             this.button41.UseVisualStyleBackColor = false;
+            this.button41.Click += new System.EventHandler(this.button41_Click);
             // 
             // button42
             // 

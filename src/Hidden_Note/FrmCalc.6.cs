@@ -478,6 +478,16 @@ namespace Hidden_Note
         }
 
         /// <summary>
+        /// 기사(@kisa)가 수행한 배송완료 오더: 수수료가 기사적립금에서 나간다
+        /// </summary>
+        private static string kisa_orders()
+        {
+            return order_row("c.F_BRAN_CD", "[dbo].[FN_CONDTE](c.F_ORDER_DTE)", "isnull(c.F_ORDER_RATE,0)*-1", "'오더수수료 ('+[dbo].[FN_CONDTE](c.F_ORDER_DTE)+')'",
+                " from N_ORDER c with(nolock) join N_COMPANY b with(nolock) on c.F_BRAN_CD = b.F_BRAN_CD join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)"
+                + " where d.F_SEQ = @kisa and c.F_STATUS = '16' and c.F_ORDER_DTE between @sdte and @edte");
+        }
+
+        /// <summary>
         /// 고른 기사의 적립금 장부: 수행한 배송완료 오더의 수수료(출금), 적립금 입출금(N_ALLOWANCE 구분 '2'), 출금요청(N_KISAAMT_OUT),
         /// 기사정산 때의 적립금(N_KISA_CAC)
         /// </summary>
@@ -486,9 +496,7 @@ namespace Hidden_Note
             if (dataGridView5.CurrentRow == null) return;
             string kisa = dataGridView5.CurrentRow.Cells["s1_kisa_seq"].Value.ToString();
             string sql = " select * from (";
-            sql += order_row("c.F_BRAN_CD", "[dbo].[FN_CONDTE](c.F_ORDER_DTE)", "isnull(c.F_ORDER_RATE,0)*-1", "'오더수수료 ('+[dbo].[FN_CONDTE](c.F_ORDER_DTE)+')'",
-                " from N_ORDER c with(nolock) join N_COMPANY b with(nolock) on c.F_BRAN_CD = b.F_BRAN_CD join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)"
-                + " where d.F_SEQ = @kisa and c.F_STATUS = '16' and c.F_ORDER_DTE between @sdte and @edte");
+            sql += kisa_orders();
             sql += " union all" + money_row(1, "d.F_BRAN_CD", "d.F_KISA_NM", "[dbo].[FN_CONDTE](a.F_REGDTE)", "a.F_AMT", "0",
                 "case when a.F_AMT > 0 then '적립금 입금' else '적립금 출금' end+' ('+[dbo].[FN_CONDTE](a.F_REGDTE)+') '+isnull(a.F_BIGO,'')",
                 " from N_ALLOWANCE a with(nolock) join N_KISA d with(nolock) on a.F_SEQ = convert(varchar(20),d.F_SEQ) where a.F_GBN = '2' and d.F_SEQ = @kisa and a.F_REGDTE between @sdte and @edte");
@@ -583,14 +591,25 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 오더정산 입출금(N_BRAN_AMTHIS)을 오더와 기사에 묶은 조회
+        /// 회사 입출금(N_BRAN_AMTHIS) 가운데 오더에 묶인 것: 오더정산, 지분수수료
         /// </summary>
-        private string amthis_orders(string where)
+        private static string amthis_orders(string where)
         {
             return order_row("a.F_BRAN_CD", "convert(varchar(16),a.F_REG_DTE,120)", "a.F_ORDER_RATE", "a.F_BIGO+' ('+[dbo].[FN_CONDTE](a.F_ORDER_DTE)+')'",
                 " from N_BRAN_AMTHIS a with(nolock) join N_COMPANY b with(nolock) on a.F_BRAN_CD = b.F_BRAN_CD join N_ORDER c with(nolock) on a.O_SEQ = c.F_SEQ"
                 + " left join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)"
-                + " where convert(varchar(8),a.F_REG_DTE,112) between @sdte and @edte and a.F_BRAN_CD = @comp and " + where + exl_where(true));
+                + " where convert(varchar(8),a.F_REG_DTE,112) between @sdte and @edte and " + where);
+        }
+
+        /// <summary>
+        /// 회사정산(N_COMP_CAC, 퀵정산)이 오더마다 남긴 오더콜수수료: 양수는 입금, 음수는 출금 (button3_exl 과 같다)
+        /// </summary>
+        private static string compcac_orders(string where)
+        {
+            return order_row("a.F_BRAN_CD", "[dbo].[FN_CONDTE](a.F_CAC_DTE)", "a.F_ORDER_AMT", "a.F_BIGO+' ('+[dbo].[FN_CONDTE](a.F_ORDER_DTE)+')'",
+                " from N_COMP_CAC a with(nolock) join N_COMPANY b with(nolock) on a.F_BRAN_CD = b.F_BRAN_CD join N_ORDER c with(nolock) on a.F_SEQ = c.F_SEQ"
+                + " left join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)"
+                + " where a.F_CAC_DTE between @sdte and @edte and " + where);
         }
 
         /// <summary>
@@ -598,7 +617,7 @@ namespace Hidden_Note
         /// </summary>
         private void dataview12_exl()
         {
-            exl_run(amthis_orders("a.F_BIGO like '%오더정산%' and c.F_BRAN_CD = @comp"));
+            exl_run(amthis_orders("a.F_BRAN_CD = @comp and a.F_BIGO like '%오더정산%' and c.F_BRAN_CD = @comp" + exl_where(true)));
         }
 
         /// <summary>
@@ -606,7 +625,7 @@ namespace Hidden_Note
         /// </summary>
         private void dataview13_exl()
         {
-            exl_run(amthis_orders("a.F_BIGO like '%오더정산%' and c.F_BRAN_CD <> @comp"));
+            exl_run(amthis_orders("a.F_BRAN_CD = @comp and a.F_BIGO like '%오더정산%' and c.F_BRAN_CD <> @comp" + exl_where(true)));
         }
 
         /// <summary>
@@ -614,7 +633,7 @@ namespace Hidden_Note
         /// </summary>
         private void dataview15_exl()
         {
-            string parts = amthis_orders("a.F_BIGO like '%오더정산 출금%' and a.F_ORDER_RATE < 0");
+            string parts = amthis_orders("a.F_BRAN_CD = @comp and a.F_BIGO like '%오더정산 출금%' and a.F_ORDER_RATE < 0" + exl_where(true));
             parts += " union all" + money_row(1, "a.F_SEQ", "b.F_BRAN_COMPNM", "convert(varchar(16),a.F_REG_DTE,120)", "a.F_AMT", "0",
                 "'적립금 출금 ('+[dbo].[FN_CONDTE](a.F_REGDTE)+') '+isnull(a.F_BIGO,'')",
                 " from N_ALLOWANCE a with(nolock) join N_COMPANY b with(nolock) on a.F_SEQ = b.F_BRAN_CD"
@@ -627,14 +646,11 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 오더콜수수료 지출현황: 회사정산(N_COMP_CAC, 퀵정산)이 오더마다 남긴 콜수수료
+        /// 오더콜수수료 지출현황: 회사정산(N_COMP_CAC)이 오더마다 남긴 콜수수료
         /// </summary>
         private void dataview16_exl()
         {
-            exl_run(order_row("a.F_BRAN_CD", "[dbo].[FN_CONDTE](a.F_CAC_DTE)", "a.F_ORDER_AMT*-1", "a.F_BIGO+' ('+[dbo].[FN_CONDTE](a.F_ORDER_DTE)+')'",
-                " from N_COMP_CAC a with(nolock) join N_COMPANY b with(nolock) on a.F_BRAN_CD = b.F_BRAN_CD join N_ORDER c with(nolock) on a.F_SEQ = c.F_SEQ"
-                + " left join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)"
-                + " where a.F_CAC_DTE between @sdte and @edte and a.F_BRAN_CD = @comp" + exl_where(true)));
+            exl_run(compcac_orders("a.F_BRAN_CD = @comp" + exl_where(true)));
         }
         #endregion
 
@@ -653,8 +669,19 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 퀵정산(pr_extra_cac)이 오더마다 남긴 콜수수료를 로그인 회사의 배분율로 본사·콜센터·영업점·추천사에 나눈다.
-        /// 구분: 지점은 접수사가 받은 오더, 제휴는 다른 회사 오더를 접수사 기사가 수행한 것
+        /// 구분 콤보(S_ORDERGB1/2)의 조건: 지점은 접수사가 받은 오더(c), 제휴는 다른 회사 오더를 접수사 기사(d)가 수행한 것, 전체는 둘 다
+        /// </summary>
+        private static string ordergb(ComboBox gb, ComboBox company)
+        {
+            string mine = own("c.F_BRAN_CD", company);
+            string driver = own("d.F_BRAN_CD", company);
+            if (Convert.ToString(gb.SelectedValue) == "1") return mine;
+            if (Convert.ToString(gb.SelectedValue) == "2") return "not (" + mine + ") and " + driver;
+            return "(" + mine + " or " + driver + ")";
+        }
+
+        /// <summary>
+        /// 퀵정산(pr_extra_cac)이 오더마다 남긴 콜수수료를 로그인 회사의 배분율로 본사·콜센터·영업점·추천사에 나눈다
         /// </summary>
         private void dataGridView6_cmdInq()
         {
@@ -668,11 +695,7 @@ namespace Hidden_Note
             sql += " left join N_KISA d with(nolock) on c.F_KISA_SEQ = convert(varchar(20),d.F_SEQ)";
             sql += " left join N_COMPANY_FEE h with(nolock) on h.F_BRAN_CD = @bran";
             sql += " left join N_COMPANY_ALLOTFEE r with(nolock) on r.F_BRAN_CD = c.F_BRAN_CD and r.F_GBN = '4' and r.F_USE_YN = 'Y'";
-            sql += " where a.F_CAC_DTE between @sdte and @edte";
-            string gb = Convert.ToString(S_ORDERGB2.SelectedValue);
-            if (gb == "1") sql += " and " + own("c.F_BRAN_CD", s_company4);
-            else if (gb == "2") sql += " and not (" + own("c.F_BRAN_CD", s_company4) + ") and " + own("d.F_BRAN_CD", s_company4);
-            else sql += " and (" + own("c.F_BRAN_CD", s_company4) + " or " + own("d.F_BRAN_CD", s_company4) + ")";
+            sql += " where a.F_CAC_DTE between @sdte and @edte and " + ordergb(S_ORDERGB2, s_company4);
             if (s_comp_nm4.Text != "") sql += " and c.F_CUST_COMPNM like '%' + @nm + '%'";
             sql += " order by a.F_CAC_DTE,a.F_SEQ";
             DataTable table = Query(sql, T_REGDTEQH, T_REGDTEQH1, s_company4, "@nm", s_comp_nm4.Text);

@@ -293,6 +293,7 @@ namespace Hidden_Note
             this.button33.TabIndex = 193;
             this.button33.Text = "엑셀";
             this.button33.UseVisualStyleBackColor = false;
+            this.button33.Click += new System.EventHandler(this.button33_Click);
             //
             // textBox3
             //
@@ -1108,6 +1109,7 @@ namespace Hidden_Note
             this.button37.TabIndex = 193;
             this.button37.Text = "엑셀";
             this.button37.UseVisualStyleBackColor = false;
+            this.button37.Click += new System.EventHandler(this.button37_Click);
             //
             // s_kisa_nm11
             //

@@ -282,5 +282,232 @@ namespace Hidden_Note.Tests
                 Assert.Equal(Find<DataGridView>(calc, "dataGridView6").Rows.Count + 1, Sheet(calc, "button4").Length);
             }
         }
+        [Fact]
+        public void DepartmentSettlementSumsEachDepartmentByPaymentAndListsItsOrders()
+        {
+            string sales = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS) values ('00002', 'D01', '부서상사', '영업팀', '김영업'); select max(F_SEQ) from N_CUSTOMER").ToString();
+            string admin = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CD, F_CUST_COMPNM, F_CUST_DEPT, F_CUST_PRS) values ('00002', 'D02', '부서상사', '총무팀', '이총무'); select max(F_SEQ) from N_CUSTOMER").ToString();
+            Order("00002", "20320201", "16", sales, "", "03", "1", 5000, 500);
+            string credit = Order("00002", "20320201", "16", sales, "", "03", "2", 7000, 700);
+            Scalar("update N_ORDER set F_ORDER_DISFEE = 1000 where F_SEQ = " + credit);
+            Order("00002", "20320201", "16", admin, "", "03", "3", 4000, 400);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTED", "T_REGDTED1", new DateTime(2032, 2, 1), new DateTime(2032, 2, 1));
+                Find<TextBox>(calc, "s_comp_nm_b").Text = "부서상사";
+                Click(calc, "button16");
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView8").Rows.Count);
+                Assert.Equal("3", Find<TextBox>(calc, "txtdcnt1").Text);
+                DataGridViewRow row = Row(calc, "dataGridView10", "d_cust_dept", "영업팀");
+                Assert.Equal(new double[] { 5000, 1, 7000, 1, 0, 0, 12000, 2, 1000, 11000, 1100, 12100 },
+                    new[] { "d_amt1", "d_cnt1", "d_amt2", "d_cnt2", "d_amt3", "d_cnt3", "d_amt4", "d_cnt4", "dc_amt", "dc_totamt", "dc_vat", "req_amt" }.Select(c => Amount(row.Cells[c].Value)));
+                Assert.Equal("4,000", Find<TextBox>(calc, "tamt3").Text);
+                Assert.Equal("16,000", Find<TextBox>(calc, "tamt4").Text);
+                Assert.Equal("16,500", Find<TextBox>(calc, "tamt8").Text);
+
+                ClickRow(Find<DataGridView>(calc, "dataGridView10"), row);
+                Assert.Equal(new[] { "김영업" }, Find<DataGridView>(calc, "dataGridView9").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["f_cust_prsnm2"].Value));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView11").Rows.Count);
+                Assert.Equal("12,000", Find<TextBox>(calc, "tbamt1").Text);
+                ClickRow(Find<DataGridView>(calc, "dataGridView8"), Row(calc, "dataGridView8", "f_custseq1", admin));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView10").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void StoreLedgerListsDeliveryFeesDepositsAndWithdrawals()
+        {
+            string store = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CLASS, F_CUST_COMPNM, F_CUST_PRS, F_CUST_AMT1) values ('00002', '4', '정산상점', '최사장', 70000); select max(F_SEQ) from N_CUSTOMER").ToString();
+            Order("00002", "20320203", "16", store, "", "19", "1", 3500, 350);
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', '" + store + "', 50000, '충전', '20320203')");
+            Scalar("insert into N_MILEOUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (" + store + ", 10000, '2032-02-03 15:00:00', 'N')");
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTEKc", "T_REGDTEK1c", new DateTime(2032, 2, 3), new DateTime(2032, 2, 3));
+                Find<TextBox>(calc, "textBox2").Text = "정산상점";
+                Click(calc, "button25");
+                Assert.Equal("70,000", Find<TextBox>(calc, "txtamtkc").Text);
+                ClickRow(Find<DataGridView>(calc, "dataGridView15"), Row(calc, "dataGridView15", "s1", store));
+                Assert.Equal(3, Find<DataGridView>(calc, "dataGridView14").Rows.Count);
+                Assert.Equal("50,000", Find<TextBox>(calc, "txtamt3c").Text);
+                Assert.Equal("13,500", Find<TextBox>(calc, "txtamt4c").Text);
+                Assert.Equal("350", Find<TextBox>(calc, "txtamt2c").Text);
+                Assert.Equal(4, Sheet(calc, "button24").Length);
+            }
+        }
+
+        [Fact]
+        public void DailyDepositsAddUpEachKindOfIncomePerDay()
+        {
+            Scalar("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_BIGO, O_SEQ) values ('00002', '20320205', 1000, '오더정산 입금', 0)," +
+                " ('00002', '20320205', 2000, '기사일차금 입금 이기사', 0), ('00002', '20320205', 300, '기사추가비 입금 이기사', 0), ('00002', '20320205', 10000, '상점월회비', 0)," +
+                " ('00002', '20320205', 500, '상점일관리비', 0), ('00002', '20320205', 700, '상점관리비', 0), ('00002', '20320206', 1500, '오더정산 입금', 0)");
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', '2', 20000, '충전', '20320205'), ('1', '2', 5000, '충전', '20320205'), ('1', '2', -900, '환불', '20320205')");
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_DAYDTE", "T_DAYDTE1", new DateTime(2032, 2, 5), new DateTime(2032, 2, 6));
+                Click(calc, "button28");
+                DataGridViewRow day = Row(calc, "dataGridView16", "regdate", "2032-02-05");
+                Assert.Equal(new double[] { 1000, 2000, 300, 10000, 500, 700, 20000, 5000 },
+                    new[] { "f_amt", "f_amt1", "f_amt2", "f_amt3", "f_amt4", "f_amt5", "f_amt6", "f_amt7" }.Select(c => Amount(day.Cells[c].Value)));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView16").Rows.Count);
+                Assert.Equal("2,500", Find<TextBox>(calc, "t1").Text);
+                Assert.Equal("41,000", Find<TextBox>(calc, "t9").Text);
+                Assert.Equal(3, Sheet(calc, "button27").Length);
+            }
+        }
+
+        [Fact]
+        public void DailyWithdrawalsAddUpEachKindOfSpendingPerDay()
+        {
+            string order = Order("00002", "20320208", "16", "1", "", "03", "1", 6000, 600);
+            Scalar("update N_ORDER set F_ORDER_TFEE = 2500 where F_SEQ = " + order);
+            Scalar("insert into N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_ORDER_AMT, F_BIGO) values (" + order + ", '00002', '20320208', '20320208', 800, '오더정산')");
+            Scalar("insert into N_KISAAMT_OUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (2, 3000, '2032-02-08 10:00:00', 'N')");
+            Scalar("insert into N_MILEOUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (2, 4000, '2032-02-08 11:00:00', 'N')");
+            Scalar("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_BIGO, O_SEQ) values ('00002', '20320208', -1100, '기사컨텐츠사용료', 0), ('00002', '20320208', -2200, '프로그램사용료', 0)");
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_DAYODTE", "T_DAYODTE1", new DateTime(2032, 2, 8), new DateTime(2032, 2, 8));
+                Click(calc, "button32");
+                DataGridViewRow day = Row(calc, "dataGridView17", "regdate1", "2032-02-08");
+                Assert.Equal(new double[] { 800, 3000, 4000, 2500, 1100, 2200 },
+                    new[] { "s_amt", "s_amt1", "s_amt2", "s_amt3", "s_amt4", "s_amt5" }.Select(c => Amount(day.Cells[c].Value)));
+                Assert.Equal("4,000", Find<TextBox>(calc, "a3").Text);
+                Assert.Equal("13,600", Find<TextBox>(calc, "a7").Text);
+                Assert.Equal(2, Sheet(calc, "button31").Length);
+            }
+        }
+
+        [Fact]
+        public void IncomeReserveListsWhatCameIntoTheCompanysReserve()
+        {
+            string order = Order("00002", "20320210", "16", "1", "2", "03", "1", 9000, 1200);
+            Scalar("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, O_SEQ, F_REG_DTE) values ('00002', '20320210', 1200, '1', '오더정산 입금', " + order + ", '2032-02-10 12:00:00')," +
+                " ('00002', '20320210', 900, 'x', '지분수수료입금', 0, '2032-02-10 13:00:00'), ('00002', '20320210', -300, '1', '오더정산 출금', " + order + ", '2032-02-10 14:00:00')");
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_REG_DTE) values ('3', '00002', 40000, '입금', '20320210', '2032-02-10 09:00:00'), ('3', '00002', -500, '송금', '20320210', '2032-02-10 10:00:00')");
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTEKS", "T_REGDTEKS1", new DateTime(2032, 2, 10), new DateTime(2032, 2, 10));
+                Find<ComboBox>(calc, "s_company6").SelectedValue = "00002";
+                Click(calc, "button20");
+                Assert.Equal(3, Find<DataGridView>(calc, "dataGridView12").Rows.Count);
+                Assert.Equal("42,100", Find<TextBox>(calc, "textBox13").Text);
+                Assert.Equal("9,000", Find<TextBox>(calc, "textBox15").Text);
+                Assert.Equal(4, Sheet(calc, "button19").Length);
+            }
+        }
+
+        [Fact]
+        public void QuickOrdersAreListedByOwnOrPartnerOrders()
+        {
+            string own = Order("00002", "20320212", "16", "1", "", "03", "1", 5000, 500);
+            string partner = Order("00001", "20320212", "16", "1", "2", "03", "1", 6000, 600);
+            Order("00001", "20320212", "16", "1", "1", "03", "1", 7000, 700);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "T_REGDTEQ", "T_REGDTEQ1", new DateTime(2032, 2, 12), new DateTime(2032, 2, 12));
+                Find<ComboBox>(calc, "s_company3").SelectedValue = "00002";
+                Func<string, string[]> seqs = gb =>
+                {
+                    Find<ComboBox>(calc, "S_ORDERGB1").SelectedValue = gb;
+                    Click(calc, "button9");
+                    return Find<DataGridView>(calc, "dataGridView7").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["s_seq1"].Value.ToString()).ToArray();
+                };
+                Assert.Equal(new[] { own }, seqs("1"));
+                Assert.Equal(new[] { partner }, seqs("2"));
+                Assert.Equal(new[] { own, partner }, seqs("").OrderBy(x => int.Parse(x)));
+                Assert.Equal("11,000", Find<TextBox>(calc, "txttotamt3").Text);
+                Assert.Equal("1,100", Find<TextBox>(calc, "txtfee3").Text);
+                Assert.Equal(3, Sheet(calc, "button7").Length);
+            }
+        }
+
+        [Fact]
+        public void ReceivablesFilterByOrderAndCustomerPayment()
+        {
+            string cust = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_DEPT, F_PAY_GBN) values ('00002', '미수상사', '경리팀', '6'); select max(F_SEQ) from N_CUSTOMER").ToString();
+            Order("00002", "20320214", "16", cust, "", "03", "2", 8000, 800);
+            Order("00002", "20320214", "16", cust, "", "03", "1", 3000, 300);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "kdte1", "kdte2", new DateTime(2032, 2, 14), new DateTime(2032, 2, 14));
+                Find<ComboBox>(calc, "k_etc4_b").SelectedValue = "6";
+                Click(calc, "button22");
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView13").Rows.Count);
+                Assert.Equal("11,000", Find<TextBox>(calc, "textBox5").Text);
+                Find<ComboBox>(calc, "k_etc4").SelectedValue = "2";
+                Click(calc, "button22");
+                DataGridViewRow row = Find<DataGridView>(calc, "dataGridView13").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal("경리팀", row.Cells["k_CUST_DEPT"].Value);
+                Assert.Equal("800", Find<TextBox>(calc, "textBox4").Text);
+                Assert.Equal(2, Sheet(calc, "button21").Length);
+            }
+        }
+
+        [Fact]
+        public void StoreOrderSettlementListsTheChosenStoresOrders()
+        {
+            string store = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CLASS, F_CUST_COMPNM, F_CUST_AMT1) values ('00002', '4', '오더상점', 25000); select max(F_SEQ) from N_CUSTOMER").ToString();
+            Order("00002", "20320216", "16", store, "", "19", "1", 3000, 300);
+            Order("00002", "20320216", "16", store, "", "19", "1", 4000, 400);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "txtsdte1", "txtsdte2", new DateTime(2032, 2, 16), new DateTime(2032, 2, 16));
+                Find<TextBox>(calc, "textBox3").Text = "오더상점";
+                Click(calc, "button34");
+                Assert.Equal("25,000", Find<TextBox>(calc, "txtamtkc1").Text);
+                ClickRow(Find<DataGridView>(calc, "dataGridView18"), Row(calc, "dataGridView18", "s11", store));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView21").Rows.Count);
+                Assert.Equal("7,000", Find<TextBox>(calc, "t_a1").Text);
+                Assert.Equal("700", Find<TextBox>(calc, "t_a2").Text);
+                Assert.Equal("7,000", Find<TextBox>(calc, "t_a4").Text);
+                Assert.Equal(3, Sheet(calc, "button33").Length);
+            }
+        }
+
+        [Fact]
+        public void DriverOrderSettlementListsTheChosenDriversOrders()
+        {
+            string kisa = Scalar("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS, F_KISA_CARGB, F_KISA_AMT) values ('00002', '902', '오더기사', '1', '08', 12000);" +
+                " select max(F_SEQ) from N_KISA").ToString();
+            Order("00002", "20320218", "16", "1", kisa, "08", "1", 20000, 2000);
+            Order("00002", "20320218", "16", "1", kisa, "08", "1", 30000, 3000);
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "txtkdte1", "txtkdte2", new DateTime(2032, 2, 18), new DateTime(2032, 2, 18));
+                Find<TextBox>(calc, "s_kisa_nm11").Text = "오더기사";
+                Find<ComboBox>(calc, "S_KISA_CARGUBUN1").SelectedValue = "08";
+                Click(calc, "button38");
+                Assert.Equal("12,000", Find<TextBox>(calc, "textBox21").Text);
+                ClickRow(Find<DataGridView>(calc, "dataGridView19"), Row(calc, "dataGridView19", "s1_kisa_seqa", kisa));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView22").Rows.Count);
+                Assert.Equal("50,000", Find<TextBox>(calc, "t_b1").Text);
+                Assert.Equal("5,000", Find<TextBox>(calc, "t_b4").Text);
+                Assert.Equal(3, Sheet(calc, "button37").Length);
+            }
+        }
+
+        [Fact]
+        public void MemberOrderSettlementListsTheChosenCompanysCallFees()
+        {
+            Scalar("insert into N_COMPANY (F_BRAN_CD, F_BRAN_GB, F_BRAN_CALLGB, F_BRAN_COMPNM, F_BRAN_AMT) values ('09902', '04', '2', '회원지사', 33000)");
+            foreach (int rate in new[] { 700, 900 })
+            {
+                string order = Order("09902", "20320220", "16", "1", "", "03", "1", rate * 10, rate);
+                Scalar("insert into N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_ORDER_AMT, F_BIGO) values (" + order + ", '09902', '20320220', '20320220', " + rate + ", '오더정산')");
+            }
+            using (FrmCalc calc = Open())
+            {
+                Range(calc, "txthdte1", "txthdte2", new DateTime(2032, 2, 20), new DateTime(2032, 2, 20));
+                Click(calc, "button42");
+                Assert.Equal(Money(Sum(calc, "dataGridView20", "F_BRAN_AMTcc")), Find<TextBox>(calc, "textBox23").Text);
+                ClickRow(Find<DataGridView>(calc, "dataGridView20"), Row(calc, "dataGridView20", "F_BRAN_CDcc", "09902"));
+                Assert.Equal(2, Find<DataGridView>(calc, "dataGridView23").Rows.Count);
+                Assert.Equal("1,600", Find<TextBox>(calc, "t_c3").Text);
+                Assert.Equal("16,000", Find<TextBox>(calc, "t_c1").Text);
+                Assert.Equal(3, Sheet(calc, "button41").Length);
+            }
+        }
     }
 }
