@@ -488,7 +488,7 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 고른 기사의 적립금 장부: 수행한 배송완료 오더의 수수료(출금), 적립금 입출금(N_ALLOWANCE 구분 '2'), 출금요청(N_KISAAMT_OUT),
+        /// 고른 기사의 적립금 장부: 수행한 배송완료 오더의 수수료(출금), 적립금 입출금(N_ALLOWANCE 구분 '1'), 출금요청(N_KISAAMT_OUT),
         /// 기사정산 때의 적립금(N_KISA_CAC)
         /// </summary>
         private void dataview5()
@@ -499,7 +499,7 @@ namespace Hidden_Note
             sql += kisa_orders();
             sql += " union all" + money_row(1, "d.F_BRAN_CD", "d.F_KISA_NM", "[dbo].[FN_CONDTE](a.F_REGDTE)", "a.F_AMT", "0",
                 "case when a.F_AMT > 0 then '적립금 입금' else '적립금 출금' end+' ('+[dbo].[FN_CONDTE](a.F_REGDTE)+') '+isnull(a.F_BIGO,'')",
-                " from N_ALLOWANCE a with(nolock) join N_KISA d with(nolock) on a.F_SEQ = convert(varchar(20),d.F_SEQ) where a.F_GBN = '2' and d.F_SEQ = @kisa and a.F_REGDTE between @sdte and @edte");
+                " from N_ALLOWANCE a with(nolock) join N_KISA d with(nolock) on a.F_SEQ = convert(varchar(20),d.F_SEQ) where a.F_GBN = '1' and d.F_SEQ = @kisa and a.F_REGDTE between @sdte and @edte");
             sql += " union all" + money_row(1, "d.F_BRAN_CD", "d.F_KISA_NM", "convert(varchar(10),a.F_REG_DTE,120)", "a.F_AMT*-1", "0",
                 "'출금요청 ('+convert(varchar(10),a.F_REG_DTE,120)+')'",
                 " from N_KISAAMT_OUT a with(nolock) join N_KISA d with(nolock) on a.F_SEQ = d.F_SEQ where d.F_SEQ = @kisa and convert(varchar(8),a.F_REG_DTE,112) between @sdte and @edte");

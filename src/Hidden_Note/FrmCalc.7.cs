@@ -173,7 +173,7 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 고른 상점의 적립금 장부: 배달비(출금), 적립금 입출금(N_ALLOWANCE 구분 '1'), 출금요청(N_MILEOUT)
+        /// 고른 상점의 적립금 장부: 배달비(출금), 적립금 입출금(N_ALLOWANCE 구분 '2'), 출금요청(N_MILEOUT)
         /// </summary>
         private void dataGridView15_CellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -181,7 +181,7 @@ namespace Hidden_Note
             string sql = " select * from (" + store_orders();
             sql += " union all" + money_row(1, "s.F_BRAN_CD", "s.F_CUST_COMPNM", "[dbo].[FN_CONDTE](a.F_REGDTE)", "a.F_AMT", "0",
                 "case when a.F_AMT > 0 then '적립금 입금' else '적립금 출금' end+' ('+[dbo].[FN_CONDTE](a.F_REGDTE)+') '+isnull(a.F_BIGO,'')",
-                " from N_ALLOWANCE a with(nolock) join N_CUSTOMER s with(nolock) on a.F_SEQ = convert(varchar(20),s.F_SEQ) where a.F_GBN = '1' and s.F_SEQ = @cust and a.F_REGDTE between @sdte and @edte");
+                " from N_ALLOWANCE a with(nolock) join N_CUSTOMER s with(nolock) on a.F_SEQ = convert(varchar(20),s.F_SEQ) where a.F_GBN = '2' and s.F_SEQ = @cust and a.F_REGDTE between @sdte and @edte");
             sql += " union all" + money_row(1, "s.F_BRAN_CD", "s.F_CUST_COMPNM", "convert(varchar(10),a.F_REG_DTE,120)", "a.F_AMT*-1", "0",
                 "'출금요청 ('+convert(varchar(10),a.F_REG_DTE,120)+')'",
                 " from N_MILEOUT a with(nolock) join N_CUSTOMER s with(nolock) on a.F_SEQ = s.F_SEQ where s.F_SEQ = @cust and convert(varchar(8),a.F_REG_DTE,112) between @sdte and @edte");
@@ -259,7 +259,7 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 입금: 수수료(오더정산 입금, 지분수수료입금), 기사일차금, 기사추가비, 상점월회비·일관리비·관리비, 기사·상점 적립금 입금(N_ALLOWANCE 구분 2, 1)
+        /// 입금: 수수료(오더정산 입금, 지분수수료입금), 기사일차금, 기사추가비, 상점월회비·일관리비·관리비, 기사·상점 적립금 입금(N_ALLOWANCE 구분 1, 2)
         /// </summary>
         private void button28_Click(object sender, EventArgs e)
         {
@@ -271,9 +271,9 @@ namespace Hidden_Note
                 amthis_day(3, "상점월회비", "a.F_ORDER_RATE", s_company8), amthis_day(4, "상점일관리비", "a.F_ORDER_RATE", s_company8),
                 amthis_day(5, "상점관리비", "a.F_ORDER_RATE", s_company8),
                 " select a.F_REGDTE as regdte,6 as k,a.F_AMT as amt from N_ALLOWANCE a with(nolock) join N_KISA d with(nolock) on a.F_SEQ = convert(varchar(20),d.F_SEQ)"
-                    + " where a.F_GBN = '2' and a.F_AMT > 0 and a.F_REGDTE between @sdte and @edte and " + own("d.F_BRAN_CD", s_company8),
+                    + " where a.F_GBN = '1' and a.F_AMT > 0 and a.F_REGDTE between @sdte and @edte and " + own("d.F_BRAN_CD", s_company8),
                 " select a.F_REGDTE as regdte,7 as k,a.F_AMT as amt from N_ALLOWANCE a with(nolock) join N_CUSTOMER s with(nolock) on a.F_SEQ = convert(varchar(20),s.F_SEQ)"
-                    + " where a.F_GBN = '1' and a.F_AMT > 0 and a.F_REGDTE between @sdte and @edte and " + own("s.F_BRAN_CD", s_company8) };
+                    + " where a.F_GBN = '2' and a.F_AMT > 0 and a.F_REGDTE between @sdte and @edte and " + own("s.F_BRAN_CD", s_company8) };
             daily(dataGridView16, "regdate", new[] { "f_amt", "f_amt1", "f_amt2", "f_amt3", "f_amt4", "f_amt5", "f_amt6", "f_amt7" }, parts,
                 T_DAYDTE, T_DAYDTE1, s_company8, new[] { t1, t2, t3, t4, t5, t6, t7, t8 }, t9);
         }

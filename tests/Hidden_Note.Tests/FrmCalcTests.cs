@@ -192,7 +192,7 @@ namespace Hidden_Note.Tests
             string kisa = Scalar("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS, F_KISA_CARGB, F_KISA_AMT) values ('00002', '901', '정산기사', '1', '03', 45000);" +
                 " select max(F_SEQ) from N_KISA").ToString();
             Order("00002", "20320110", "16", "1", kisa, "03", "1", 8000, 1600);
-            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', '" + kisa + "', 20000, '충전', '20320110')");
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', '" + kisa + "', 20000, '충전', '20320110')");
             Scalar("insert into N_KISAAMT_OUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (" + kisa + ", 3000, '2032-01-11 10:00:00', 'N')");
             using (FrmCalc calc = Open())
             {
@@ -319,7 +319,7 @@ namespace Hidden_Note.Tests
         {
             string store = Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CLASS, F_CUST_COMPNM, F_CUST_PRS, F_CUST_AMT1) values ('00002', '4', '정산상점', '최사장', 70000); select max(F_SEQ) from N_CUSTOMER").ToString();
             Order("00002", "20320203", "16", store, "", "19", "1", 3500, 350);
-            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', '" + store + "', 50000, '충전', '20320203')");
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', '" + store + "', 50000, '충전', '20320203')");
             Scalar("insert into N_MILEOUT (F_SEQ, F_AMT, F_REG_DTE, F_YN) values (" + store + ", 10000, '2032-02-03 15:00:00', 'N')");
             using (FrmCalc calc = Open())
             {
@@ -342,7 +342,7 @@ namespace Hidden_Note.Tests
             Scalar("insert into N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_BIGO, O_SEQ) values ('00002', '20320205', 1000, '오더정산 입금', 0)," +
                 " ('00002', '20320205', 2000, '기사일차금 입금 이기사', 0), ('00002', '20320205', 300, '기사추가비 입금 이기사', 0), ('00002', '20320205', 10000, '상점월회비', 0)," +
                 " ('00002', '20320205', 500, '상점일관리비', 0), ('00002', '20320205', 700, '상점관리비', 0), ('00002', '20320206', 1500, '오더정산 입금', 0)");
-            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('2', '2', 20000, '충전', '20320205'), ('1', '2', 5000, '충전', '20320205'), ('1', '2', -900, '환불', '20320205')");
+            Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE) values ('1', '2', 20000, '충전', '20320205'), ('2', '2', 5000, '충전', '20320205'), ('2', '2', -900, '환불', '20320205')");
             using (FrmCalc calc = Open())
             {
                 Range(calc, "T_DAYDTE", "T_DAYDTE1", new DateTime(2032, 2, 5), new DateTime(2032, 2, 6));
