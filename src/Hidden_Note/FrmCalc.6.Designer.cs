@@ -251,7 +251,7 @@ namespace Hidden_Note
             // button2
             // 
             this.button2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(224)))), ((int)(((byte)(192)))));
-            this.button2.Location = new System.Drawing.Point(1254, 5);
+            this.button2.Location = new System.Drawing.Point(996, 5);
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(75, 23);
             this.button2.TabIndex = 217;
@@ -263,17 +263,17 @@ namespace Hidden_Note
             // 
             this.S_ORDERGB2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.S_ORDERGB2.FormattingEnabled = true;
-            this.S_ORDERGB2.Location = new System.Drawing.Point(866, 5);
+            this.S_ORDERGB2.Location = new System.Drawing.Point(806, 5);
             this.S_ORDERGB2.Name = "S_ORDERGB2";
-            this.S_ORDERGB2.Size = new System.Drawing.Size(70, 20);
+            this.S_ORDERGB2.Size = new System.Drawing.Size(60, 20);
             this.S_ORDERGB2.TabIndex = 216;
             // 
             // label22
             // 
             this.label22.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
-            this.label22.Location = new System.Drawing.Point(825, 5);
+            this.label22.Location = new System.Drawing.Point(769, 5);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(39, 21);
+            this.label22.Size = new System.Drawing.Size(35, 21);
             this.label22.TabIndex = 215;
             this.label22.Text = "구분";
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -350,7 +350,7 @@ namespace Hidden_Note
             this.s_company4.ImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.s_company4.Location = new System.Drawing.Point(565, 5);
             this.s_company4.Name = "s_company4";
-            this.s_company4.Size = new System.Drawing.Size(254, 20);
+            this.s_company4.Size = new System.Drawing.Size(200, 20);
             this.s_company4.TabIndex = 206;
             this.s_company4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.s_company4_KeyPress);
             this.s_company4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.s_company4_MouseDown);
@@ -358,7 +358,7 @@ namespace Hidden_Note
             // button4
             // 
             this.button4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(210)))), ((int)(((byte)(255)))));
-            this.button4.Location = new System.Drawing.Point(1096, 5);
+            this.button4.Location = new System.Drawing.Point(1071, 5);
             this.button4.Name = "button4";
             this.button4.Size = new System.Drawing.Size(75, 23);
             this.button4.TabIndex = 193;
@@ -369,17 +369,17 @@ namespace Hidden_Note
             // s_comp_nm4
             // 
             this.s_comp_nm4.ImeMode = System.Windows.Forms.ImeMode.Hangul;
-            this.s_comp_nm4.Location = new System.Drawing.Point(990, 5);
+            this.s_comp_nm4.Location = new System.Drawing.Point(917, 5);
             this.s_comp_nm4.Name = "s_comp_nm4";
-            this.s_comp_nm4.Size = new System.Drawing.Size(100, 21);
+            this.s_comp_nm4.Size = new System.Drawing.Size(75, 21);
             this.s_comp_nm4.TabIndex = 184;
             // 
             // label27
             // 
             this.label27.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(246)))), ((int)(((byte)(246)))), ((int)(((byte)(246)))));
-            this.label27.Location = new System.Drawing.Point(940, 5);
+            this.label27.Location = new System.Drawing.Point(870, 5);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(50, 21);
+            this.label27.Size = new System.Drawing.Size(45, 21);
             this.label27.TabIndex = 186;
             this.label27.Text = "고객명";
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -387,7 +387,7 @@ namespace Hidden_Note
             // button5
             // 
             this.button5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.button5.Location = new System.Drawing.Point(1175, 5);
+            this.button5.Location = new System.Drawing.Point(1146, 5);
             this.button5.Name = "button5";
             this.button5.Size = new System.Drawing.Size(75, 23);
             this.button5.TabIndex = 185;
