@@ -199,5 +199,42 @@ namespace Hidden_Note.Tests
                 LogIn();
             }
         }
+
+        [Fact]
+        public void CustPopHandsBackThePickedCustomerOrSaysNoneWasFound()
+        {
+            LogIn();
+            FrmCustPop pop = new FrmCustPop { p_Text = "한빛", p_COMP_CD = "00001" };
+            string[] listed = null;
+            ShowDialog(pop, () =>
+            {
+                listed = Column(pop, "dataGridView1", "F_CUST_COMPNM");
+                DoubleClick(Find<DataGridView>(pop, "dataGridView1"), 0);
+            });
+            Assert.Equal(new[] { "한빛상사" }, listed);
+            Assert.Equal(new[] { "N", "1", "박과장", "역삼동", "01", "히든노트 본사", "0", "1" },
+                new[] { pop.p_YN, pop.p_SEQ, pop.p_CUST_PRS, pop.p_CUST_ADDRDONGNM1, pop.p_REQ_TIME, pop.p_bran_nm, pop.p_CUST_AMT, pop.p_PAY_GBN });
+
+            pop = new FrmCustPop { p_Text = "한빛", p_COMP_CD = "00002" };
+            ShowDialog(pop, () => { });
+            Assert.Equal("Y", pop.p_YN);
+            Assert.Equal("", pop.p_CUST_COMPNM);
+        }
+
+        [Fact]
+        public void KisapopFindsDriversByNameOrNumberAndHandsBackThePickedOne()
+        {
+            LogIn();
+            FrmKisapop pop = new FrmKisapop { p_KISA_Text = "102", p_Text = "역삼동 --> 서초동 / 8,000", p_brannm = "히든노트 본사", p_telno = "0215881234" };
+            string[] listed = null;
+            ShowDialog(pop, () =>
+            {
+                listed = Column(pop, "dataGridView1", "F_KISA_NM");
+                DoubleClick(Find<DataGridView>(pop, "dataGridView1"), 0);
+            });
+            Assert.Equal(new[] { "이기사" }, listed);
+            Assert.Equal(new[] { "2", "이기사", "102", "00002", "강남지사", "04", "다마스", "30000" },
+                new[] { pop.p_KISA_SEQ, pop.p_KISA_NM, pop.p_KISA_BUN, pop.p_KISA_BRAN_CD, pop.p_KISA_BRAN_CDNM, pop.p_KISA_CARGB, pop.p_KISA_CARGBNM, pop.p_KISA_AMT });
+        }
     }
 }
