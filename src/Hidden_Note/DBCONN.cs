@@ -339,6 +339,62 @@ namespace Hidden_Note
             Common.order_global.G_ORDER_CUSTCD = (string)cmd.Parameters["@F_SUCCCESS"].Value;
         }
 
+        /// <summary>
+        /// 오더등록 (접수창 저장): 88개 값을 pr_order_proc 에 넘기고, 저장된 접수번호를 G_ORDER_SEQ 에 둔다.
+        /// </summary>
+        public void RegisterOrder(params string[] values)
+        {
+            RegisterOrderProc("pr_order_proc", values);
+        }
+
+        /// <summary>
+        /// 예약오더등록: 같은 차례의 값을 pr_orderrsv_proc 에 넘긴다.
+        /// </summary>
+        public void RegisterOrderRsv(params string[] values)
+        {
+            RegisterOrderProc("pr_orderrsv_proc", values);
+        }
+
+        // 접수창이 값을 넘기는 차례대로의 매개변수 이름
+        static readonly string[] OrderParams = {
+            "@F_SEQ", "@F_BRAN_CD", "@F_ORDER_DTE", "@F_ORDER_TIME", "@F_STATUS", "@F_CUSTOMER_SEQ",
+            "@F_CUST_COMPNM", "@F_CUST_PRS", "@F_CUST_HPNO", "@F_CUST_DEPT", "@F_CUST_TELNO", "@F_CUST_ADDRDONG",
+            "@F_CUST_ADDRDONGNM", "@F_CUST_POSTNO", "@F_CUST_ADDR", "@F_CUST_YAKDO", "@F_CUSTOMER_SEQ1",
+            "@F_CUST_COMPNM1", "@F_CUST_PRS1", "@F_CUST_HPNO1", "@F_CUST_DEPT1", "@F_CUST_TELNO1",
+            "@F_CUST_ADDRDONG1", "@F_CUST_ADDRDONGNM1", "@F_CUST_POSTNO1", "@F_CUST_ADDR1", "@F_CUST_YAKDO1",
+            "@F_CUSTOMER_SEQ2", "@F_CUST_COMPNM2", "@F_CUST_PRS2", "@F_CUST_HPNO2", "@F_CUST_DEPT2",
+            "@F_CUST_TELNO2", "@F_CUST_ADDRDONG2", "@F_CUST_ADDRDONGNM2", "@F_CUST_POSTNO2", "@F_CUST_ADDR2",
+            "@F_CUST_YAKDO2", "@F_ORDER_TONGB", "@F_ORDER_DELV", "@F_ORDER_FEETYPE", "@F_ORDER_FEE", "@F_KISA_FEE",
+            "@F_ORDER_RATE", "@F_ORDER_ADDFEE", "@F_ORDER_TFEE", "@F_ORDER_DISFEE", "@F_ORDER_CARDFEE",
+            "@F_ORDER_HALFEE", "@F_ORDER_TOTFEE", "@F_ORDER_BIGO", "@F_KISA_SEQ", "@F_KISA_NM", "@F_KISA_GROUPCD",
+            "@F_ORDER_BARCODE", "@F_ORDER_RSVCHK", "@F_ORDER_RSVDTE", "@F_ORDER_RSVTIME", "@F_ORDER_RSVMINUTE",
+            "@F_ETC1", "@F_ETC2", "@F_ETC3", "@F_ETC4", "@F_RECV_SEQ", "@F_PAY_YN", "@F_ORDER_BUNGI",
+            "@F_ORDER_BUNGI1", "@F_ORDER_BUNGI2", "@F_CUST_ADDRDONGNM_O", "@F_CUST_ADDRDONGNM_O1",
+            "@F_CUST_ADDRDONGNM_O2", "@F_CUST_MILEAGE", "@O_BRAN_CD", "@F_CUST_FARE", "@F_CREDIT", "@F_CUST_B_GBN",
+            "@F_CUST_E_GBN", "@F_DISTANCE", "@F_DISTANCEK", "@F_FOOD_AMT", "@F_REQ_TIME", "@F_LAT", "@F_LNG",
+            "@G_LAT", "@G_LNG", "@F_BUNGI", "@F_DONGHO", "@F_BLD"
+        };
+
+        private void RegisterOrderProc(string proc, string[] values)
+        {
+            SqlCommand cmd = new SqlCommand(proc, conn);
+            cmd.CommandType = CommandType.StoredProcedure;
+
+            for (int i = 0; i < OrderParams.Length; i++)
+            {
+                SqlParameter param = new SqlParameter(OrderParams[i], SqlDbType.VarChar, 200);
+                param.Value = values[i];
+                cmd.Parameters.Add(param);
+            }
+
+            SqlParameter success = new SqlParameter("@F_SUCCCESS", SqlDbType.VarChar, 100);
+            success.Direction = ParameterDirection.Output;
+            cmd.Parameters.Add(success);
+
+            cmd.ExecuteNonQuery();
+            Common.order_global.G_ORDER_SEQ = (string)cmd.Parameters["@F_SUCCCESS"].Value;
+        }
+
     }
 
 }

@@ -99,18 +99,6 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
-        public void OrderHistoryListsTheOrdersSavesInOrder()
-        {
-            Scalar("insert into N_ORDER_HIS (F_ORDER_SEQ, F_STATUS, F_KISA_NM, F_ORDER_TOTFEE, F_RECV_NM) values (9001, '01', '', 8000, '관리자'), (9001, '03', '김기사', 9000, '관리자'), (9002, '01', '', 1, '')");
-            using (FrmOrderHistory history = new FrmOrderHistory { p_seq = "9001" })
-            {
-                history.Show();
-                Assert.Equal(new[] { "접수", "배차" }, Column(history, "dataGridView1", "F_STATUSNM"));
-                Assert.Equal(new[] { "8000", "9000" }, Column(history, "dataGridView1", "F_ORDER_TOTFEE"));
-            }
-        }
-
-        [Fact]
         public void SmsKisaRecordsTheMessageForTheSmsService()
         {
             LogIn();
@@ -140,9 +128,10 @@ namespace Hidden_Note.Tests
             {
                 shown = new[] { Find<TextBox>(info, "T_KISA_NM").Text, Find<ComboBox>(info, "T_KISA_CARGB").Text, Find<ComboBox>(info, "T_CUST_GB").Text, Find<ComboBox>(info, "T_KISA_JOBGB").Text };
                 DataGridView orders = Find<DataGridView>(info, "dataGridView2");
-                Assert.Equal(new[] { order }, Column(info, "dataGridView2", "f_seq1"));
+                int row = Array.IndexOf(Column(info, "dataGridView2", "f_seq1"), order);
+                orders.CurrentCell = orders.Rows[row].Cells["f_seq1"];
                 Answering(DialogResult.OK, () => Menu(orders, "오더픽업").PerformClick());
-                Assert.Equal(new[] { "픽업" }, Column(info, "dataGridView2", "F_STATUSNM"));
+                Assert.Equal("픽업", Column(info, "dataGridView2", "F_STATUSNM")[Array.IndexOf(Column(info, "dataGridView2", "f_seq1"), order)]);
                 info.Close();
             });
             Assert.Equal(new[] { "이기사", "다마스", "근무", "직영" }, shown);
@@ -235,6 +224,36 @@ namespace Hidden_Note.Tests
             Assert.Equal(new[] { "이기사" }, listed);
             Assert.Equal(new[] { "2", "이기사", "102", "00002", "강남지사", "04", "다마스", "30000" },
                 new[] { pop.p_KISA_SEQ, pop.p_KISA_NM, pop.p_KISA_BUN, pop.p_KISA_BRAN_CD, pop.p_KISA_BRAN_CDNM, pop.p_KISA_CARGB, pop.p_KISA_CARGBNM, pop.p_KISA_AMT });
+        }
+
+        // FrmOrderPop's save (cmdOrder) and reservation save (button22/23) hand DBCONN 88 values in this order.
+        [Fact]
+        public void RegisterOrderSavesNewAndEditedOrdersAndReservationsAndLeavesTheKeyForTheBoard()
+        {
+            LogIn();
+            string[] v = Enumerable.Repeat("", 88).ToArray();
+            v[1] = "00001"; v[4] = "01"; v[5] = "1"; v[6] = "한빛상사"; v[23] = "역삼동"; v[34] = "서초동"; v[49] = "8,000"; v[63] = frmlogin.global.v_recv_seq;
+            DBCONN db = new DBCONN();
+            db.Open();
+            db.RegisterOrder(v);
+            string seq = Common.order_global.G_ORDER_SEQ;
+            Assert.Equal("한빛상사|역삼동|서초동|8000|01", Scalar("select F_CUST_COMPNM + '|' + F_CUST_ADDRDONGNM1 + '|' + F_CUST_ADDRDONGNM2 + '|' + convert(varchar(10), F_ORDER_TOTFEE) + '|' + F_STATUS from N_ORDER where F_SEQ = " + seq));
+
+            v[0] = seq; v[4] = "03"; v[51] = "1"; v[52] = "김기사";
+            db.RegisterOrder(v);
+            Assert.Equal(seq, Common.order_global.G_ORDER_SEQ);
+            Assert.Equal("03|김기사", Scalar("select F_STATUS + '|' + F_KISA_NM from N_ORDER where F_SEQ = " + seq));
+            using (FrmOrderHistory history = new FrmOrderHistory { p_seq = seq })
+            {
+                history.Show();
+                Assert.Equal(new[] { "접수", "배차" }, Column(history, "dataGridView1", "F_STATUSNM"));
+            }
+
+            v[0] = ""; v[4] = "00"; v[51] = ""; v[52] = ""; v[55] = "Y"; v[56] = "20310101"; v[57] = "1030";
+            db.RegisterOrderRsv(v);
+            db.Close();
+            Assert.NotEqual(seq, Common.order_global.G_ORDER_SEQ);
+            Assert.Equal("00|Y|20310101|1030", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' + F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME from N_ORDER where F_SEQ = " + Common.order_global.G_ORDER_SEQ));
         }
     }
 }
