@@ -111,7 +111,9 @@ GO
 CREATE TABLE dbo.N_CODE (
   F_CODE varchar(5) NOT NULL,
   F_CODENM varchar(50),
+  F_DELYN varchar(1) DEFAULT ('N'),
   F_GB varchar(5) NOT NULL,
+  F_GBNM varchar(50),
   CONSTRAINT PK_N_CODE PRIMARY KEY (F_GB, F_CODE)
 )
 GO
@@ -267,14 +269,19 @@ CREATE TABLE dbo.N_KISA (
   F_BRAN_CD varchar(5),
   F_CNT1 varchar(5),
   F_CNT2 varchar(5),
+  F_DAY_CANCELCNT varchar(10),
   F_DELYN varchar(2),
   F_ETIME1 varchar(4),
   F_ETIME2 varchar(4),
+  F_KISA_ADDAMT varchar(20),
+  F_KISA_ADDEND varchar(8),
   F_KISA_ADDR varchar(200),
+  F_KISA_ADDRDONG varchar(25),
   F_KISA_ADDRDONGNM varchar(50),
   F_KISA_ADDRDONGNM1 varchar(50),
   F_KISA_AMT int DEFAULT (0),
   F_KISA_AMT1 int DEFAULT (0),
+  F_KISA_BADYN varchar(1),
   F_KISA_BANKCD varchar(5),
   F_KISA_BANKCD1 varchar(5),
   F_KISA_BIGO varchar(200),
@@ -284,7 +291,9 @@ CREATE TABLE dbo.N_KISA (
   F_KISA_CERTI varchar(1),
   F_KISA_CNT int DEFAULT (0),
   F_KISA_CNT1 int DEFAULT (0),
+  F_KISA_CONTENTDTE varchar(8),
   F_KISA_DAYAMT varchar(50),
+  F_KISA_DAYEND varchar(8),
   F_KISA_DEGREE varchar(2),
   F_KISA_DEPNO varchar(20),
   F_KISA_DEPNONM varchar(50),
@@ -296,18 +305,41 @@ CREATE TABLE dbo.N_KISA (
   F_KISA_HPNO1 varchar(20),
   F_KISA_ID varchar(50),
   F_KISA_INS varchar(2),
+  F_KISA_INSDTE varchar(8),
   F_KISA_IPSADTE varchar(8),
+  F_KISA_JCNT varchar(10),
   F_KISA_JFEE numeric(18,2),
   F_KISA_JFEE1 numeric(18,2),
+  F_KISA_JFEEFLUS varchar(20),
+  F_KISA_JFEEFLUSA varchar(20),
   F_KISA_JFEEYN varchar(1),
+  F_KISA_JMIN varchar(10),
   F_KISA_JOBGB varchar(2),
   F_KISA_JOBTYPE varchar(2),
   F_KISA_JUMIN1 varchar(50),
   F_KISA_JUMIN2 varchar(50),
   F_KISA_JUNGGP varchar(2),
+  F_KISA_KCNT varchar(10),
   F_KISA_KDEPNO varchar(20),
+  F_KISA_KFEE varchar(20),
+  F_KISA_KMIN varchar(10),
+  F_KISA_LIMITAMT varchar(20),
   F_KISA_MEMO varchar(200),
+  F_KISA_MFEE varchar(20),
   F_KISA_NM varchar(50),
+  F_KISA_ORDER1 varchar(1),
+  F_KISA_ORDER2 varchar(1),
+  F_KISA_ORDER3 varchar(1),
+  F_KISA_ORDER4 varchar(1),
+  F_KISA_ORDER5 varchar(1),
+  F_KISA_ORDER6 varchar(1),
+  F_KISA_ORDER7 varchar(1),
+  F_KISA_ORDER8 varchar(1),
+  F_KISA_ORDER9 varchar(1),
+  F_KISA_ORDER10 varchar(1),
+  F_KISA_ORDER11 varchar(1),
+  F_KISA_ORDER12 varchar(1),
+  F_KISA_ORDERYN varchar(1),
   F_KISA_OUTREQ varchar(2),
   F_KISA_POSTNO varchar(7),
   F_KISA_PWD varchar(50),
@@ -318,6 +350,7 @@ CREATE TABLE dbo.N_KISA (
   F_KISA_STATUS varchar(1),
   F_KISA_STOPCD varchar(2),
   F_KISA_STOPDTE varchar(8),
+  F_KISA_TAXYN varchar(1),
   F_KISA_TELNO varchar(20),
   F_KISA_TELNO1 varchar(20),
   F_ONE varchar(50),
@@ -485,6 +518,7 @@ CREATE TABLE dbo.N_ALLOWANCE_HIS (
   F_BIGO varchar(200),
   F_RECVNM varchar(50),
   F_RECVSEQ varchar(20),
+  F_REG_DTE datetime DEFAULT (getdate()),
   SEQ int DEFAULT (0)
 )
 GO
@@ -538,7 +572,8 @@ GO
 CREATE TABLE dbo.N_COMPANY_AREA (
   F_ADDR_CODE varchar(25),
   F_BRAN_CD varchar(5),
-  F_DONG_NAME varchar(50)
+  F_DONG_NAME varchar(50),
+  F_GBN varchar(1) DEFAULT ('1')
 )
 GO
 CREATE TABLE dbo.N_COMPANY_BRANFEE (
@@ -816,14 +851,45 @@ CREATE TABLE dbo.N_COMPANY_GP (
 GO
 CREATE TABLE dbo.N_COMPANY_MANAGE (
   F_BRAN_CD varchar(5) NOT NULL PRIMARY KEY,
+  F_CONTENT_CHARGED varchar(50),
+  F_CONTENT_CHARGEM varchar(50),
+  F_DP_FARE varchar(50),
+  F_GP_FARE varchar(50),
+  F_INS_TAX varchar(50),
   F_INTERNETEND_TIME varchar(50),
+  F_INTERNETEND_TIME1 varchar(50),
   F_INTERNETRSV_TIME varchar(50),
+  F_INTERNETRSV_TIME1 varchar(50),
+  F_INTERNETSTOP_TIME varchar(50),
   F_INTERNETSTOP_TIME1 varchar(50),
+  F_INTERNET_TIME varchar(50),
+  F_INTERNET_TIME1 varchar(50),
+  F_IRS_CHARGED varchar(50),
+  F_IRS_CHARGEM varchar(50),
+  F_J_TAX varchar(50),
+  F_KM_TAX varchar(50),
+  F_KONG_FARE varchar(50),
+  F_K_TAX varchar(50),
   F_LATYN varchar(1),
+  F_MD_TAX varchar(50),
+  F_MEMBER_FARE varchar(50),
+  F_ORDER_CALLFEE varchar(50),
+  F_ORDER_COMPAMT varchar(50),
+  F_ORDER_DRVFEE varchar(50),
+  F_ORDER_KISAAMT varchar(50),
+  F_OUTAMT_FEE varchar(50),
   F_POSCNT_YN varchar(1),
   F_POS_AUTOGBN varchar(1),
   F_POS_INQGBN varchar(1),
-  F_POS_NMYN varchar(1)
+  F_POS_NMYN varchar(1),
+  F_PROGRAM_CHARGED varchar(50),
+  F_PROGRAM_CHARGEM varchar(50),
+  F_RSV_TIME varchar(50),
+  F_SAVE_COMPAMT varchar(50),
+  F_SAVE_KISAAMT varchar(50),
+  F_SD_TAX varchar(50),
+  F_SJ_FARE varchar(50),
+  F_WAIT_TIME varchar(50)
 )
 GO
 CREATE TABLE dbo.N_COMPANY_SMS (
@@ -1058,5 +1124,18 @@ CREATE TABLE dbo.N_KISA_SMS (
   F_RECVSEQ varchar(20),
   F_RECVNM varchar(50),
   F_REGDTE datetime DEFAULT (getdate())
+)
+GO
+-- FrmConfig: driver work areas (기사업무지역설정), addresses of N_NEWADDR per driver
+CREATE TABLE dbo.N_KISA_AREA (
+  F_KISA_SEQ int NOT NULL,
+  F_ADDR_CODE varchar(25) NOT NULL,
+  F_DONG_NAME varchar(200)
+)
+GO
+-- FrmConfig: business days of each branch (월별영업일세팅), one row per day
+CREATE TABLE dbo.N_BUSINESS_DAY (
+  F_BRAN_CD varchar(5) NOT NULL,
+  F_REGDATE varchar(8) NOT NULL
 )
 GO
