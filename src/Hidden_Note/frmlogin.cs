@@ -27,7 +27,7 @@ namespace Hidden_Note
             DBCN.Open();
             SqlCommand cmd = new SqlCommand(
                 "select top 1 r.F_SEQ, r.F_RECV_NM, b.F_BRAN_CD, b.F_BRAN_COMPNM, b.F_BRAN_GB, b.F_BRAN_CALLGB, b.F_BRAN_COMPGB, b.F_BRAN_STATUS, " +
-                " isnull(b.F_BRAN_AMT,0) as F_BRAN_AMT, isnull(b.F_SAVE_COMPAMT,0) as F_SAVE_COMPAMT, isnull(b.F_AMT_MODYN,'') as F_AMT_MODYN, isnull(b.F_F_AMTMODYN,'') as F_F_AMTMODYN, " +
+                " isnull(b.F_BRAN_AMT,0) as F_BRAN_AMT, isnull(nullif(m.F_SAVE_COMPAMT,''),'0') as F_SAVE_COMPAMT, isnull(b.F_AMT_MODYN,'') as F_AMT_MODYN, isnull(b.F_F_AMTMODYN,'') as F_F_AMTMODYN, " +
                 " isnull(b.F_STORE_MAMTYN,'0') as F_STORE_MAMTYN, isnull(b.F_MEMOYN,'') as F_MEMOYN, isnull(b.F_STORE_VIEW,'N') as F_STORE_VIEW, isnull(b.F_ADDR_GBN,'') as F_ADDR_GBN, " +
                 " isnull(b.F_ORDERGBN,'') as F_ORDERGBN, isnull(b.F_STARTEND,'') as F_STARTEND, isnull(b.F_BRAN_FEE,'0') as F_BRAN_FEE, isnull(b.F_CALLCENTERCD,'') as F_CALLCENTERCD, " +
                 " isnull(b.F_CALLCENTERCD1,'') as F_CALLCENTERCD1, isnull(m.F_LATYN,'N') as F_LATYN, isnull(m.F_POS_NMYN,'Y') as F_POS_NMYN, " +
