@@ -301,9 +301,9 @@ namespace Hidden_Note
             TR_HAL_I.Text = R_HAL_I;
             if (R_HAL_IGBN == "1") { this.radioButton13.Checked = true; } else { this.radioButton12.Checked = true; }
 
-            // The stored flag is turned into display text before it reaches T_CUST_OUTREQ: "1"
+            // The stored flag is turned into display text before it reaches T_CUST_OUTREQ: "Y"
             // becomes "YES" and anything else becomes "NO".
-            if (F_CUST_OUTREQ == "1") { F_CUST_OUTREQ = "YES"; } else { F_CUST_OUTREQ = "NO"; }
+            if (F_CUST_OUTREQ == "Y") { F_CUST_OUTREQ = "YES"; } else { F_CUST_OUTREQ = "NO"; }
             this.s_company.Text = s_company;
             this.comboBox2.Text = s_bran_cd;
             this.T_SEQ.Text = T_SEQ;

@@ -274,6 +274,7 @@ namespace Hidden_Note
             // 
             // T_DTE6
             // 
+            this.T_DTE6.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_DTE6.Location = new System.Drawing.Point(223, 11);
             this.T_DTE6.Name = "T_DTE6";
             this.T_DTE6.Size = new System.Drawing.Size(169, 21);
@@ -290,6 +291,7 @@ namespace Hidden_Note
             // 
             // T_DTE5
             // 
+            this.T_DTE5.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_DTE5.Location = new System.Drawing.Point(34, 11);
             this.T_DTE5.Name = "T_DTE5";
             this.T_DTE5.Size = new System.Drawing.Size(169, 21);

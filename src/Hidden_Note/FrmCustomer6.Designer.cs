@@ -735,6 +735,7 @@ namespace Hidden_Note
             this.button49.TabIndex = 0xd6;
             this.button49.Text = "접수사";
             this.button49.UseVisualStyleBackColor = false;
+            this.T_DTE1.Format = DateTimePickerFormat.Short;
             this.T_DTE1.Location = new Point(0xdf, 11);
             this.T_DTE1.Name = "T_DTE1";
             this.T_DTE1.Size = new Size(0xa9, 0x15);
@@ -745,6 +746,7 @@ namespace Hidden_Note
             this.label136.Size = new Size(14, 12);
             this.label136.TabIndex = 0xcf;
             this.label136.Text = "~";
+            this.T_DTE.Format = DateTimePickerFormat.Short;
             this.T_DTE.Location = new Point(0x22, 11);
             this.T_DTE.Name = "T_DTE";
             this.T_DTE.Size = new Size(0xa9, 0x15);
@@ -945,6 +947,7 @@ namespace Hidden_Note
             this.button62.TabIndex = 0xd7;
             this.button62.Text = "접수사";
             this.button62.UseVisualStyleBackColor = false;
+            this.T_DTE4.Format = DateTimePickerFormat.Short;
             this.T_DTE4.Location = new Point(0xdf, 11);
             this.T_DTE4.Name = "T_DTE4";
             this.T_DTE4.Size = new Size(0xa9, 0x15);
@@ -955,6 +958,7 @@ namespace Hidden_Note
             this.label155.Size = new Size(14, 12);
             this.label155.TabIndex = 0xcf;
             this.label155.Text = "~";
+            this.T_DTE3.Format = DateTimePickerFormat.Short;
             this.T_DTE3.Location = new Point(0x22, 11);
             this.T_DTE3.Name = "T_DTE3";
             this.T_DTE3.Size = new Size(0xa9, 0x15);

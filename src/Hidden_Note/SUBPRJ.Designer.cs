@@ -23,7 +23,7 @@ namespace Hidden_Note
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCustomer = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
@@ -45,7 +45,7 @@ namespace Hidden_Note
             this.mnuChat,
             this.mnuWindow,
             this.mnuExit,
-            this.toolStripMenuItem7,
+            this.mnuCustomer,
             this.toolStripMenuItem8,
             this.toolStripMenuItem9,
             this.toolStripMenuItem10,
@@ -85,8 +85,10 @@ namespace Hidden_Note
             this.mnuOrder.Size = new System.Drawing.Size(80, 20);
             this.mnuOrder.Text = "접수현황";
             this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.Visible = false;
+            this.mnuCustomer.Name = "mnuCustomer";
+            this.mnuCustomer.Size = new System.Drawing.Size(80, 20);
+            this.mnuCustomer.Text = "고객관리";
+            this.mnuCustomer.Click += new System.EventHandler(this.mnuCustomer_Click);
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Visible = false;
             this.toolStripMenuItem9.Name = "toolStripMenuItem9";
@@ -142,7 +144,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuWindow;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem mnuCustomer;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;

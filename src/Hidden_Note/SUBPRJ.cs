@@ -64,6 +64,11 @@ namespace Hidden_Note
             OpenChild(new FrmChat());
         }
 
+        private void mnuCustomer_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCustomer());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -429,6 +429,7 @@ namespace Hidden_Note {
          this.s_month.Size = new Size(54, 20);
          this.s_month.TabIndex = 235;
          this.s_month.SelectedIndexChanged += new EventHandler(this.s_month_SelectedIndexChanged);
+         this.T_REGDTE1.Format = DateTimePickerFormat.Short;
          this.T_REGDTE1.Location = new Point(221, 5);
          this.T_REGDTE1.Name = "T_REGDTE1";
          this.T_REGDTE1.Size = new Size(169, 21);
@@ -441,6 +442,7 @@ namespace Hidden_Note {
          this.label87.TabIndex = 233;
          this.label87.Text = "~";
          this.label87.Click += new EventHandler(this.label87_Click);
+         this.T_REGDTE2.Format = DateTimePickerFormat.Short;
          this.T_REGDTE2.Location = new Point(32, 5);
          this.T_REGDTE2.Name = "T_REGDTE2";
          this.T_REGDTE2.Size = new Size(169, 21);

@@ -125,6 +125,7 @@ namespace Hidden_Note
             // 
             // T_CUST_DAYEND
             // 
+            this.T_CUST_DAYEND.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.T_CUST_DAYEND.Location = new System.Drawing.Point(151, 288);
             this.T_CUST_DAYEND.Name = "T_CUST_DAYEND";
             this.T_CUST_DAYEND.Size = new System.Drawing.Size(108, 21);
@@ -1123,6 +1124,7 @@ namespace Hidden_Note
             // 
             // TR_CONTRACT_DTEE
             // 
+            this.TR_CONTRACT_DTEE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.TR_CONTRACT_DTEE.Location = new System.Drawing.Point(358, 123);
             this.TR_CONTRACT_DTEE.Name = "TR_CONTRACT_DTEE";
             this.TR_CONTRACT_DTEE.Size = new System.Drawing.Size(151, 21);
@@ -1130,6 +1132,7 @@ namespace Hidden_Note
             // 
             // TR_CONTRACT_DTES
             // 
+            this.TR_CONTRACT_DTES.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.TR_CONTRACT_DTES.Location = new System.Drawing.Point(105, 124);
             this.TR_CONTRACT_DTES.Name = "TR_CONTRACT_DTES";
             this.TR_CONTRACT_DTES.Size = new System.Drawing.Size(153, 21);

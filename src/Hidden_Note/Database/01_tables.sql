@@ -1030,3 +1030,27 @@ CREATE TABLE dbo.N_KONGI (
   F_TITLE varchar(100)
 )
 GO
+-- FrmCustomer: a store's distance-band fees (거리별 요금설정), volume fees (부피설정) and contract call plans (계약콜수)
+CREATE TABLE dbo.N_DELV_KMCUST (
+  SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_CUSTSEQ int DEFAULT (0),
+  F_S_KM varchar(10),
+  F_E_KM varchar(10),
+  F_DELVAMT int DEFAULT (0),
+  SUNBUN int DEFAULT (0)
+)
+GO
+CREATE TABLE dbo.N_DELV_WHTCUST (
+  SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_CUSTSEQ int DEFAULT (0),
+  F_WHT varchar(50),
+  F_DELVAMT int DEFAULT (0)
+)
+GO
+CREATE TABLE dbo.N_DELV_CONTRACTCUST (
+  SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_CUSTSEQ int DEFAULT (0),
+  F_CONTRACT_CNT int DEFAULT (0),
+  F_MON_AMT int DEFAULT (0)
+)
+GO

@@ -54,7 +54,7 @@ INSERT INTO dbo.N_CODE (F_GB, F_CODE, F_CODENM) VALUES
   ('009', '1', '전화'), ('009', '2', '인터넷'), ('009', '3', '앱'), ('009', '4', 'POS'),
   ('010', '1', '금액'), ('010', '2', '비율'),
   ('011', '1', '일반'), ('011', '2', '법인'), ('011', '3', '개인사업자'), ('011', '4', '상점'),
-  ('012', 'N', '아니오'), ('012', 'Y', '예'),
+  ('012', 'N', 'NO'), ('012', 'Y', 'YES'),
   ('013', '1', '금액'), ('013', '2', '비율'),
   ('015', '01', '전업'), ('015', '02', '부업'),
   ('016', '01', '지입'), ('016', '02', '직영'), ('016', '03', '프리랜서'),
@@ -221,4 +221,25 @@ INSERT INTO dbo.N_ORDER (F_SEQ, F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, 
    '1.6', '1.6', '37.5112', '127.0285', '37.5000', '127.0364')
 GO
 SET IDENTITY_INSERT dbo.N_ORDER OFF
+GO
+-- FrmCustomer: two staff customers of 한빛상사 (admin 1), one assigned to it with points; the store's distance, volume and contract fees
+SET IDENTITY_INSERT dbo.N_CUSTOMER ON
+GO
+INSERT INTO dbo.N_CUSTOMER (F_SEQ, F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_CLASS, F_CUST_ID, F_CUST_PWD, F_CUST_COMPNM, F_CUST_PRS,
+  F_CUST_DEPT, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_DELYN, F_CUST_AUTH,
+  F_CUST_BANKCD, F_CUST_BANKCD1, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, F_REGDTE) VALUES
+  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '한빛상사', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
+   '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 0, '20240101'),
+  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '한빛상사', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
+   '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 5000, '20240101')
+GO
+SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
+GO
+INSERT INTO dbo.N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) VALUES (1, 302, '20240101')
+GO
+INSERT INTO dbo.N_DELV_KMCUST (F_CUSTSEQ, F_S_KM, F_E_KM, F_DELVAMT, SUNBUN) VALUES (2, '0', '2', 3000, 1), (2, '2', '5', 4500, 2)
+GO
+INSERT INTO dbo.N_DELV_WHTCUST (F_CUSTSEQ, F_WHT, F_DELVAMT) VALUES (2, '대', 1000)
+GO
+INSERT INTO dbo.N_DELV_CONTRACTCUST (F_CUSTSEQ, F_CONTRACT_CNT, F_MON_AMT) VALUES (2, 100, 50000)
 GO

@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+namespace Hidden_Note
+{
+    public partial class FrmCustExl : Form
+    {
+    }
+}
