@@ -47,7 +47,7 @@ INSERT INTO dbo.N_CODE (F_GB, F_CODE, F_CODENM) VALUES
   ('002', '01', '본사'), ('002', '02', '총판'), ('002', '03', '대리점'), ('002', '04', '지사'), ('002', '05', '가맹점'),
   ('004', '1', '근무'), ('004', '2', '휴무'), ('004', '3', '대기'), ('004', '4', '정지'), ('004', '5', '교육'),
   ('005', '01', '강남구'), ('005', '02', '서초구'),
-  ('006', '01', '10분'), ('006', '02', '20분'), ('006', '03', '30분'), ('006', '04', '60분'),
+  ('006', '1', '대기'), ('006', '2', '접수'), ('006', '3', '공유'),
   ('007', '1', '일반'), ('007', '2', '거래처'), ('007', '7', '해지'),
   ('008', '1', '현금'), ('008', '2', '외상'), ('008', '3', '카드'), ('008', '4', '송금'), ('008', '5', '착불'), ('008', '6', '월결제'),
   ('008', '7', '쿠폰'),
@@ -222,6 +222,45 @@ INSERT INTO dbo.N_ORDER (F_SEQ, F_BRAN_CD, F_ORDER_DTE, F_ORDER_TIME, F_STATUS, 
 GO
 SET IDENTITY_INSERT dbo.N_ORDER OFF
 GO
+-- FrmConfig: names of the code groups its screens name
+UPDATE dbo.N_CODE SET F_GBNM = '관리지역' WHERE F_GB = '005'
+UPDATE dbo.N_CODE SET F_GBNM = '사업유형' WHERE F_GB = '016'
+GO
+-- FrmCalc: the head office's order-commission split (환경설정 ...오더수수료배분, percent of the commission by vehicle group A..H:
+-- 1 본사, 2 콜센터, 3 영업점, 4 추천사) and today's settlement of the completed order 4 (오더정산 입금) for the company ledger
+UPDATE dbo.N_COMPANY_FEE SET
+  F_ALLOTFEE1_A = 50, F_ALLOTFEE1_B = 40, F_ALLOTFEE1_C = 50, F_ALLOTFEE1_D = 50, F_ALLOTFEE1_E = 50, F_ALLOTFEE1_F = 50, F_ALLOTFEE1_G = 50, F_ALLOTFEE1_H = 50,
+  F_ALLOTFEE2_A = 20, F_ALLOTFEE2_B = 30, F_ALLOTFEE2_C = 20, F_ALLOTFEE2_D = 20, F_ALLOTFEE2_E = 20, F_ALLOTFEE2_F = 20, F_ALLOTFEE2_G = 20, F_ALLOTFEE2_H = 20,
+  F_ALLOTFEE3_A = 20, F_ALLOTFEE3_B = 20, F_ALLOTFEE3_C = 20, F_ALLOTFEE3_D = 20, F_ALLOTFEE3_E = 20, F_ALLOTFEE3_F = 20, F_ALLOTFEE3_G = 20, F_ALLOTFEE3_H = 20,
+  F_ALLOTFEE4_A = 10, F_ALLOTFEE4_B = 10, F_ALLOTFEE4_C = 10, F_ALLOTFEE4_D = 10, F_ALLOTFEE4_E = 10, F_ALLOTFEE4_F = 10, F_ALLOTFEE4_G = 10, F_ALLOTFEE4_H = 10
+WHERE F_BRAN_CD = '00001'
+GO
+INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_ORDER_DTE, F_ORDER_RATE, F_ETC4, F_BIGO, O_SEQ) VALUES
+  ('00001', convert(varchar(8), getdate(), 112), 1600, '1', '오더정산 입금', 4)
+GO
+-- FrmAcc/FrmAmt: today's settlement of completed order 4 (as pr_kisa_cac_j / pr_extra_cac write it), its mileage, withdrawal requests
+UPDATE dbo.N_ORDER SET F_CUST_MILEAGE = 100 WHERE F_SEQ = 4
+GO
+INSERT INTO dbo.N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_CUST_COMPNM, F_ORDER_AMT, F_AMT) VALUES
+  (convert(varchar(8), getdate(), 112), 1, '한빛상사', 6400, 50000)
+GO
+INSERT INTO dbo.N_COMP_CAC (F_SEQ, F_BRAN_CD, F_CAC_DTE, F_ORDER_DTE, F_ORDER_AMT, F_AMT, F_BIGO, F_REGDTE) VALUES
+  (4, '00001', convert(varchar(8), getdate(), 112), convert(varchar(8), getdate(), 112), 1600, 8000, '오더정산', convert(varchar(8), getdate(), 112))
+GO
+INSERT INTO dbo.N_MILEOUT (F_SEQ, F_AMT, F_YN) VALUES (1, 10000, 'N'), (1, 500, 'N'), (2, 20000, 'Y')
+GO
+INSERT INTO dbo.N_KISAAMT_OUT (F_SEQ, F_AMT, F_YN) VALUES (1, 30000, 'N'), (1, 500, 'N')
+GO
+INSERT INTO dbo.N_COMPANYAMT_OUT (F_BRAN_CD, F_AMT, F_BIGO, F_YN) VALUES ('00002', 100000, '출금요청', 'N'), ('00002', 500, '출금수수료', 'N')
+GO
+-- FrmKisa: 김기사's savings deposit and a daily deduction today (적립금 지급현황, 기사차감 현황), and the branch's extra fee / daily deduction ledger (추가비/일차감 현황)
+INSERT INTO dbo.N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_RECVSEQ, F_RECVNM) VALUES
+  ('1', '1', 50000, '적립금 입금', convert(varchar(8), getdate(), 112), '1', '관리자'),
+  ('1', '1', -3000, '기사일차금 차감', convert(varchar(8), getdate(), 112), '1', '관리자')
+GO
+INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VALUES
+  ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
+  ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
 -- FrmCustomer: two staff customers of 한빛상사 (admin 1), one assigned to it with points; the store's distance, volume and contract fees
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
