@@ -1137,6 +1137,8 @@ GO
 CREATE TABLE dbo.N_BUSINESS_DAY (
   F_BRAN_CD varchar(5) NOT NULL,
   F_REGDATE varchar(8) NOT NULL
+)
+GO
 -- FrmCustomer: a store's distance-band fees (거리별 요금설정), volume fees (부피설정) and contract call plans (계약콜수)
 CREATE TABLE dbo.N_DELV_KMCUST (
   SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,

@@ -261,6 +261,7 @@ GO
 INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VALUES
   ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
   ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
+GO
 -- FrmCustomer: two staff customers of 한빛상사 (admin 1), one assigned to it with points; the store's distance, volume and contract fees
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
