@@ -137,6 +137,49 @@ namespace Hidden_Note
             db.Close();
         }
 
+        // 상점상세정보: 요금·할증 설정 칸들(panel1)을 열고 닫는다; 그 안의 저장은 고객 저장과 같다
+        private void cmdTax_Click(object sender, EventArgs e)
+        {
+            panel1.Visible = true;
+            panel1.BringToFront();
+        }
+
+        private void cmdTaxclose_Click(object sender, EventArgs e)
+        {
+            panel1.Visible = false;
+        }
+
+        private void cmdSaveTax_Click(object sender, EventArgs e)
+        {
+            cmdSave_Click(sender, e);
+        }
+
+        private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl2.SelectedIndex == 1) dataview1_dong();
+        }
+
+        // 동별요금 (N_DELV_DONGDETAILCUST)
+        private void dataview1_dong()
+        {
+            dataGridView12.Rows.Clear();
+            DBCONN db = new DBCONN();
+            db.Open();
+            string sql = " Select F_ADDR_CODE, F_ADDR_CODE_1, F_ADDR_CODE_2, F_DONG_NAME, F_LAT, F_LNG, F_BUN, F_BUNHO, F_BUILDINGBUN, F_GBN, F_ADDR, F_BUNGI, F_EXTRA, F_AMT";
+            sql += " from N_DELV_DONGDETAILCUST with(nolock) where F_CUSTSEQ = '" + SqlText(v_SEQ) + "' order by F_DONG_NAME, F_ADDR";
+            DataSet ds = db.GetDataSet(sql);
+            for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+            {
+                int n = dataGridView12.Rows.Add();
+                foreach (DataGridViewColumn col in dataGridView12.Columns)
+                {
+                    // c_dong_name <- F_DONG_NAME, f_amt <- F_AMT
+                    dataGridView12.Rows[n].Cells[col.Name].Value = ds.Tables[0].Rows[i]["F" + col.Name.Substring(1).ToUpper()].ToString();
+                }
+            }
+            db.Close();
+        }
+
         /// <summary>
         /// 접수사 콤보의 지점 조건: '전체'면 콤보에 든 지점들 (로그인한 지점이 볼 수 있는 곳)
         /// </summary>

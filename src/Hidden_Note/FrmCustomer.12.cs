@@ -385,18 +385,6 @@ namespace Hidden_Note
         {
         }
 
-        private void cmdSaveTax_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdTax_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdTaxclose_Click(object sender, EventArgs e)
-        {
-        }
-
         private void comboBox2_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
@@ -537,9 +525,6 @@ namespace Hidden_Note
         {
         }
 
-        private void tabControl2_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
 
         private void tabPage1_Click(object sender, EventArgs e)
         {

@@ -1359,7 +1359,7 @@ namespace Hidden_Note
             {
                 if (dataGridView6.Rows[drow.Index].Cells["chk2"].Value.ToString() == "1")
                 {
-                    mm = dataGridView6.Rows[drow.Index].Cells[9].Value.ToString().Replace("'", "''");
+                    mm = dataGridView6.Rows[drow.Index].Cells["SEQc"].Value.ToString().Replace("'", "''");
                     strSQL += " delete N_CUSTOMER_CUST where SEQ = '" + mm + "' ";
                 }
             }
