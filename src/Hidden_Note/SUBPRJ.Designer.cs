@@ -23,7 +23,7 @@ namespace Hidden_Note
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCustomer = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuKisa = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuCalc = new System.Windows.Forms.ToolStripMenuItem();
@@ -48,7 +48,7 @@ namespace Hidden_Note
             this.mnuChat,
             this.mnuWindow,
             this.mnuExit,
-            this.toolStripMenuItem7,
+            this.mnuCustomer,
             this.mnuKisa,
             this.mnuCompany,
             this.mnuCalc,
@@ -88,8 +88,10 @@ namespace Hidden_Note
             this.mnuOrder.Size = new System.Drawing.Size(80, 20);
             this.mnuOrder.Text = "접수현황";
             this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.Visible = false;
+            this.mnuCustomer.Name = "mnuCustomer";
+            this.mnuCustomer.Size = new System.Drawing.Size(80, 20);
+            this.mnuCustomer.Text = "고객관리";
+            this.mnuCustomer.Click += new System.EventHandler(this.mnuCustomer_Click);
             this.mnuKisa.Name = "mnuKisa";
             this.mnuKisa.Size = new System.Drawing.Size(80, 20);
             this.mnuKisa.Text = "기사관리";
@@ -172,7 +174,7 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuWindow;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
+        private System.Windows.Forms.ToolStripMenuItem mnuCustomer;
         private System.Windows.Forms.ToolStripMenuItem mnuKisa;
         private System.Windows.Forms.ToolStripMenuItem mnuCompany;
         private System.Windows.Forms.ToolStripMenuItem mnuCalc;
