@@ -587,7 +587,7 @@ namespace Hidden_Note
             {
                 return;
             }
-            Common.Common commons = new Common.Common();
+            Common commons = new Common();
             if (T_KISA_FEE.Text == "")
             {
                 T_KISA_FEE.Text = "0";

@@ -52,7 +52,7 @@ namespace Hidden_Note
                     qweqwe = qweqwe.Substring(rgm1.Length - 1, 1);
                 }
 
-                if (rgm1 != "로" && rgm1 != "길")
+                if (!rgm1.EndsWith("로") && !rgm1.EndsWith("길"))
                 {
                     if (frmlogin.global.v_ADDR_GBN == "1")// 도로명 주소
                     {
@@ -307,7 +307,7 @@ namespace Hidden_Note
                     qweqwe = qweqwe.Substring(rgm.Length - 1, 1);
                 }
 
-                if (rgm != "로" && rgm != "길")
+                if (!rgm.EndsWith("로") && !rgm.EndsWith("길"))
                 {
                     sqlCommand = "Select a.f_buildingbun as f_addr_code ";
                     sqlCommand = sqlCommand + " ,a.f_dong_name ";

@@ -274,8 +274,8 @@ namespace Hidden_Note
         {
             if (this.T_CUST_COMPNM.Text != "")
             {
-                this.s_lat = "0";
-                this.s_lng = "0";
+                s_lat = "0";
+                s_lng = "0";
                 if (e.KeyChar == '\r')
                 {
                     FrmCustPop pop = new FrmCustPop();
@@ -296,11 +296,11 @@ namespace Hidden_Note
                         info.ShowDialog();
                         if (info.p_CUST_COMPNM != "")
                         {
-                            this.s_lat = info.p_lat.Trim();
-                            this.s_lng = info.p_lng.Trim();
-                            this.s_CUST_COUPON = info.p_CUST_COUPON.Trim();
-                            this.s_CUST_COUPON_STD = info.p_CUST_COUPON_STD.Trim();
-                            this.T_REQ_TIME.Text = pop.p_REQ_TIME.Trim();
+                            s_lat = info.p_lat.Trim();
+                            s_lng = info.p_lng.Trim();
+                            s_CUST_COUPON = info.p_CUST_COUPON.Trim();
+                            s_CUST_COUPON_STD = info.p_CUST_COUPON_STD.Trim();
+                            this.T_REQ_TIME.Text = frmlogin.@global.Fn_condenm("req1", pop.p_REQ_TIME.Trim());
                             this.textBox1.Text = info.p_CUST_BIGO.Trim();
                             this.T_CUST_COMPNM.Text = info.p_CUST_COMPNM.Trim();
                             this.T_CUST_PRS.Text = info.p_CUST_PRS.Trim();
@@ -350,7 +350,7 @@ namespace Hidden_Note
                                 this.cmddelv4d.BackColor = Color.White;
                                 this.cmddelv4e.BackColor = Color.White;
                             }
-                            if (info.p_PAY_GBN == "3")
+                            if (info.p_PAY_GBN == "5")
                             {
                                 this.cmddelv4.BackColor = Color.White;
                                 this.cmddelv4a.BackColor = Color.White;
@@ -359,7 +359,7 @@ namespace Hidden_Note
                                 this.cmddelv4d.BackColor = Color.Yellow;
                                 this.cmddelv4e.BackColor = Color.White;
                             }
-                            if (info.p_PAY_GBN == "4")
+                            if (info.p_PAY_GBN == "3")
                             {
                                 this.cmddelv4.BackColor = Color.White;
                                 this.cmddelv4a.BackColor = Color.White;
@@ -368,7 +368,7 @@ namespace Hidden_Note
                                 this.cmddelv4d.BackColor = Color.White;
                                 this.cmddelv4e.BackColor = Color.White;
                             }
-                            if (info.p_PAY_GBN == "5")
+                            if (info.p_PAY_GBN == "4")
                             {
                                 this.cmddelv4.BackColor = Color.White;
                                 this.cmddelv4a.BackColor = Color.White;
@@ -396,11 +396,11 @@ namespace Hidden_Note
                     }
                     else if (pop.p_CUST_COMPNM != "")
                     {
-                        this.s_lat = pop.p_lat.Trim();
-                        this.s_lng = pop.p_lng.Trim();
-                        this.s_CUST_COUPON = pop.p_CUST_COUPON.Trim();
-                        this.s_CUST_COUPON_STD = pop.p_CUST_COUPON_STD.Trim();
-                        this.T_REQ_TIME.Text = pop.p_REQ_TIME.Trim();
+                        s_lat = pop.p_lat.Trim();
+                        s_lng = pop.p_lng.Trim();
+                        s_CUST_COUPON = pop.p_CUST_COUPON.Trim();
+                        s_CUST_COUPON_STD = pop.p_CUST_COUPON_STD.Trim();
+                        this.T_REQ_TIME.Text = frmlogin.@global.Fn_condenm("req1", pop.p_REQ_TIME.Trim());
                         this.textBox1.Text = pop.p_CUST_BIGO.Trim();
                         this.T_CUST_COMPNM.Text = pop.p_CUST_COMPNM.Trim();
                         this.T_CUST_PRS.Text = pop.p_CUST_PRS.Trim();
@@ -460,7 +460,7 @@ namespace Hidden_Note
                             this.cmddelv4d.BackColor = Color.White;
                             this.cmddelv4e.BackColor = Color.White;
                         }
-                        if (pop.p_PAY_GBN == "3")
+                        if (pop.p_PAY_GBN == "5")
                         {
                             this.cmddelv4.BackColor = Color.White;
                             this.cmddelv4a.BackColor = Color.White;
@@ -469,7 +469,7 @@ namespace Hidden_Note
                             this.cmddelv4d.BackColor = Color.Yellow;
                             this.cmddelv4e.BackColor = Color.White;
                         }
-                        if (pop.p_PAY_GBN == "4")
+                        if (pop.p_PAY_GBN == "3")
                         {
                             this.cmddelv4.BackColor = Color.White;
                             this.cmddelv4a.BackColor = Color.White;
@@ -478,7 +478,7 @@ namespace Hidden_Note
                             this.cmddelv4d.BackColor = Color.White;
                             this.cmddelv4e.BackColor = Color.White;
                         }
-                        if (pop.p_PAY_GBN == "5")
+                        if (pop.p_PAY_GBN == "4")
                         {
                             this.cmddelv4.BackColor = Color.White;
                             this.cmddelv4a.BackColor = Color.White;

@@ -466,7 +466,7 @@ namespace Hidden_Note
             {
                 o_bran_cdnm.Visible = false; o_bran_cdnm.Text = Hidden_Note.Common.order_global.O_BRAN_NM;
                 o_bran_cdnm.BackColor = Color.Red; o_bran_cdnm.ForeColor = Color.White;
-                ActiveForm.Text = "접수창-" + Hidden_Note.Common.order_global.O_BRAN_NM;
+                this.Text = "접수창-" + Hidden_Note.Common.order_global.O_BRAN_NM;
 
             }
             else
@@ -590,7 +590,7 @@ namespace Hidden_Note
             T_KISA_NM.Text = Hidden_Note.Common.order_global.G_KISA_NM;
             T_KISA_GROUPCD.Text = Hidden_Note.Common.order_global.G_KISA_GROUPCD;
             T_ORDER_BARCODE.Text = Hidden_Note.Common.order_global.G_ORDER_BARCODE;
-            T_ORDER_RSVCHK.Text = Hidden_Note.Common.order_global.G_ORDER_RSVCHK;
+            T_ORDER_RSVCHK.Checked = T_ORDER_RSVCHK.Checked || Hidden_Note.Common.order_global.G_ORDER_RSVCHK == "Y";
             T_ORDER_RSVDTE.Text = Hidden_Note.Common.order_global.G_ORDER_RSVDTE;
             T_ORDER_RSVTIME.Text = Hidden_Note.Common.order_global.G_ORDER_RSVTIME;
             T_ORDER_RSVMINUTE.Text = Hidden_Note.Common.order_global.G_ORDER_RSVMINUTE;
