@@ -1,7 +1,11 @@
-// Stand-in for the driver map page that FrmGmap shows in a web browser (an outside web service, and Mono's WebBrowser
-// has no engine here). It is not a map: it keeps what the page's script keeps - the centre, the zoom level (1 = closest)
-// and the markers - answers the script functions FrmGmap calls, and draws the markers as named dots around the centre.
-// Clicking a driver's dot calls kisainq on ObjectForScripting, as the page does through window.external.
+// Stand-in for the map pages of the map server (an outside web service, and Mono's WebBrowser has no engine here).
+// It is not a map: for the driver map that FrmGmap shows it keeps what the page's script keeps - the centre, the zoom
+// level (1 = closest) and the markers - answers the script functions FrmGmap calls, and draws the markers as named
+// dots around the centre; clicking a driver's dot calls kisainq on ObjectForScripting, as the page does through
+// window.external. For the route pages the order windows show (gmapdelv.php, gmapdelv_lat.php) it takes the window's
+// POST (address, s_lat, s_lng), puts the route's marker where gmapdelv_lat.php is told and hands it back through
+// window.external.Setlat(lat, lng); fnlat()/fnlng() answer it. gmapdelv.php would find the marker by geocoding the
+// address, which this stand-in can't do: there the marker stays unset ("").
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -17,6 +21,8 @@ namespace MapPage
         internal int level = 7;
         // one marker a row: name, latitude, longitude, then what the caller adds ("x" last = a store)
         internal List<string[]> markers = new List<string[]>();
+        // the route page's marker (null on the driver map)
+        internal string routeLat, routeLng;
 
         public MapBrowser()
         {
@@ -47,6 +53,16 @@ namespace MapPage
             markers.Clear();
             View(form.TryGetValue("s_lat", out v) ? v : null, form.TryGetValue("s_lng", out v) ? v : null,
                 form.TryGetValue("position", out v) ? v : null);
+            routeLat = routeLng = null;
+            if (urlString.Contains("/gmapdelv"))
+            {
+                routeLat = urlString.EndsWith("_lat.php") && form.TryGetValue("s_lat", out v) ? v : "";
+                routeLng = urlString.EndsWith("_lat.php") && form.TryGetValue("s_lng", out v) ? v : "";
+                if (routeLat != "" && ObjectForScripting != null)
+                {
+                    ObjectForScripting.GetType().GetMethod("Setlat").Invoke(ObjectForScripting, new object[] { routeLat, routeLng });
+                }
+            }
         }
 
         internal void View(object newLat, object newLng, object newLevel)
@@ -120,9 +136,9 @@ namespace MapPage
                 case "fnlevel":
                     return page.level.ToString();
                 case "fnlat":
-                    return page.lat.ToString(CultureInfo.InvariantCulture);
+                    return page.routeLat ?? page.lat.ToString(CultureInfo.InvariantCulture);
                 case "fnlng":
-                    return page.lng.ToString(CultureInfo.InvariantCulture);
+                    return page.routeLng ?? page.lng.ToString(CultureInfo.InvariantCulture);
                 case "maplevel":
                     page.View(null, null, args.Length > 0 ? args[0] : null);
                     break;
