@@ -6,7 +6,7 @@ using Xunit;
 namespace Hidden_Note.Tests
 {
     [Collection("db")]
-    public class DbconnTests
+    public class DbconnTests : IClassFixture<FreshDatabase>
     {
         [Fact]
         public void BatchFillsOneTablePerSelectAndUpdateCountsItsRows()

@@ -10,7 +10,7 @@ namespace Hidden_Note.Tests
 {
     // 정산/실적 조회 (FrmAcc), opened from the menu and run tab by tab through its own buttons and grid events.
     [Collection("db")]
-    public class FrmAccTests
+    public class FrmAccTests : IClassFixture<FreshDatabase>
     {
         // Opens FrmAcc on a tab with that tab's pickers on one range and its branch combo on 전체.
         static FrmAcc Open(int tab, string from, string to, string picker1, string picker2, string branch)

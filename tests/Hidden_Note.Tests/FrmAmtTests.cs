@@ -8,7 +8,7 @@ namespace Hidden_Note.Tests
 {
     // 적립금 (FrmAmt): customer and driver balances, and the withdrawal requests, through its own buttons and grid events.
     [Collection("db")]
-    public class FrmAmtTests
+    public class FrmAmtTests : IClassFixture<FreshDatabase>
     {
         static FrmAmt Open(int tab)
         {

@@ -12,7 +12,7 @@ namespace Hidden_Note.Tests
 {
     // 정산관리: each tab run through its own buttons and grid clicks, on rows seeded in 2032 so that other tests' rows stay out.
     [Collection("db")]
-    public class FrmCalcTests
+    public class FrmCalcTests : IClassFixture<FreshDatabase>
     {
         static FrmCalc Open()
         {

@@ -5,7 +5,7 @@ using static Hidden_Note.Tests.Ui;
 namespace Hidden_Note.Tests
 {
     [Collection("db")]
-    public class FrmCallsetTests
+    public class FrmCallsetTests : IClassFixture<FreshDatabase>
     {
         [Fact]
         public void SaveSetsTheCallIdAndPasswordOfTheSession()

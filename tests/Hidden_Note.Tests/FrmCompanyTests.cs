@@ -9,7 +9,7 @@ namespace Hidden_Note.Tests
 {
     // The member-company screen (회원사관리) and what it opens, run through its own buttons as the operator would.
     [Collection("db")]
-    public class FrmCompanyTests
+    public class FrmCompanyTests : IClassFixture<FreshDatabase>
     {
         static FrmCompany Open()
         {

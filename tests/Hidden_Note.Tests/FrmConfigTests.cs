@@ -10,7 +10,7 @@ namespace Hidden_Note.Tests
     // FrmConfig (환경설정), as the main window's menu opens it: each job saved through its own button and read back by a
     // freshly opened window.
     [Collection("db")]
-    public class FrmConfigTests
+    public class FrmConfigTests : IClassFixture<FreshDatabase>
     {
         // Logs in, opens the window and turns to the tab (a button on a hidden tab does not click)
         static FrmConfig Open(string tab = "tabPage1")

@@ -14,7 +14,7 @@ namespace Hidden_Note.Tests
 {
     // 고객관리, opened from SUBPRJ's menu and driven through its own boxes, grids and buttons.
     [Collection("db")]
-    public class FrmCustomerTests
+    public class FrmCustomerTests : IClassFixture<FreshDatabase>
     {
         static FrmCustomer Open(SUBPRJ main)
         {

@@ -8,7 +8,7 @@ namespace Hidden_Note.Tests
 {
     // The driver map (기사위치) as the menu opens it; the map page itself is the stand-in in stubs/MapPage.
     [Collection("db")]
-    public class FrmGmapTests
+    public class FrmGmapTests : IClassFixture<FreshDatabase>
     {
         static FrmGmap OpenMap(SUBPRJ main)
         {

@@ -10,7 +10,7 @@ namespace Hidden_Note.Tests
 {
     // 기사관리: each tab driven through its own buttons and boxes, as the operator uses them.
     [Collection("db")]
-    public class FrmKisaTests
+    public class FrmKisaTests : IClassFixture<FreshDatabase>
     {
         static FrmKisa Open(int tab)
         {

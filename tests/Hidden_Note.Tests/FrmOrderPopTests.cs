@@ -12,7 +12,7 @@ namespace Hidden_Note.Tests
 {
     // The order window (접수창) as the order board opens it: double-click an order on the board.
     [Collection("db")]
-    public class FrmOrderPopTests
+    public class FrmOrderPopTests : IClassFixture<FreshDatabase>
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 

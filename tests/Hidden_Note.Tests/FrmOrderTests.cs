@@ -12,7 +12,7 @@ using static Hidden_Note.Tests.Ui;
 namespace Hidden_Note.Tests
 {
     [Collection("db")]
-    public class FrmOrderTests
+    public class FrmOrderTests : IClassFixture<FreshDatabase>
     {
         // Logs in as the seeded operator and opens the main window, which opens the order board as its first child.
         static frmOrder OpenBoard(out SUBPRJ main)

@@ -8,7 +8,7 @@ namespace Hidden_Note.Tests
 {
     // 리베이트관리 (FrmRebate) with its recommender search popup (FrmComppop).
     [Collection("db")]
-    public class FrmRebateTests
+    public class FrmRebateTests : IClassFixture<FreshDatabase>
     {
         // Runs the action; when the member search pops up, picks the company with that code and presses 선택.
         static void Picking(string code, Action action)

@@ -4,7 +4,7 @@ using Xunit;
 namespace Hidden_Note.Tests
 {
     [Collection("db")]
-    public class LoginTests
+    public class LoginTests : IClassFixture<FreshDatabase>
     {
         static frmlogin Login(string id, string pwd)
         {

@@ -9,7 +9,7 @@ namespace Hidden_Note.Tests
 {
     // The popups that the order entry, customer and driver screens open, driven as their callers drive them.
     [Collection("db")]
-    public class PopupTests
+    public class PopupTests : IClassFixture<FreshDatabase>
     {
         static void DoubleClick(DataGridView grid, int row)
         {
@@ -70,7 +70,7 @@ namespace Hidden_Note.Tests
                 listed = Column(info, "dataGridView1", "F_CUST_COMPNM");
                 DoubleClick(Find<DataGridView>(info, "dataGridView1"), 0);
             });
-            Assert.Equal(new[] { "한빛상사" }, listed);
+            Assert.Equal(new[] { "한빛상사", "한빛상사", "한빛상사" }, listed); // the company and its two staff customers
             Assert.Equal(new[] { "1", "한빛상사", "박과장", "1", "0", "37.5003" }, new[] { info.p_SEQ, info.p_CUST_COMPNM, info.p_CUST_PRS, info.p_PAY_GBN, info.p_CUST_AMT, info.p_lat });
 
             info = new FrmCustInfo { Order_cust = "맛나치킨 역삼점", Order_cust_seq = "2", Cust_gbn = "Y" };
@@ -200,7 +200,7 @@ namespace Hidden_Note.Tests
                 listed = Column(pop, "dataGridView1", "F_CUST_COMPNM");
                 DoubleClick(Find<DataGridView>(pop, "dataGridView1"), 0);
             });
-            Assert.Equal(new[] { "한빛상사" }, listed);
+            Assert.Equal(new[] { "한빛상사", "한빛상사", "한빛상사" }, listed); // the company and its two staff customers
             Assert.Equal(new[] { "N", "1", "박과장", "역삼동", "01", "히든노트 본사", "0", "1" },
                 new[] { pop.p_YN, pop.p_SEQ, pop.p_CUST_PRS, pop.p_CUST_ADDRDONGNM1, pop.p_REQ_TIME, pop.p_bran_nm, pop.p_CUST_AMT, pop.p_PAY_GBN });
 

@@ -7,7 +7,7 @@ namespace Hidden_Note.Tests
 {
     // The screens SUBPRJ's menu opens besides the order board, run through their own buttons as the operator would.
     [Collection("db")]
-    public class ScreenTests
+    public class ScreenTests : IClassFixture<FreshDatabase>
     {
         [Fact]
         public void AdjustMovesATickedCompletedOrderToItsCustomersBranch()

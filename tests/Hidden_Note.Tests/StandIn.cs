@@ -11,26 +11,49 @@ namespace Hidden_Note.Tests
     public sealed class StandIn : IDisposable
     {
         public static readonly string Root = FindRoot();
-        readonly Process server;
+        static StandIn running;
+        Process server;
+        string port = "0";
         readonly string data = Path.Combine(Path.GetTempPath(), "hn-test-" + Guid.NewGuid().ToString("N"));
 
         public StandIn()
         {
-            string dll = Path.Combine(Root, "stubs/SqlServer/bin/Release/net10.0/SqlServer.dll");
-            if (!File.Exists(dll)) dll = dll.Replace("/Release/", "/Debug/");
-            server = Process.Start(new ProcessStartInfo("dotnet",
-                "\"" + dll + "\" --port 0 --fresh --data \"" + data + "\" --db HIDDEN_NOTE=\"" + Path.Combine(Root, "src/Hidden_Note/Database") + "\"")
-            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
-            string line;
-            while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("LISTENING ")) { }
-            if (line == null) throw new InvalidOperationException("the SQL Server stand-in did not start");
-            string port = line.Substring(line.LastIndexOf(':') + 1);
+            Start();
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
                 new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
             config.ConnectionStrings.ConnectionStrings["HIDDEN_NOTE"].ConnectionString =
                 "Data Source=127.0.0.1," + port + ";Initial Catalog=HIDDEN_NOTE;User ID=hidden;Password=hidden";
             config.Save();
             ConfigurationManager.RefreshSection("connectionStrings");
+            running = this;
+        }
+
+        void Start()
+        {
+            string dll = Path.Combine(Root, "stubs/SqlServer/bin/Release/net10.0/SqlServer.dll");
+            if (!File.Exists(dll)) dll = dll.Replace("/Release/", "/Debug/");
+            server = Process.Start(new ProcessStartInfo("dotnet",
+                "\"" + dll + "\" --port " + port + " --fresh --data \"" + data + "\" --db HIDDEN_NOTE=\"" + Path.Combine(Root, "src/Hidden_Note/Database") + "\"")
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true });
+            string line;
+            while ((line = server.StandardOutput.ReadLine()) != null && !line.StartsWith("LISTENING ")) { }
+            if (line == null) throw new InvalidOperationException("the SQL Server stand-in did not start");
+            port = line.Substring(line.LastIndexOf(':') + 1);
+        }
+
+        void Stop()
+        {
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            if (!server.HasExited) server.Kill();
+            server.WaitForExit();
+        }
+
+        // Starts the running stand-in again on its port (the program reads its connection string once) with a fresh database.
+        public static void Restart()
+        {
+            if (running == null) return;
+            running.Stop();
+            running.Start();
         }
 
         static string FindRoot()
@@ -42,13 +65,22 @@ namespace Hidden_Note.Tests
 
         public void Dispose()
         {
-            System.Data.SqlClient.SqlConnection.ClearAllPools();
-            if (!server.HasExited) server.Kill();
-            server.WaitForExit();
+            Stop();
+            running = null;
             try { Directory.Delete(data, true); } catch (IOException) { }
         }
     }
 
+    // The test classes run one after another against one stand-in; a class that takes FreshDatabase starts with the
+    // database as the schema files build it, so that the rows other classes added don't meet its assertions.
     [CollectionDefinition("db")]
     public class DbCollection : ICollectionFixture<StandIn> { }
+
+    public sealed class FreshDatabase
+    {
+        public FreshDatabase()
+        {
+            StandIn.Restart();
+        }
+    }
 }
