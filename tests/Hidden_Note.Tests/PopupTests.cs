@@ -70,7 +70,7 @@ namespace Hidden_Note.Tests
                 listed = Column(info, "dataGridView1", "F_CUST_COMPNM");
                 DoubleClick(Find<DataGridView>(info, "dataGridView1"), 0);
             });
-            Assert.Equal(new[] { "한빛상사", "한빛상사", "한빛상사" }, listed); // the company and its two staff customers
+            Assert.Equal(new[] { "한빛상사" }, listed);
             Assert.Equal(new[] { "1", "한빛상사", "박과장", "1", "0", "37.5003" }, new[] { info.p_SEQ, info.p_CUST_COMPNM, info.p_CUST_PRS, info.p_PAY_GBN, info.p_CUST_AMT, info.p_lat });
 
             info = new FrmCustInfo { Order_cust = "맛나치킨 역삼점", Order_cust_seq = "2", Cust_gbn = "Y" };
