@@ -47,49 +47,68 @@ namespace Hidden_Note.Tests
             Assert.True(done());
         }
 
-        // Logs in, opens the main window with its order board and double-clicks order `seq` there.
-        static FrmOrderPop OpenOrder(string seq, out SUBPRJ main)
+        // Adds an order of `customer`, logs in, opens the main window with its order board, double-clicks the order there
+        // and runs the test on the order window that opens.
+        static void OnOrder(string customer, Action<FrmOrderPop, string, SUBPRJ> test)
         {
+            string seq = AddOrder(customer, "01");
             LogIn();
-            main = new SUBPRJ();
+            SUBPRJ main = new SUBPRJ();
             main.Show();
-            frmOrder board = main.MdiChildren.OfType<frmOrder>().Single();
-            Find<ComboBox>(board, "s_sgbn").SelectedIndex = 0;
-            DataGridView grid = Find<DataGridView>(board, "dataGridView1");
-            Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["F_SEQ"].Value.ToString() == seq);
-            Pump(() => row() != null);
-            grid.CurrentCell = row().Cells["F_DAY_SEQ"];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", Private).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row().Index) });
-            FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPop>().Single();
-            Pump(() => Find<TextBox>(pop, "T_SEQ").Text == seq);
-            return pop;
+            FrmOrderPop pop = null;
+            try
+            {
+                frmOrder board = main.MdiChildren.OfType<frmOrder>().Single();
+                Find<ComboBox>(board, "s_sgbn").SelectedIndex = 0;
+                DataGridView grid = Find<DataGridView>(board, "dataGridView1");
+                Func<DataGridViewRow> row = () => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["F_SEQ"].Value.ToString() == seq);
+                Pump(() => row() != null);
+                grid.CurrentCell = row().Cells["F_DAY_SEQ"];
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", Private).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, row().Index) });
+                pop = Application.OpenForms.OfType<FrmOrderPop>().Single();
+                Pump(() => Find<TextBox>(pop, "T_SEQ").Text == seq);
+                test(pop, seq, main);
+            }
+            finally
+            {
+                if (pop != null && !pop.IsDisposed) pop.Close();
+                main.Close();
+                main.Dispose();
+            }
         }
 
-        static void Close(FrmOrderPop pop, SUBPRJ main)
-        {
-            if (!pop.IsDisposed) pop.Close();
-            main.Close();
-            main.Dispose();
-        }
-
-        // Runs the action, answering its message boxes with `answer`; returns their texts.
-        static List<string> Messages(DialogResult answer, Action action)
+        // Runs the action, answering its message boxes with `answer` and handing the popups it opens to `pick`; returns the
+        // messages' texts.
+        static List<string> Messages(DialogResult answer, Action action, Action<Form> pick = null)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> seen = new HashSet<Form>();
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToArray())
                     {
-                        texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                        box.DialogResult = answer;
+                        if (box.GetType().Name == "MessageBoxForm")
+                        {
+                            texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
+                            box.DialogResult = answer;
+                        }
+                        else if (pick != null && box.Modal) pick(box);
                     }
                 };
                 timer.Start();
                 action();
             }
             return texts;
+        }
+
+        // Picks the row of a popup's grid whose `column` holds `value`, by double-clicking it.
+        static void Pick(Form popup, string column, string value)
+        {
+            DataGridView grid = Find<DataGridView>(popup, "dataGridView1");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[column].Value.ToString() == value).Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            typeof(Control).GetMethod("OnDoubleClick", Private).Invoke(grid, new object[] { EventArgs.Empty });
         }
 
         static void Enter(Control box, string text)
@@ -103,13 +122,74 @@ namespace Hidden_Note.Tests
             return Find<Control>(form, box).Text;
         }
 
+        // From an order opened on the board, with 추가접수: the customer found by name, pickup by dong, destination by road
+        // name, the zone fare for 퀵, a driver picked; saved as a new order that the board then lists.
+        [Fact]
+        public void ANewOrderForASeededCustomerIsEnteredAndLandsOnTheBoard()
+        {
+            OnOrder("1", (pop, seq, main) =>
+            {
+                Find<CheckBox>(pop, "chkAdd").Checked = true;
+                Messages(DialogResult.OK, () => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_COMPNM", "한빛상사"));
+                Assert.Equal(new[] { "1", "한빛상사", "박과장", "즉시" }, new[] { Text(pop, "T_CUSTOMER_SEQ"), Text(pop, "T_CUST_COMPNM1"), Text(pop, "T_CUST_PRS1"), Text(pop, "T_REQ_TIME") });
+                Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM1"), "역삼동");
+                Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초대로");
+                Assert.Equal(new[] { "1168010100", "116501080010001", "서초대로", "서울특별시 서초구 서초대로 396-0 서초타워 " },
+                    new[] { Text(pop, "T_CUST_ADDRDONG1"), Text(pop, "T_CUST_ADDRDONG2"), Text(pop, "T_CUST_ADDRDONGNM2"), Text(pop, "T_CUST_ADDR2") });
+                Find<Button>(pop, "cmddelv2").PerformClick();
+                Assert.Equal("8,000", Text(pop, "T_ORDER_TOTFEE"));
+                Messages(DialogResult.OK, () => Find<Button>(pop, "cmdKisafind").PerformClick(), p => Pick(p, "F_KISA_NM", "김기사"));
+                Assert.Equal("김기사-101", Text(pop, "T_KISA_NM"));
+
+                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
+                string order = Scalar("select max(F_SEQ) from N_ORDER").ToString();
+                Assert.NotEqual(seq, order);
+                Assert.Equal(order, Common.order_global.G_ORDER_SEQ);
+                Assert.Equal("01|1|한빛상사|역삼동|서초대로|01|8000|8000|1600|1|김기사-101", Scalar("select F_STATUS + '|' + convert(varchar, F_CUSTOMER_SEQ) + '|' + F_CUST_COMPNM1 + '|' +" +
+                    " F_CUST_ADDRDONGNM1 + '|' + F_CUST_ADDRDONGNM2 + '|' + F_ETC2 + '|' + convert(varchar, F_ORDER_FEE) + '|' + convert(varchar, F_ORDER_TOTFEE) + '|' +" +
+                    " convert(varchar, F_ORDER_RATE) + '|' + F_KISA_SEQ + '|' + F_KISA_NM from N_ORDER where F_SEQ = " + order));
+                Assert.True(pop.Visible);
+                Assert.Equal("", Text(pop, "T_SEQ"));
+                DataGridView board = Find<DataGridView>(main.MdiChildren.OfType<frmOrder>().Single(), "dataGridView1");
+                Pump(() => board.Rows.Cast<DataGridViewRow>().Any(r => r.Cells["F_SEQ"].Value.ToString() == order));
+            });
+        }
+
+        [Fact]
+        public void AnOpenedOrderShowsItsValuesAndSavesWhatIsChanged()
+        {
+            OnOrder("1", (pop, seq, main) =>
+            {
+                Assert.Equal(new[] { "테스트상사", "역삼동", "서초동", "8,000", "접수", "저장" },
+                    new[] { "T_CUST_COMPNM", "T_CUST_ADDRDONGNM1", "T_CUST_ADDRDONGNM2", "T_ORDER_FEE", "T_STATUS", "cmdOrder" }.Select(b => Text(pop, b)));
+                Assert.Equal(System.Drawing.Color.Yellow, Find<Button>(pop, "cmddelv2b").BackColor);
+                Find<TextBox>(pop, "T_ORDER_BIGO").Text = "두 박스";
+                Find<Button>(pop, "cmddelv2a").PerformClick();
+                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
+                Assert.True(pop.IsDisposed);
+                Assert.Equal("01|두 박스|02|7000|7000", Scalar("select F_STATUS + '|' + F_ORDER_BIGO + '|' + F_ETC2 + '|' + convert(varchar, F_ORDER_FEE) + '|' +" +
+                    " convert(varchar, F_ORDER_TOTFEE) from N_ORDER where F_SEQ = " + seq));
+            });
+        }
+
+        [Fact]
+        public void AReservedOrderIsSavedWithItsDayAndTime()
+        {
+            OnOrder("1", (pop, seq, main) =>
+            {
+                Find<CheckBox>(pop, "T_ORDER_RSVCHK").Checked = true;
+                Find<DateTimePicker>(pop, "T_ORDER_RSVDTE").Value = DateTime.Today.AddDays(1);
+                Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
+                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "button22").PerformClick()));
+                Assert.Equal("00|Y|" + DateTime.Today.AddDays(1).ToString("yyyyMMdd") + "|1530|02", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' +" +
+                    " F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME + '|' + F_ORDER_RSVMINUTE from N_ORDER where F_SEQ = " + seq));
+            });
+        }
+
         [Fact]
         public void GridMenuChangesAnOrdersStatusAndCopiesIt()
         {
-            string seq = AddOrder("1", "01");
-            SUBPRJ main;
-            FrmOrderPop pop = OpenOrder(seq, out main);
-            try
+            OnOrder("1", (pop, seq, main) =>
             {
                 DataGridView grid = Find<DataGridView>(pop, "dataGridView1");
                 Func<string, MenuItem> item = text => grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
@@ -125,40 +205,26 @@ namespace Hidden_Note.Tests
                 Assert.NotEqual(seq, copy);
                 Assert.Equal("01|1|서초동|8000|", Scalar("select F_STATUS + '|' + convert(varchar, F_CUSTOMER_SEQ) + '|' + F_CUST_ADDRDONGNM2 + '|' + convert(varchar, F_ORDER_TOTFEE) + '|' + F_KISA_SEQ from N_ORDER where F_SEQ = " + copy));
                 Assert.Contains(copy, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["F_ORDER_SEQ"].Value.ToString()));
-            }
-            finally
-            {
-                Close(pop, main);
-            }
+            });
         }
 
         [Fact]
         public void AnEmptyDestinationIsRefusedWithTheFormsMessage()
         {
-            string seq = AddOrder("1", "01");
-            SUBPRJ main;
-            FrmOrderPop pop = OpenOrder(seq, out main);
-            try
+            OnOrder("1", (pop, seq, main) =>
             {
                 Find<Button>(pop, "cmddel3").PerformClick();
                 Assert.Equal(new[] { "도착지를 선택하세요" }, Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
                 Assert.True(pop.Visible);
                 Assert.Equal("서초동", Scalar("select F_CUST_ADDRDONGNM2 from N_ORDER where F_SEQ = " + seq));
-            }
-            finally
-            {
-                Close(pop, main);
-            }
+            });
         }
 
         // 한빛상사 has its own fare (N_CUSTOMER_FARE) for 퀵 역삼동 -> 서초동; other vehicles take the zone fare (N_FEE).
         [Fact]
         public void FeeTablesGiveTheFareAndTheTotalsGiveTheDriversFeeAndCommission()
         {
-            string seq = AddOrder("1", "01");
-            SUBPRJ main;
-            FrmOrderPop pop = OpenOrder(seq, out main);
-            try
+            OnOrder("1", (pop, seq, main) =>
             {
                 Func<string> fees = () => string.Join("|", new[] { "T_ORDER_FEE", "T_CUST_FARE", "T_ORDER_TOTFEE", "T_KISA_FEE", "T_ORDER_RATE" }.Select(b => Text(pop, b)));
                 Find<Button>(pop, "cmddelv2").PerformClick();
@@ -173,11 +239,7 @@ namespace Hidden_Note.Tests
                 Assert.Equal("7,000|7,000|8,000|7,000|1,400", fees());
                 Find<Button>(pop, "cmddelv4a").PerformClick();
                 Assert.Equal("7,000|7,000|8,000|8,000|1,400", fees());
-            }
-            finally
-            {
-                Close(pop, main);
-            }
+            });
         }
 
         // A customer with a distance fare (R_FEE_YN 1): base fare within the base distance, then a step per R_ADD_METER,
@@ -189,22 +251,14 @@ namespace Hidden_Note.Tests
                 " R_ADD_METER, R_ADD_AMT, R_DELV_YN, R_HAL_C, R_HAL_CGBN, R_SALE_METHOD, M_AMT_YN) values" +
                 " ('00001', '거리요금상사', '37.5003', '127.0367', '1', '5000', '1', '0', '1000', '1000', '2', '10', '2', '2', '1')");
             string customer = Scalar("select max(F_SEQ) from N_CUSTOMER").ToString();
-            string seq = AddOrder(customer, "01");
-            SUBPRJ main;
-            FrmOrderPop pop = OpenOrder(seq, out main);
-            try
+            OnOrder(customer, (pop, seq, main) =>
             {
                 frmlogin.global.v_F_LATYN = "Y";
                 Find<Button>(pop, "cmddelv4b").PerformClick();
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초동");
                 Assert.Equal("2.74", Text(pop, "T_DISTANCE"));
                 Assert.Equal("7,700", Text(pop, "T_ORDER_FEE"));
-            }
-            finally
-            {
-                frmlogin.global.v_F_LATYN = "N";
-                Close(pop, main);
-            }
+            });
         }
     }
 }
