@@ -344,7 +344,7 @@ namespace Hidden_Note
         /// </summary>
         public void RegisterOrder(params string[] values)
         {
-            RegisterOrderProc("pr_order_proc", values);
+            Common.order_global.G_ORDER_SEQ = RegisterOrderProc("pr_order_proc", OrderParams, values);
         }
 
         /// <summary>
@@ -352,7 +352,7 @@ namespace Hidden_Note
         /// </summary>
         public void RegisterOrderRsv(params string[] values)
         {
-            RegisterOrderProc("pr_orderrsv_proc", values);
+            Common.order_global.G_ORDER_SEQ = RegisterOrderProc("pr_orderrsv_proc", OrderParams, values);
         }
 
         // 접수창이 값을 넘기는 차례대로의 매개변수 이름
@@ -375,14 +375,14 @@ namespace Hidden_Note
             "@G_LAT", "@G_LNG", "@F_BUNGI", "@F_DONGHO", "@F_BLD"
         };
 
-        private void RegisterOrderProc(string proc, string[] values)
+        private string RegisterOrderProc(string proc, string[] names, string[] values)
         {
             SqlCommand cmd = new SqlCommand(proc, conn);
             cmd.CommandType = CommandType.StoredProcedure;
 
-            for (int i = 0; i < OrderParams.Length; i++)
+            for (int i = 0; i < names.Length; i++)
             {
-                SqlParameter param = new SqlParameter(OrderParams[i], SqlDbType.VarChar, 200);
+                SqlParameter param = new SqlParameter(names[i], SqlDbType.VarChar, 1000);
                 param.Value = values[i];
                 cmd.Parameters.Add(param);
             }
@@ -392,9 +392,36 @@ namespace Hidden_Note
             cmd.Parameters.Add(success);
 
             cmd.ExecuteNonQuery();
-            Common.order_global.G_ORDER_SEQ = (string)cmd.Parameters["@F_SUCCCESS"].Value;
+            return (string)cmd.Parameters["@F_SUCCCESS"].Value;
         }
 
+        /// <summary>
+        /// 상점 배달오더등록 (FrmOrderPops 저장): 96개 값을 pr_ordern_proc 에 넘기고, 저장된 접수번호를 상점 접속정보의 G_ORDER_SEQ 에 둔다.
+        /// </summary>
+        public void RegisterOrderN(params string[] values)
+        {
+            frmlogin.globals.G_ORDER_SEQ = RegisterOrderProc("pr_ordern_proc", OrderNParams, values);
+        }
+
+        // 배달주문창이 값을 넘기는 차례대로의 매개변수 이름
+        static readonly string[] OrderNParams = {
+            "@F_SEQ", "@F_BRAN_CD", "@F_ORDER_DTE", "@F_ORDER_TIME", "@F_STATUS", "@F_CUSTOMER_SEQ", "@F_CUST_COMPNM",
+            "@F_CUST_PRS", "@F_CUST_HPNO", "@F_CUST_DEPT", "@F_CUST_TELNO", "@F_CUST_ADDRDONG", "@F_CUST_ADDRDONGNM",
+            "@F_CUST_POSTNO", "@F_CUST_ADDR", "@F_CUST_YAKDO", "@F_CUSTOMER_SEQ1", "@F_CUST_COMPNM1", "@F_CUST_PRS1",
+            "@F_CUST_HPNO1", "@F_CUST_DEPT1", "@F_CUST_TELNO1", "@F_CUST_ADDRDONG1", "@F_CUST_ADDRDONGNM1",
+            "@F_CUST_POSTNO1", "@F_CUST_ADDR1", "@F_CUST_YAKDO1", "@F_CUSTOMER_SEQ2", "@F_CUST_COMPNM2",
+            "@F_CUST_PRS2", "@F_CUST_HPNO2", "@F_CUST_DEPT2", "@F_CUST_TELNO2", "@F_CUST_ADDRDONG2",
+            "@F_CUST_ADDRDONGNM2", "@F_CUST_POSTNO2", "@F_CUST_ADDR2", "@F_ORDER_DELV", "@F_ORDER_TONGB",
+            "@F_ORDER_FEETYPE", "@REQCTIME", "@F_ORDER_FEE", "@F_KISA_FEE", "@F_ORDER_RATE", "@F_ORDER_DISFEE",
+            "@DISCOUNTMARGIN", "@DISCOUNTMARGINPOINT", "@REQPOINTPRICE", "@WTOTALAMOUNT", "@F_ORDER_TOTFEE",
+            "@F_ORDER_BIGO", "@CUSTREQTEXT", "@DELVREQTEXT", "@FDELVDATE", "@FDELVTIME", "@F_ORDER_RSVCHK",
+            "@F_ORDER_RSVDTE", "@F_ORDER_RSVTIME", "@F_ORDER_RSVMINUTE", "@ORDERYN", "@F_ETC2", "@F_ETC3", "@F_ETC4",
+            "@F_ETC1", "@TRUSTFEE", "@MSGID", "@TRUSTAPIKEY", "@TRUSTPARTNERCODE", "@TRUSTPARTNERNM",
+            "@TRUSTFDELVTPCD", "@TRUSTFDELVTPCD1", "@SENDPAY", "@EMPTY", "@COUPONAMT", "@COUPONCD1", "@F_CUST_B_GBN",
+            "@DELVMEMO", "@F_DISTANCE", "@ETCAMT", "@F_FOOD_AMT", "@F_REQ_TIME", "@F_DELV_GBN", "@F_LAT", "@F_LNG",
+            "@F_BLD", "@F_BUNGI", "@F_DONGHO", "@F_FOOD_NM", "@F_FOOD_PRICE", "@P1_ADDR", "@G_LAT", "@G_LNG",
+            "@F_ORDER_DELVFEES", "@F_ORDER_DELVFEEH", "@F_BAECHA", "@F_ONGBN"
+        };
     }
 
 }

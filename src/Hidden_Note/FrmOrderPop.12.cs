@@ -182,13 +182,11 @@ namespace Hidden_Note
         }
 
         /// <summary>
-        /// 두 좌표 사이 거리 (km, 소수 둘째 자리까지)
+        /// 두 좌표 사이 거리 (km): 배달주문창과 같은 계산
         /// </summary>
         private double Distance(double lat1, double lng1, double lat2, double lng2)
         {
-            double rad = Math.PI / 180;
-            double dis = Math.Acos(Math.Sin(lat1 * rad) * Math.Sin(lat2 * rad) + Math.Cos(lat1 * rad) * Math.Cos(lat2 * rad) * Math.Cos((lng1 - lng2) * rad));
-            return Math.Round(dis / rad * 60 * 1.1515 * 1.609344, 2);
+            return FrmOrderPops.Distance(lat1, lng1, lat2, lng2);
         }
 
         /// <summary>

@@ -184,7 +184,7 @@ namespace Hidden_Note
                 {
                     frmlogin.globals.F_SEQ = ds2.Tables[0].Rows[i]["F_SEQ"].ToString();
                     frmlogin.globals.vf_ongbn = ds2.Tables[0].Rows[i]["f_ongbn"].ToString();
-                    frmlogin.globals.vF_STATUSNM = Fn_condenm("022", ds2.Tables[0].Rows[i]["F_STATUS"].ToString());
+                    frmlogin.globals.vF_STATUSNM = frmlogin.global.Fn_condenm("022", ds2.Tables[0].Rows[i]["F_STATUS"].ToString());
                     frmlogin.globals.vF_BRAN_CD = ds2.Tables[0].Rows[i]["F_BRAN_CD"].ToString();
                     frmlogin.globals.vF_ORDER_DTE = ds2.Tables[0].Rows[i]["F_ORDER_DTE"].ToString();
                     frmlogin.globals.vF_ORDER_TIME = ds2.Tables[0].Rows[i]["F_ORDER_TIME"].ToString();

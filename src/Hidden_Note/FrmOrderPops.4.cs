@@ -55,7 +55,7 @@ namespace Hidden_Note
             {
                 try
                 {
-                    T_ORDER_DISTANCE.Text = Convert.ToString(this.Distance(Convert.ToDouble(frmlogin.globals.v_lat, this.invC), Convert.ToDouble(frmlogin.globals.v_lng, this.invC), Convert.ToDouble(f_lat, this.invC), Convert.ToDouble(f_lng, this.invC)));
+                    T_ORDER_DISTANCE.Text = Convert.ToString(Distance(Convert.ToDouble(frmlogin.globals.v_lat, this.invC), Convert.ToDouble(frmlogin.globals.v_lng, this.invC), Convert.ToDouble(f_lat, this.invC), Convert.ToDouble(f_lng, this.invC)));
                 }
                 catch (Exception ex)
                 {
@@ -319,7 +319,7 @@ namespace Hidden_Note
         }
 
 
-        public double Distance(double lat1, double lon1, double lat2, double lon2)
+        public static double Distance(double lat1, double lon1, double lat2, double lon2)
         {
             double Dis;
             double Theta = lon1 - lon2;
@@ -335,12 +335,12 @@ namespace Hidden_Note
         }
 
         // DEGREE 를 RADIAN 값으로 변환한다.
-        private double deg2rad(double deg)
+        private static double deg2rad(double deg)
         {
             return (double)((deg * Math.PI) / 180.0f);
         }
         // RADIAN 를 DEGREE 값으로 변환한다.
-        private double rad2deg(double rad)
+        private static double rad2deg(double rad)
         {
             return (double)((rad * 180) / Math.PI);
         }

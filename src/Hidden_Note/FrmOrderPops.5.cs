@@ -44,8 +44,8 @@ namespace Hidden_Note
             string f_addfee1 = "0";
 
             string t_dong = T_BUNGI.Text;
-            if (frmlogin.globals.v_amt11 == "")
-                frmlogin.globals.v_amt11 = "0";
+            if (v_amt11 == "")
+                v_amt11 = "0";
             p_ORDER_DELVFEE = T_ORDER_DELVFEE.Text.Replace(",", "");
 
             string PICKUPDELV = "";
@@ -149,7 +149,7 @@ namespace Hidden_Note
             if (s_lat != "")
             {
 
-                add_fee = Convert.ToString((this.Distance(Convert.ToDouble(frmlogin.globals.v_lat), Convert.ToDouble(frmlogin.globals.v_lng), Convert.ToDouble(s_lat), Convert.ToDouble(s_lng))) + ((Convert.ToDouble(frmlogin.globals.v_R_BASIC_DISTANCEM)) / 1000));
+                add_fee = Convert.ToString((Distance(Convert.ToDouble(frmlogin.globals.v_lat), Convert.ToDouble(frmlogin.globals.v_lng), Convert.ToDouble(s_lat), Convert.ToDouble(s_lng))) + ((Convert.ToDouble(frmlogin.globals.v_R_BASIC_DISTANCEM)) / 1000));
 
 
                 if (Convert.ToDouble(frmlogin.globals.v_R_BASIC_DISTANCEM1) > 0)
@@ -277,8 +277,8 @@ namespace Hidden_Note
                 }
 
                 if ((frmlogin.globals.v_R_FEE_YN == "1")
-                  || (frmlogin.globals.v_R_FEE_YN == "3" && frmlogin.globals.v_amt11 == "0")
-                       || (frmlogin.globals.v_R_FEE_YN == "4" && frmlogin.globals.v_amt11 == "0")
+                  || (frmlogin.globals.v_R_FEE_YN == "3" && v_amt11 == "0")
+                       || (frmlogin.globals.v_R_FEE_YN == "4" && v_amt11 == "0")
                        || (frmlogin.globals.v_R_FEE_YN == "5" && p_ORDER_DELVFEE == "0"))
                 {
                     if (Convert.ToDouble(frmlogin.globals.v_R_BASIC_DISTANCE) > Convert.ToDouble(add_fee))

@@ -264,8 +264,8 @@ namespace Hidden_Note
                 {
                     MessageBox.Show("예약시간을 입력하세요 예)1210");
 
-                    T_ORDER_TIME.Text = "";
-                    T_ORDER_TIME.Focus();
+                    T_ORDER_RSVTIME.Text = "";
+                    T_ORDER_RSVTIME.Focus();
                     return;
                 }
                 if (strREQDTE == "")
@@ -754,7 +754,7 @@ namespace Hidden_Note
                         v_m_name = "";
                     }
 
-                    if (v_m_name == v_search)
+                    if (v_search == "" || v_m_name == v_search)
                     {
                         i = dataGridView2.Rows.Add();
                         dataGridView2.Rows[i].Cells["f_buildingbun"].Value = frmlogin.globals.datasetN_DELV_dong.Tables[0].Rows[k]["f_buildingbun"].ToString();
@@ -787,7 +787,7 @@ namespace Hidden_Note
                         v_m_name = "";
                     }
 
-                    if (v_m_name == v_search)
+                    if (v_search == "" || v_m_name == v_search)
                     {
                         i = dataGridView2.Rows.Add();
                         dataGridView2.Rows[i].Cells["f_buildingbun"].Value = frmlogin.globals.datasetN_DELV_GU.Tables[0].Rows[k]["f_buildingbun"].ToString();

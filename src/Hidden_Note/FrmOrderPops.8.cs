@@ -32,7 +32,7 @@ namespace Hidden_Note
                 if ((((str6 != "") && 
                     (str6 != "0")) && ((str7 != "") && (str7 != "0"))) && (((frmlogin.globals.v_lat != "") && (frmlogin.globals.v_lat != "0")) && ((frmlogin.globals.v_lng != "") && (frmlogin.globals.v_lng != "0"))))
                 {
-                    this.T_ORDER_DISTANCE.Text = Convert.ToString(this.Distance(Convert.ToDouble(frmlogin.globals.v_lat), Convert.ToDouble(frmlogin.globals.v_lng), Convert.ToDouble(str6), Convert.ToDouble(str7)));
+                    this.T_ORDER_DISTANCE.Text = Convert.ToString(Distance(Convert.ToDouble(frmlogin.globals.v_lat), Convert.ToDouble(frmlogin.globals.v_lng), Convert.ToDouble(str6), Convert.ToDouble(str7)));
                 }
                 int num2 = 0;
                 if (this.radioButton3.Checked)

@@ -79,7 +79,7 @@ namespace Hidden_Note.Tests
 
         // Runs the action, answering its message boxes with `answer` and handing the popups it opens to `pick`; returns the
         // messages' texts.
-        static List<string> Messages(DialogResult answer, Action action, Action<Form> pick = null)
+        internal static List<string> Messages(DialogResult answer, Action action, Action<Form> pick = null)
         {
             List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
