@@ -198,7 +198,7 @@ namespace Hidden_Note
             this.button22 = new System.Windows.Forms.Button();
             this.button24 = new System.Windows.Forms.Button();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.webBrowser1 = new Hidden_Note.MapBrowser();
+            this.webBrowser1 = new MapPage.MapBrowser();
             this.F_ORDER_SEQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_ORDER_DTE = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_STATUSNM = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -1750,7 +1750,7 @@ namespace Hidden_Note
         private System.Windows.Forms.Button button22;
         private System.Windows.Forms.Button button24;
         private System.Windows.Forms.DataGridView dataGridView1;
-        private Hidden_Note.MapBrowser webBrowser1;
+        private MapPage.MapBrowser webBrowser1;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_ORDER_SEQ;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_ORDER_DTE;
         private System.Windows.Forms.DataGridViewTextBoxColumn F_STATUSNM;

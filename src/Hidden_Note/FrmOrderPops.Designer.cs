@@ -71,7 +71,7 @@ namespace Hidden_Note
             this.T_CUST_HPNO1 = new System.Windows.Forms.TextBox();
             this.textBox3 = new System.Windows.Forms.TextBox();
             this.cmdSave = new System.Windows.Forms.Button();
-            this.webBrowser1 = new Hidden_Note.MapBrowser();
+            this.webBrowser1 = new MapPage.MapBrowser();
             this.panel18 = new System.Windows.Forms.Panel();
             this.dataGridView3 = new System.Windows.Forms.DataGridView();
             this.dataGridView5 = new System.Windows.Forms.DataGridView();
@@ -1332,7 +1332,7 @@ namespace Hidden_Note
         private System.Windows.Forms.TextBox T_CUST_HPNO1;
         private System.Windows.Forms.TextBox textBox3;
         private System.Windows.Forms.Button cmdSave;
-        private Hidden_Note.MapBrowser webBrowser1;
+        private MapPage.MapBrowser webBrowser1;
         private System.Windows.Forms.Panel panel18;
         private System.Windows.Forms.DataGridView dataGridView3;
         private System.Windows.Forms.DataGridView dataGridView5;

@@ -23,13 +23,16 @@ namespace Hidden_Note
             this.mnuWindow = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuOrder = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem8 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem9 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem10 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem11 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem12 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem13 = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCustomer = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuKisa = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCompany = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuCalc = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuConfig = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAcc = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAccList = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuAmt = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuRebate = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnuGmap = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
@@ -45,13 +48,13 @@ namespace Hidden_Note
             this.mnuChat,
             this.mnuWindow,
             this.mnuExit,
-            this.toolStripMenuItem7,
-            this.toolStripMenuItem8,
-            this.toolStripMenuItem9,
-            this.toolStripMenuItem10,
-            this.toolStripMenuItem11,
-            this.toolStripMenuItem12,
-            this.toolStripMenuItem13,
+            this.mnuCustomer,
+            this.mnuKisa,
+            this.mnuCompany,
+            this.mnuCalc,
+            this.mnuConfig,
+            this.mnuAcc,
+            this.mnuGmap,
             this.mnuStatus});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.MdiWindowListItem = this.mnuWindow;
@@ -85,20 +88,49 @@ namespace Hidden_Note
             this.mnuOrder.Size = new System.Drawing.Size(80, 20);
             this.mnuOrder.Text = "접수현황";
             this.mnuOrder.Click += new System.EventHandler(this.mnuOrder_Click);
-            this.toolStripMenuItem7.Name = "toolStripMenuItem7";
-            this.toolStripMenuItem7.Visible = false;
-            this.toolStripMenuItem8.Name = "toolStripMenuItem8";
-            this.toolStripMenuItem8.Visible = false;
-            this.toolStripMenuItem9.Name = "toolStripMenuItem9";
-            this.toolStripMenuItem9.Visible = false;
-            this.toolStripMenuItem10.Name = "toolStripMenuItem10";
-            this.toolStripMenuItem10.Visible = false;
-            this.toolStripMenuItem11.Name = "toolStripMenuItem11";
-            this.toolStripMenuItem11.Visible = false;
-            this.toolStripMenuItem12.Name = "toolStripMenuItem12";
-            this.toolStripMenuItem12.Visible = false;
-            this.toolStripMenuItem13.Name = "toolStripMenuItem13";
-            this.toolStripMenuItem13.Visible = false;
+            this.mnuCustomer.Name = "mnuCustomer";
+            this.mnuCustomer.Size = new System.Drawing.Size(80, 20);
+            this.mnuCustomer.Text = "고객관리";
+            this.mnuCustomer.Click += new System.EventHandler(this.mnuCustomer_Click);
+            this.mnuKisa.Name = "mnuKisa";
+            this.mnuKisa.Size = new System.Drawing.Size(80, 20);
+            this.mnuKisa.Text = "기사관리";
+            this.mnuKisa.Click += new System.EventHandler(this.mnuKisa_Click);
+            this.mnuCompany.Name = "mnuCompany";
+            this.mnuCompany.Size = new System.Drawing.Size(80, 20);
+            this.mnuCompany.Text = "회원사관리";
+            this.mnuCompany.Click += new System.EventHandler(this.mnuCompany_Click);
+            this.mnuCalc.Name = "mnuCalc";
+            this.mnuCalc.Size = new System.Drawing.Size(80, 20);
+            this.mnuCalc.Text = "정산관리";
+            this.mnuCalc.Click += new System.EventHandler(this.mnuCalc_Click);
+            this.mnuConfig.Name = "mnuConfig";
+            this.mnuConfig.Size = new System.Drawing.Size(80, 20);
+            this.mnuConfig.Text = "환경설정";
+            this.mnuConfig.Click += new System.EventHandler(this.mnuConfig_Click);
+            this.mnuAcc.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mnuAccList,
+            this.mnuAmt,
+            this.mnuRebate});
+            this.mnuAcc.Name = "mnuAcc";
+            this.mnuAcc.Size = new System.Drawing.Size(80, 20);
+            this.mnuAcc.Text = "정산조회";
+            this.mnuAccList.Name = "mnuAccList";
+            this.mnuAccList.Size = new System.Drawing.Size(150, 22);
+            this.mnuAccList.Text = "정산/실적 조회";
+            this.mnuAccList.Click += new System.EventHandler(this.mnuAccList_Click);
+            this.mnuAmt.Name = "mnuAmt";
+            this.mnuAmt.Size = new System.Drawing.Size(150, 22);
+            this.mnuAmt.Text = "적립금";
+            this.mnuAmt.Click += new System.EventHandler(this.mnuAmt_Click);
+            this.mnuRebate.Name = "mnuRebate";
+            this.mnuRebate.Size = new System.Drawing.Size(150, 22);
+            this.mnuRebate.Text = "리베이트관리";
+            this.mnuRebate.Click += new System.EventHandler(this.mnuRebate_Click);
+            this.mnuGmap.Name = "mnuGmap";
+            this.mnuGmap.Size = new System.Drawing.Size(80, 20);
+            this.mnuGmap.Text = "기사위치";
+            this.mnuGmap.Click += new System.EventHandler(this.mnuGmap_Click);
             this.mnuStatus.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.mnuStatus.ForeColor = System.Drawing.Color.Blue;
             this.mnuStatus.Name = "mnuStatus";
@@ -142,13 +174,16 @@ namespace Hidden_Note
         private System.Windows.Forms.ToolStripMenuItem mnuWindow;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuOrder;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem7;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem9;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem10;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem11;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem12;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem13;
+        private System.Windows.Forms.ToolStripMenuItem mnuCustomer;
+        private System.Windows.Forms.ToolStripMenuItem mnuKisa;
+        private System.Windows.Forms.ToolStripMenuItem mnuCompany;
+        private System.Windows.Forms.ToolStripMenuItem mnuCalc;
+        private System.Windows.Forms.ToolStripMenuItem mnuConfig;
+        private System.Windows.Forms.ToolStripMenuItem mnuAcc;
+        private System.Windows.Forms.ToolStripMenuItem mnuAccList;
+        private System.Windows.Forms.ToolStripMenuItem mnuAmt;
+        private System.Windows.Forms.ToolStripMenuItem mnuRebate;
+        private System.Windows.Forms.ToolStripMenuItem mnuGmap;
         private System.Windows.Forms.ToolStripMenuItem mnuStatus;
         private System.Windows.Forms.StatusStrip statusStrip1;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;

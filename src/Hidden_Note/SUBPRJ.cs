@@ -64,6 +64,51 @@ namespace Hidden_Note
             OpenChild(new FrmChat());
         }
 
+        private void mnuCustomer_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCustomer());
+        }
+
+        private void mnuConfig_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmConfig());
+        }
+
+        private void mnuCalc_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCalc());
+        }
+
+        private void mnuAccList_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAcc());
+        }
+
+        private void mnuAmt_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmAmt());
+        }
+
+        private void mnuRebate_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmRebate());
+        }
+
+        private void mnuCompany_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmCompany());
+        }
+
+        private void mnuGmap_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmGmap());
+        }
+
+        private void mnuKisa_Click(object sender, EventArgs e)
+        {
+            OpenChild(new FrmKisa());
+        }
+
         private void mnuExit_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -12,7 +12,7 @@ namespace Hidden_Note.Tests
 {
     // The order window (접수창) as the order board opens it: double-click an order on the board.
     [Collection("db")]
-    public class FrmOrderPopTests
+    public class FrmOrderPopTests : IClassFixture<FreshDatabase>
     {
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
@@ -77,30 +77,20 @@ namespace Hidden_Note.Tests
             }
         }
 
-        // Runs the action, answering its message boxes with `answer` and handing the popups it opens to `pick`; returns the
-        // messages' texts.
-        internal static List<string> Messages(DialogResult answer, Action action, Action<Form> pick = null)
+        // Runs the action, handing each popup it opens to `pick`.
+        static void Picking(Action action, Action<Form> pick)
         {
-            List<string> texts = new List<string>();
             HashSet<Form> seen = new HashSet<Form>();
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += delegate
                 {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && seen.Add(f)).ToArray())
-                    {
-                        if (box.GetType().Name == "MessageBoxForm")
-                        {
-                            texts.Add((string)box.GetType().GetField("msgbox_text", Private).GetValue(box));
-                            box.DialogResult = answer;
-                        }
-                        else if (pick != null && box.Modal) pick(box);
-                    }
+                    foreach (Form popup in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal && seen.Add(f)).ToArray())
+                        pick(popup);
                 };
                 timer.Start();
                 action();
             }
-            return texts;
         }
 
         // Picks the row of a popup's grid whose `column` holds `value`, by double-clicking it.
@@ -130,7 +120,7 @@ namespace Hidden_Note.Tests
             OnOrder("1", (pop, seq, main) =>
             {
                 Find<CheckBox>(pop, "chkAdd").Checked = true;
-                Messages(DialogResult.OK, () => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_COMPNM", "한빛상사"));
+                Picking(() => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_COMPNM", "한빛상사"));
                 Assert.Equal(new[] { "1", "한빛상사", "박과장", "즉시" }, new[] { Text(pop, "T_CUSTOMER_SEQ"), Text(pop, "T_CUST_COMPNM1"), Text(pop, "T_CUST_PRS1"), Text(pop, "T_REQ_TIME") });
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM1"), "역삼동");
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초대로");
@@ -138,10 +128,10 @@ namespace Hidden_Note.Tests
                     new[] { Text(pop, "T_CUST_ADDRDONG1"), Text(pop, "T_CUST_ADDRDONG2"), Text(pop, "T_CUST_ADDRDONGNM2"), Text(pop, "T_CUST_ADDR2") });
                 Find<Button>(pop, "cmddelv2").PerformClick();
                 Assert.Equal("8,000", Text(pop, "T_ORDER_TOTFEE"));
-                Messages(DialogResult.OK, () => Find<Button>(pop, "cmdKisafind").PerformClick(), p => Pick(p, "F_KISA_NM", "김기사"));
+                Picking(() => Find<Button>(pop, "cmdKisafind").PerformClick(), p => Pick(p, "F_KISA_NM", "김기사"));
                 Assert.Equal("김기사-101", Text(pop, "T_KISA_NM"));
 
-                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
+                Assert.Empty(Messages(() => Find<Button>(pop, "cmdOrder").PerformClick()));
                 string order = Scalar("select max(F_SEQ) from N_ORDER").ToString();
                 Assert.NotEqual(seq, order);
                 Assert.Equal(order, Common.order_global.G_ORDER_SEQ);
@@ -165,7 +155,7 @@ namespace Hidden_Note.Tests
                 Assert.Equal(System.Drawing.Color.Yellow, Find<Button>(pop, "cmddelv2b").BackColor);
                 Find<TextBox>(pop, "T_ORDER_BIGO").Text = "두 박스";
                 Find<Button>(pop, "cmddelv2a").PerformClick();
-                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
+                Assert.Empty(Messages(() => Find<Button>(pop, "cmdOrder").PerformClick()));
                 Assert.True(pop.IsDisposed);
                 Assert.Equal("01|두 박스|02|7000|7000", Scalar("select F_STATUS + '|' + F_ORDER_BIGO + '|' + F_ETC2 + '|' + convert(varchar, F_ORDER_FEE) + '|' +" +
                     " convert(varchar, F_ORDER_TOTFEE) from N_ORDER where F_SEQ = " + seq));
@@ -180,7 +170,7 @@ namespace Hidden_Note.Tests
                 Find<CheckBox>(pop, "T_ORDER_RSVCHK").Checked = true;
                 Find<DateTimePicker>(pop, "T_ORDER_RSVDTE").Value = DateTime.Today.AddDays(1);
                 Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
-                Assert.Empty(Messages(DialogResult.OK, () => Find<Button>(pop, "button22").PerformClick()));
+                Assert.Empty(Messages(() => Find<Button>(pop, "button22").PerformClick()));
                 Assert.Equal("00|Y|" + DateTime.Today.AddDays(1).ToString("yyyyMMdd") + "|1530|02", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' +" +
                     " F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME + '|' + F_ORDER_RSVMINUTE from N_ORDER where F_SEQ = " + seq));
             });
@@ -195,12 +185,12 @@ namespace Hidden_Note.Tests
                 Func<string, MenuItem> item = text => grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == text);
                 Action select = () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_ORDER_SEQ"].Value.ToString() == seq).Cells["F_ORDER_DTE"];
                 select();
-                Assert.Equal(new[] { "대기로 하시겠습니까?" }, Messages(DialogResult.OK, () => item("대기").PerformClick()));
+                Assert.Equal(new[] { "대기로 하시겠습니까?" }, Messages(() => item("대기").PerformClick()));
                 Assert.Equal("00", Scalar("select F_STATUS from N_ORDER where F_SEQ = " + seq));
                 Assert.Equal("대기", grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_ORDER_SEQ"].Value.ToString() == seq).Cells["F_STATUSNM"].Value);
 
                 select();
-                Messages(DialogResult.OK, () => item("오더복제").PerformClick());
+                Messages(() => item("오더복제").PerformClick());
                 string copy = Scalar("select max(F_SEQ) from N_ORDER").ToString();
                 Assert.NotEqual(seq, copy);
                 Assert.Equal("01|1|서초동|8000|", Scalar("select F_STATUS + '|' + convert(varchar, F_CUSTOMER_SEQ) + '|' + F_CUST_ADDRDONGNM2 + '|' + convert(varchar, F_ORDER_TOTFEE) + '|' + F_KISA_SEQ from N_ORDER where F_SEQ = " + copy));
@@ -214,7 +204,7 @@ namespace Hidden_Note.Tests
             OnOrder("1", (pop, seq, main) =>
             {
                 Find<Button>(pop, "cmddel3").PerformClick();
-                Assert.Equal(new[] { "도착지를 선택하세요" }, Messages(DialogResult.OK, () => Find<Button>(pop, "cmdOrder").PerformClick()));
+                Assert.Equal(new[] { "도착지를 선택하세요" }, Messages(() => Find<Button>(pop, "cmdOrder").PerformClick()));
                 Assert.True(pop.Visible);
                 Assert.Equal("서초동", Scalar("select F_CUST_ADDRDONGNM2 from N_ORDER where F_SEQ = " + seq));
             });

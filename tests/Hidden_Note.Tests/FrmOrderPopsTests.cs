@@ -51,7 +51,7 @@ namespace Hidden_Note.Tests
                 Click(Find<DataGridView>(pops, "dataGridView4"), "f_dong_name1", "서초동");
                 Assert.Equal(new[] { "5,000", "5,000", "2.38" }, new[] { "T_ORDER_DELVFEE", "T_ORDER_DELVFEES", "T_ORDER_DISTANCE" }.Select(b => Find<TextBox>(pops, b).Text));
                 Find<TextBox>(pops, "T_CUST_HPNO").Text = "010-7777-8888";
-                Assert.Empty(FrmOrderPopTests.Messages(DialogResult.OK, () => Find<Button>(pops, "button116").PerformClick()));
+                Assert.Empty(Messages(() => Find<Button>(pops, "button116").PerformClick()));
             });
             string order = frmlogin.globals.G_ORDER_SEQ;
             Assert.Equal("00|2|맛나치킨 역삼점|01077778888|서초동|5000|5000|500|2|19", Scalar("select F_STATUS + '|' + convert(varchar, F_CUSTOMER_SEQ) + '|' + F_CUST_COMPNM + '|' +" +
@@ -63,7 +63,7 @@ namespace Hidden_Note.Tests
             ShowDialog(pops, () => Find<TextBox>(pops, "T_SEQ").Text == order, () =>
             {
                 Assert.Equal("배달수정", Find<Button>(pops, "button116").Text);
-                Assert.Equal(new[] { "콜취소 하시겠습니까?" }, FrmOrderPopTests.Messages(DialogResult.OK, () => Find<Button>(pops, "button39").PerformClick()));
+                Assert.Equal(new[] { "콜취소 하시겠습니까?" }, Messages(() => Find<Button>(pops, "button39").PerformClick()));
                 Assert.Equal("18", Scalar("select F_STATUS from N_ORDER where F_SEQ = " + order));
             });
         }
