@@ -120,7 +120,7 @@ namespace Hidden_Note.Tests
             OnOrder("1", (pop, seq, main) =>
             {
                 Find<CheckBox>(pop, "chkAdd").Checked = true;
-                Picking(() => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_COMPNM", "한빛상사"));
+                Picking(() => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_PRS", "박과장"));
                 Assert.Equal(new[] { "1", "한빛상사", "박과장", "즉시" }, new[] { Text(pop, "T_CUSTOMER_SEQ"), Text(pop, "T_CUST_COMPNM1"), Text(pop, "T_CUST_PRS1"), Text(pop, "T_REQ_TIME") });
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM1"), "역삼동");
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초대로");

@@ -9,7 +9,7 @@ namespace Hidden_Note.Tests
 {
     // The store's delivery-order window (배달주문), opened as its store opens it: p_seq for a new order, pf_seq for one to change.
     [Collection("db")]
-    public class FrmOrderPopsTests
+    public class FrmOrderPopsTests : IClassFixture<FreshDatabase>
     {
         static void Click(DataGridView grid, string column, string value)
         {
