@@ -56,23 +56,7 @@ namespace Hidden_Note
         /// </summary>
         private void ExportGrid(DataGridView grid, bool openAfter)
         {
-            DataTable data = new DataTable();
-            foreach (DataGridViewColumn col in grid.Columns)
-            {
-                if (col.Visible)
-                {
-                    data.Columns.Add(col.Name).Caption = col.HeaderText;
-                }
-            }
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                DataRow r = data.NewRow();
-                foreach (DataColumn col in data.Columns)
-                {
-                    r[col] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
-                }
-                data.Rows.Add(r);
-            }
+            DataTable data = frmOrder.GridTable(grid);
             saveFileDialog1.FileName = "TempName";
             saveFileDialog1.DefaultExt = "xls";
             saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";

@@ -923,23 +923,7 @@ namespace Hidden_Note
         /// </summary>
         private void ExportExcel(DataGridView grid, bool openAfter)
         {
-            DataTable data = new DataTable();
-            foreach (DataGridViewColumn col in grid.Columns)
-            {
-                if (col.Visible && col is DataGridViewTextBoxColumn)
-                {
-                    data.Columns.Add(col.Name).Caption = col.HeaderText;
-                }
-            }
-            foreach (DataGridViewRow row in grid.Rows)
-            {
-                DataRow r = data.NewRow();
-                foreach (DataColumn col in data.Columns)
-                {
-                    r[col] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
-                }
-                data.Rows.Add(r);
-            }
+            DataTable data = frmOrder.GridTable(grid);
             saveFileDialog1.FileName = "TempName";
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {

@@ -74,5 +74,30 @@ namespace Hidden_Note
                 }
             }
         }
+
+        /// <summary>
+        /// 그리드에 보이는 열(체크박스 열 빼고)을 머리글과 함께, 행은 그대로 담은 표: ExcelExport 가 쓰는 모양
+        /// </summary>
+        public static DataTable GridTable(DataGridView grid)
+        {
+            DataTable data = new DataTable();
+            foreach (DataGridViewColumn col in grid.Columns)
+            {
+                if (col.Visible && !(col is DataGridViewCheckBoxColumn))
+                {
+                    data.Columns.Add(col.Name).Caption = col.HeaderText;
+                }
+            }
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                DataRow r = data.NewRow();
+                foreach (DataColumn col in data.Columns)
+                {
+                    r[col] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
+                }
+                data.Rows.Add(r);
+            }
+            return data;
+        }
     }
 }

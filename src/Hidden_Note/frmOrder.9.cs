@@ -253,23 +253,7 @@ namespace Hidden_Note
 
         private void cmdExcel_Click(object sender, EventArgs e)
         {
-            DataTable data = new DataTable();
-            foreach (DataGridViewColumn col in dataGridView1.Columns)
-            {
-                if (col.Visible && col.Index > 0)
-                {
-                    data.Columns.Add(col.Name).Caption = col.HeaderText;
-                }
-            }
-            foreach (DataGridViewRow row in dataGridView1.Rows)
-            {
-                DataRow r = data.NewRow();
-                foreach (DataColumn col in data.Columns)
-                {
-                    r[col] = row.Cells[col.ColumnName].Value ?? DBNull.Value;
-                }
-                data.Rows.Add(r);
-            }
+            DataTable data = GridTable(dataGridView1);
             saveFileDialog1.FileName = "TempName";
             saveFileDialog1.DefaultExt = "xls";
             saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
