@@ -23,6 +23,7 @@ namespace Hidden_Note.Tests
             main.menuStrip.Items["mnuCustomer"].PerformClick();
             FrmCustomer form = main.MdiChildren.OfType<FrmCustomer>().Single();
             Pump();
+            Find<ComboBox>(form, "s_company").SelectedValue = "00001"; // other tests add branches
             return form;
         }
 
@@ -86,7 +87,7 @@ namespace Hidden_Note.Tests
                 FrmCustomer form = Open(main);
                 Assert.Equal(new[] { "고객/상점관리", "직원관리", "전체고객", "기간별이용고객", "지역별고객", "세금계산서고객", "내고객관리", "상점적립금관리", "상점적립금지급현황", "상점관리비입금현황" },
                     Find<TabControl>(form, "tabControl1").TabPages.Cast<TabPage>().Select(p => p.Text));
-                Assert.Equal("00001", Find<ComboBox>(form, "s_company").SelectedValue);
+                Assert.Equal(Db("select count(*) + 1 from N_COMPANY"), Find<ComboBox>(form, "s_company").Items.Count.ToString());
                 Assert.Contains("YES", Find<ComboBox>(form, "T_TAX_YN").Items.Cast<object>().Select(i => Find<ComboBox>(form, "T_TAX_YN").GetItemText(i)));
                 Assert.Equal(new[] { "서울특별시 강남구", "서울특별시 서초구", "서울특별시 송파구" }, Find<TreeView>(form, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text));
                 // every control has a parent, and only docked ones sit at their container's corner
@@ -336,16 +337,16 @@ namespace Hidden_Note.Tests
                 Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Find<ComboBox>(form, "s_company5").SelectedValue = "00001";
                 Click(form, "btnadmininq");
-                Pick(form, "dataGridadmin", "f_adminseq", "1", "OnClick");
+                Pick(form, "dataGridadmin", "f_adminseq", "300", "OnClick");
                 Assert.Equal(new[] { "이주임" }, Column(form, "dataGridsawon1", "f_name2"));
 
-                Find<TextBox>(form, "txtsearch").Text = "한빛";
+                Find<TextBox>(form, "txtsearch").Text = "한빛물류";
                 Click(form, "btnSearch");
                 DataGridView staff = Find<DataGridView>(form, "dataGridsawon");
                 staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_name1"].Value.ToString() == "김대리").Cells["v_chk"].Value = true;
                 Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "cmdAreaSave")));
                 Assert.Equal(new[] { "김대리", "이주임" }, Column(form, "dataGridsawon1", "f_name2").OrderBy(n => n));
-                Assert.Equal("1", Db("select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = 1 and F_SAWON_SEQ = 301"));
+                Assert.Equal("1", Db("select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = 300 and F_SAWON_SEQ = 301"));
 
                 foreach (DataGridViewRow row in Find<DataGridView>(form, "dataGridsawon1").Rows) row.Cells[0].Value = true;
                 Assert.Equal(new[] { "이주임 적립금이 0원 이상이어서 삭제가 불가능합니다.", "삭제되었습니다" }, Messages(() => Click(form, "btnAreaDel")));

@@ -262,20 +262,22 @@ INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VAL
   ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
   ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
 GO
--- FrmCustomer: two staff customers of 한빛상사 (admin 1), one assigned to it with points; the store's distance, volume and contract fees
+-- FrmCustomer: admin customer 한빛물류 (300) with two staff customers, one assigned to it with points; the store's distance, volume and contract fees
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
 INSERT INTO dbo.N_CUSTOMER (F_SEQ, F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_CLASS, F_CUST_ID, F_CUST_PWD, F_CUST_COMPNM, F_CUST_PRS,
   F_CUST_DEPT, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_DELYN, F_CUST_AUTH,
   F_CUST_BANKCD, F_CUST_BANKCD1, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, F_REGDTE) VALUES
-  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '한빛상사', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
+  (300, '00001', 'C0300', '1', '1', 'hanbit0', '1234', '한빛물류', '정부장', '관리팀', '01077770000', '1168010100', '역삼동',
+   '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '01', '003', '003', '01', 0, 0, '20240101'),
+  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '한빛물류', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 0, '20240101'),
-  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '한빛상사', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
+  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '한빛물류', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 5000, '20240101')
 GO
 SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
 GO
-INSERT INTO dbo.N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) VALUES (1, 302, '20240101')
+INSERT INTO dbo.N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) VALUES (300, 302, '20240101')
 GO
 INSERT INTO dbo.N_DELV_KMCUST (F_CUSTSEQ, F_S_KM, F_E_KM, F_DELVAMT, SUNBUN) VALUES (2, '0', '2', 3000, 1), (2, '2', '5', 4500, 2)
 GO
