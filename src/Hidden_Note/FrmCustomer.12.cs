@@ -1,5 +1,5 @@
 /*
- * 고객관리: 화면 이벤트 중 하는 일이 없는 것들, 그리고 나머지 탭들의 처리.
+ * 고객관리: 화면 이벤트 중 하는 일이 없는 것들 (숨은 버튼 button7 충전하기, button23 상세정보 도 무엇을 할지 드러난 것이 없다).
  */
 using System;
 using System.Data;
@@ -9,18 +9,6 @@ namespace Hidden_Note
 {
     public partial class FrmCustomer : Form
     {
-        private void dataview5()
-        {
-        }
-
-        private void dataview22()
-        {
-        }
-
-        private void ExportExcel2(bool all)
-        {
-        }
-
         private void C_AMT_YN_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -34,18 +22,6 @@ namespace Hidden_Note
         }
 
         private void C_HAL_NHT_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void S_KISA_NM2_DoubleClick(object sender, EventArgs e)
-        {
-        }
-
-        private void S_KISA_NM2_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void S_STORENM_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
@@ -109,30 +85,6 @@ namespace Hidden_Note
         {
         }
 
-        private void T_AMT1_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void T_AMT1_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void T_AMT2_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void T_AMT2_Leave(object sender, EventArgs e)
-        {
-        }
-
-        private void T_AMT_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void T_AMT_Leave(object sender, EventArgs e)
-        {
-        }
-
         private void T_CUST_ADDRDONGNM_TextChanged(object sender, EventArgs e)
         {
         }
@@ -153,203 +105,7 @@ namespace Hidden_Note
         {
         }
 
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btnSave_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button19_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button20_Click(object sender, EventArgs e)
-        {
-        }
-
         private void button23_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button24_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button25_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button26_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button27_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button28_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button29_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button30_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button31_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button32_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button33_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button34_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button37_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button38_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button39_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button3_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button40_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button41_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button42_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button43_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button44_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button45_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button48_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button50_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button52_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button53_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button54_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button55_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button56_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button57_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button58_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button59_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button60_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button63_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button64_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button66_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button70_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button71_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button72_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button73_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button74_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button75_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button76_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button77_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button78_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button79_Click(object sender, EventArgs e)
         {
         }
 
@@ -357,35 +113,7 @@ namespace Hidden_Note
         {
         }
 
-        private void button80_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void button8_Click(object sender, EventArgs e)
-        {
-        }
-
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdCopy_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdDup_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdInq1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void cmdMap1_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void comboBox2_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
@@ -393,27 +121,7 @@ namespace Hidden_Note
         {
         }
 
-        private void dataGridView10_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void dataGridView11_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void dataGridView12_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
-        private void dataGridView9_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-        }
-
         private void groupBox1_Enter(object sender, EventArgs e)
-        {
-        }
-
-        private void imgCalendar_Click(object sender, EventArgs e)
         {
         }
 
@@ -477,10 +185,6 @@ namespace Hidden_Note
         {
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
-        {
-        }
-
         private void radioButton11_CheckedChanged(object sender, EventArgs e)
         {
         }
@@ -497,57 +201,10 @@ namespace Hidden_Note
         {
         }
 
-        private void s_company2_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void s_company2_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void s_company3_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void s_company3_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void s_company9_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void s_company9_MouseDown(object sender, MouseEventArgs e)
-        {
-        }
-
-        private void s_month_SelectedIndexChanged(object sender, EventArgs e)
-        {
-        }
-
 
         private void tabPage1_Click(object sender, EventArgs e)
         {
         }
 
-        private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void textBox4_KeyPress(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void textBox8_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void textBox9_KeyPress_1(object sender, KeyPressEventArgs e)
-        {
-        }
-
-        private void treeView1_AfterSelect(object sender, TreeViewEventArgs e)
-        {
-        }
     }
 }

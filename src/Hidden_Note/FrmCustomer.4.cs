@@ -243,7 +243,7 @@ namespace Hidden_Note
 
         private void button2_Click(object sender, EventArgs e)
         {
-
+            ExportGrid(dataGridView2, true);
         }
 
         private void releaseObject(object obj)

@@ -104,9 +104,9 @@ namespace Hidden_Note
             sSQLTMP += " from N_CUSTOMER a with(nolock) ";
             sSQLTMP += " join n_newaddr b with(nolock) on b.f_buildingbun = a.F_CUST_ADDRDONG";
 
-            sSQLTMP += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            sSQLTMP += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            sSQLTMP += " and a.F_CUST_PRS like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            sSQLTMP += " where a.F_CUST_COMPNM like '%'+'" + s_comp_nm2.Text.Replace("'", "''") + "' + '%'";
+            sSQLTMP += " and a.F_CUST_DEPT like '%'+'" + s_dept_nm2.Text.Replace("'", "''") + "' + '%'";
+            sSQLTMP += " and a.F_CUST_PRS like '%'+'" + s_user_nm2.Text.Replace("'", "''") + "' + '%'";
 
             string branCd = Convert.ToString(frmlogin.global.o_bran_cd).Replace("'", "''");
             string selBranCd = s_company2.SelectedValue.ToString().Replace("'", "''");

@@ -17,7 +17,7 @@ namespace Hidden_Note {
 
             DB40.Open();
 
-            string v_phno1 = s_hp1.Text.Replace("-", "");
+            string v_phno1 = s_hp3.Text.Replace("-", "");
             v_phno1 = v_phno1.Trim();
 
             string ls_sql40 = " Select   ";
@@ -96,9 +96,9 @@ namespace Hidden_Note {
             ls_sql40 += " from " + "N_CUSTOMER" + "  a with(nolock) ";
             ls_sql40 += " join N_ORDER  b with(nolock) on a.f_seq = b.f_customer_seq1 ";
             ls_sql40 += " and B.F_ORDER_DTE between '" + T_REGDTE2.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
-            ls_sql40 += " where " + "a.F_CUST_COMPNM" + " like '%'+'" + s_comp_nm1.Text.Replace("'", "''") + "' + '%'";
-            ls_sql40 += " and " + "a.F_CUST_DEPT" + " like '%'+'" + s_dept_nm1.Text.Replace("'", "''") + "' + '%'";
-            ls_sql40 += " and " + "a.F_CUST_PRS" + " like '%'+'" + s_user_nm1.Text.Replace("'", "''") + "' + '%'";
+            ls_sql40 += " where " + "a.F_CUST_COMPNM" + " like '%'+'" + s_comp_nm3.Text.Replace("'", "''") + "' + '%'";
+            ls_sql40 += " and " + "a.F_CUST_DEPT" + " like '%'+'" + s_dept_nm3.Text.Replace("'", "''") + "' + '%'";
+            ls_sql40 += " and " + "a.F_CUST_PRS" + " like '%'+'" + s_user_nm3.Text.Replace("'", "''") + "' + '%'";
             if (frmlogin.global.v_BRAN_CALLGB == "1")
             {
                 if (s_company3.SelectedValue.ToString() == "") {
@@ -136,8 +136,8 @@ namespace Hidden_Note {
                 ls_sql40 += " and " + "a.F_CUST_HPNO" + " = '" + v_phno1.Replace("'", "''") + "'";
             }
 
-            if (s_company1.SelectedValue.ToString() != "") {
-                ls_sql40 += " and " + "a.F_BRAN_CD" + " = '" + s_company1.SelectedValue.ToString().Replace("'", "''") + "' ";
+            if (s_company3.SelectedValue.ToString() != "") {
+                ls_sql40 += " and " + "a.F_BRAN_CD" + " = '" + s_company3.SelectedValue.ToString().Replace("'", "''") + "' ";
             }
 
             ls_sql40 += " group by a.F_SEQ ";

@@ -499,8 +499,8 @@ namespace Hidden_Note
 				case "오늘":
 					T_REGDTE2.Text = date.ToShortDateString();
 					T_REGDTE1.Text = date.ToShortDateString();
-					T_DTE.Text = date.ToShortDateString();
 					T_DTE1.Text = date.ToShortDateString();
+					T_DTE.Text = date.ToShortDateString();
 
 
                     T_DTE5.Text = date.ToShortDateString();
@@ -509,8 +509,8 @@ namespace Hidden_Note
 				case "어제":
 					T_REGDTE2.Text = date1.ToShortDateString();
 					T_REGDTE1.Text = date1.ToShortDateString();
-					T_DTE1.Text = date1.ToShortDateString();
-					T_DTE.Text =  date1.ToShortDateString();
+					T_DTE.Text = date1.ToShortDateString();
+					T_DTE1.Text =  date1.ToShortDateString();
 
 
 
@@ -521,8 +521,8 @@ namespace Hidden_Note
                     DateTime date2 = date.AddDays(-4);
 					T_REGDTE2.Text = date2.ToShortDateString();
                     T_REGDTE1.Text = date1.ToShortDateString();
-					T_DTE1.Text = date2.ToShortDateString();
-                    T_DTE.Text = date1.ToShortDateString();
+					T_DTE.Text = date2.ToShortDateString();
+                    T_DTE1.Text = date1.ToShortDateString();
 
 
                     T_DTE6.Text = date1.ToShortDateString();
@@ -532,8 +532,8 @@ namespace Hidden_Note
                     DateTime date3 = date.AddDays(-7);
 					T_REGDTE2.Text = date3.ToShortDateString();
                     T_REGDTE1.Text = date1.ToShortDateString();
-					T_DTE1.Text = date3.ToShortDateString();
-                    T_DTE.Text = date1.ToShortDateString();
+					T_DTE.Text = date3.ToShortDateString();
+                    T_DTE1.Text = date1.ToShortDateString();
 
                     T_DTE6.Text = date1.ToShortDateString();
                     T_DTE5.Text = date3.ToShortDateString();
@@ -542,8 +542,8 @@ namespace Hidden_Note
                     DateTime date4 = date.AddMonths(-3);
 					T_REGDTE2.Text = date4.ToShortDateString();
                     T_REGDTE1.Text = date1.ToShortDateString();
-					T_DTE1.Text = date4.ToShortDateString();
-                    T_DTE.Text = date1.ToShortDateString();
+					T_DTE.Text = date4.ToShortDateString();
+                    T_DTE1.Text = date1.ToShortDateString();
 
                     T_DTE6.Text = date1.ToShortDateString();
                     T_DTE5.Text = date4.ToShortDateString();
@@ -552,25 +552,25 @@ namespace Hidden_Note
 					DateTime LastMonth_Lastday = date.AddMonths(-1);
                     DateTime LastMonth_Firstday = LastMonth_Lastday.AddDays((1 - LastMonth_Lastday.Day));
 					T_REGDTE2.Text = LastMonth_Firstday.ToShortDateString();
-					T_DTE1.Text = LastMonth_Firstday.ToShortDateString();
+					T_DTE.Text = LastMonth_Firstday.ToShortDateString();
 
                     T_DTE5.Text = LastMonth_Firstday.ToShortDateString();
                     DateTime LastMonth_Lastday1 = LastMonth_Firstday.AddMonths(1);
                     DateTime LastMonth_Lastday2 = LastMonth_Lastday1.AddDays(-1);
                     T_REGDTE1.Text = LastMonth_Lastday2.ToShortDateString();
-					T_DTE.Text = LastMonth_Lastday2.ToShortDateString();
+					T_DTE1.Text = LastMonth_Lastday2.ToShortDateString();
                     T_DTE6.Text = LastMonth_Lastday2.ToShortDateString();
 					break;
 				case "이번달":
 					DateTime ThisMonth_Lastday = date.AddDays((1 - date.Day));
 					T_REGDTE2.Text = ThisMonth_Lastday.ToShortDateString();
-					T_DTE1.Text = ThisMonth_Lastday.ToShortDateString();
+					T_DTE.Text = ThisMonth_Lastday.ToShortDateString();
 
                     T_DTE5.Text = ThisMonth_Lastday.ToShortDateString();
                     DateTime ThisMonth_Lastday1 = ThisMonth_Lastday.AddMonths(1);
                     DateTime ThisMonth_Lastday2 = ThisMonth_Lastday1.AddDays(-1);
                     T_REGDTE1.Text = ThisMonth_Lastday2.ToShortDateString();
-					T_DTE.Text = ThisMonth_Lastday2.ToShortDateString();
+					T_DTE1.Text = ThisMonth_Lastday2.ToShortDateString();
                     T_DTE6.Text = ThisMonth_Lastday2.ToShortDateString();
 					break;
 			}

@@ -411,7 +411,7 @@ namespace Hidden_Note
             this.label131 = new System.Windows.Forms.Label();
             this.t_contract_cnt = new System.Windows.Forms.TextBox();
             this.label132 = new System.Windows.Forms.Label();
-            this.webBrowser1 = new System.Windows.Forms.WebBrowser();
+            this.webBrowser1 = new MapPage.MapBrowser();
             this.button75 = new System.Windows.Forms.Button();
             this.button74 = new System.Windows.Forms.Button();
             this.comboBox2 = new System.Windows.Forms.ComboBox();
@@ -1265,7 +1265,7 @@ namespace Hidden_Note
         private System.Windows.Forms.Label label131;
         private System.Windows.Forms.TextBox t_contract_cnt;
         private System.Windows.Forms.Label label132;
-        private System.Windows.Forms.WebBrowser webBrowser1;
+        private MapPage.MapBrowser webBrowser1;
         private System.Windows.Forms.Button button75;
         private System.Windows.Forms.Button button74;
         private System.Windows.Forms.ComboBox comboBox2;

@@ -916,7 +916,7 @@ namespace Hidden_Note
 
         private void button6_Click(object sender, EventArgs e)
         {
-
+            ExportGrid(dataGridView5, true);
         }
 
         private void s_user_nm4_TextChanged(object sender, EventArgs e)
@@ -1006,7 +1006,7 @@ namespace Hidden_Note
 
         private void button5_Click(object sender, EventArgs e)
         {
-
+            ExportGrid(dataGridView4, true);
         }
 
         private void s_user_nm3_TextChanged(object sender, EventArgs e)

@@ -126,8 +126,8 @@ namespace Hidden_Note.Tests
                 Search(form, "");
                 Assert.Equal(new[] { "맛나치킨 역삼점" }, Column(form, "dataGridView1", "F_CUST_COMPNM"));
                 Find<TextBox>(form, "s_hp").Text = "";
-                Search(form, "한빛");
-                Assert.All(Column(form, "dataGridView1", "F_CUST_COMPNM"), n => Assert.StartsWith("한빛", n));
+                Search(form, "동광");
+                Assert.All(Column(form, "dataGridView1", "F_CUST_COMPNM"), n => Assert.StartsWith("동광", n));
                 Pick(form, "dataGridView1", "F_CUST_PRS", "이주임");
                 Assert.Equal("직원", Text(form, "T_CUST_AUTH"));
                 Assert.Empty(Column(form, "dataGridView9", "f_delvamt"));
@@ -340,7 +340,7 @@ namespace Hidden_Note.Tests
                 Pick(form, "dataGridadmin", "f_adminseq", "300", "OnClick");
                 Assert.Equal(new[] { "이주임" }, Column(form, "dataGridsawon1", "f_name2"));
 
-                Find<TextBox>(form, "txtsearch").Text = "한빛물류";
+                Find<TextBox>(form, "txtsearch").Text = "동광물류";
                 Click(form, "btnSearch");
                 DataGridView staff = Find<DataGridView>(form, "dataGridsawon");
                 staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_name1"].Value.ToString() == "김대리").Cells["v_chk"].Value = true;
@@ -377,6 +377,317 @@ namespace Hidden_Note.Tests
                 Pick(member, "dataGridView1", "F_CUST_COMPNM", "한빛상사", "OnClick");
                 Enter(member, "dataGridView1");
                 Assert.Equal("한빛상사/01023456789", member.p_COMPNM + "/" + member.p_HPNO);
+            }
+        }
+    
+
+        // ---- issue 18: the other tabs ----
+
+        static FrmCustomer OpenTab(SUBPRJ main, int tab)
+        {
+            FrmCustomer form = Open(main);
+            Find<TabControl>(form, "tabControl1").SelectedIndex = tab;
+            foreach (string c in new[] { "s_company1", "s_company2", "s_company3", "s_company4", "s_company6", "s_company8", "s_company9" })
+                Find<ComboBox>(form, c).SelectedValue = "00001";
+            return form;
+        }
+
+        static string Excel(Form form, string button)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            SavingTo(file, () => Click(form, button));
+            return File.ReadAllText(file);
+        }
+
+        [Fact]
+        public void CustomerListTabsFilterByTheirOwnBoxesAndGoToExcel()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 5);   // 세금계산서고객
+                Click(form, "cmdInq1");
+                Assert.Contains("세금상사", Column(form, "dataGridView2", "F_CUST_COMPNM1"));
+                Assert.DoesNotContain("한빛상사", Column(form, "dataGridView2", "F_CUST_COMPNM1"));
+                Assert.Contains("세금상사", Excel(form, "button2"));
+
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 4;   // 지역별고객: 구를 고르면 동이, 동을 고르면 고객이
+                TreeView tree = Find<TreeView>(form, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                Assert.Contains("역삼동", tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "역삼동");
+                Assert.Equal(new[] { "세금상사" }, Column(form, "dataGridView3", "s_CUST_COMPNM1"));
+                Find<TextBox>(form, "s_comp_nm2").Text = "없는상사";
+                Click(form, "cmdInq2");
+                Assert.Empty(Column(form, "dataGridView3", "s_CUST_COMPNM1"));
+                Find<TextBox>(form, "s_comp_nm2").Text = "";
+                Click(form, "cmdInq2");
+                Assert.Contains("세금상사", Excel(form, "button4"));
+
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 3;   // 기간별이용고객: 오늘 주문한 고객과 건수
+                Click(form, "cmdInq3");
+                Assert.Contains("한빛상사", Column(form, "dataGridView4", "a_CUST_COMPNM1"));
+                Find<TextBox>(form, "s_comp_nm3").Text = "맛나";
+                Click(form, "cmdInq3");
+                Assert.DoesNotContain("한빛상사", Column(form, "dataGridView4", "a_CUST_COMPNM1"));
+                Find<ComboBox>(form, "s_month").SelectedIndex = 1;
+                Assert.Equal(DateTime.Now.Year + "-02-01", Text(form, "T_REGDTE2"));
+                Assert.Equal(DateTime.Now.Year + "-02-" + DateTime.DaysInMonth(DateTime.Now.Year, 2), Text(form, "T_REGDTE1"));
+                Assert.Contains("회사명", Excel(form, "button5"));
+
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 2;   // 전체고객
+                Find<TextBox>(form, "s_comp_nm4").Text = "한빛상사";
+                Click(form, "cmdInq4");
+                Assert.Equal(new[] { "한빛상사" }, Column(form, "dataGridView5", "b_CUST_COMPNM1"));
+                Assert.Equal(new[] { "50,000/010-2345-6789" }, Find<DataGridView>(form, "dataGridView5").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["b_CUST_AMT1"].Value + "/" + r.Cells["b_CUST_HPNO11"].Value));
+                Assert.Contains("한빛상사", Excel(form, "button6"));
+            }
+        }
+
+        [Fact]
+        public void MyCustomerListsAddStaffToTheAdminsBookAndDeleteTheTickedOnes()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 6);
+                Click(form, "button15");
+                Pick(form, "dataGridView8", "f_adminseqc", "300");
+                Assert.Equal(new[] { "논현거래처", "역삼거래처" }, Column(form, "dataGridView6", "F_CUST_COMPNMc").OrderBy(n => n));
+
+                Find<TextBox>(form, "txtsearch1").Text = "김대리";
+                Click(form, "button13");
+                DataGridView staff = Find<DataGridView>(form, "dataGridView7");
+                staff.Rows[0].Cells["chk1"].Value = "1";
+                Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "button14")));
+                DataGridView book = Find<DataGridView>(form, "dataGridView6");
+                DataGridViewRow added = book.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_CUST_PRSc"].Value.ToString() == "김대리");
+                added.Cells["chk2"].Value = "1";
+                Assert.Equal(new[] { "삭제되었습니다" }, Messages(() => Click(form, "button11")));
+                Assert.Equal("0", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ = 300 and F_CUST_PRS = '김대리'"));
+                Assert.Equal("2", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ in (300, 302)"));
+            }
+        }
+
+        [Fact]
+        public void StorePointsArePaidListedWithTheBalanceAndReportedWithTotals()
+        {
+            string store = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB, F_CUST_AMT1) values ('00001', '', '', '적립상점', '1', '4', '01', '19', 0); select max(F_SEQ) from N_CUSTOMER");
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 7);
+                Find<ComboBox>(form, "s_company7").SelectedValue = "00001";
+                Find<TextBox>(form, "S_STORENM").Text = "적립상점";
+                Enter(form, "S_STORENM");
+                Pick(form, "dataGridView13", "F_SEQa", store);
+                Find<TextBox>(form, "T_AMT2").Text = "5000";
+                Find<TextBox>(form, "T_BIGO2").Text = "이벤트";
+                Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "button52")));
+                Find<TextBox>(form, "T_AMT2").Text = "-2000";
+                Messages(() => Click(form, "button52"));
+                Assert.Equal(new[] { "-2000/3000", "5000/5000" }, Find<DataGridView>(form, "dataGridView14").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["f_amt1"].Value + "/" + r.Cells["f_curamt"].Value));
+                Assert.Equal("3000", Db("select F_CUST_AMT1 from N_CUSTOMER where F_SEQ = " + store));
+                Find<TextBox>(form, "t_bigo11").Text = "사용";
+                Messages(() => Click(form, "button48"));
+                Assert.Equal(new[] { "사용", "이벤트" }, Column(form, "dataGridView14", "f_bigo1"));
+                Assert.Contains("이벤트", Excel(form, "button50"));
+
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 8;   // 상점적립금지급현황
+                Find<TextBox>(form, "S_KISA_NM2").Text = "적립상점";
+                Enter(form, "S_KISA_NM2");
+                Assert.Equal(new[] { "2", "3,000" }, new[] { Text(form, "txttotcnt"), Text(form, "txttotsamt") });
+                Find<ComboBox>(form, "cbgbn").SelectedIndex = 2;
+                Click(form, "button64");
+                Assert.Equal(new[] { "사용" }, Column(form, "dataGridView15", "f_bigo2"));
+                Assert.Contains("적립상점", Excel(form, "button63"));
+            }
+        }
+
+        [Fact]
+        public void ManagementFeesAreListedInTheirColumnsWithTotals()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 9);
+                Find<TextBox>(form, "textBox9").Text = "맛나";
+                Enter(form, "textBox9");
+                Assert.Equal(new[] { "3", "30,000", "1,000", "500" }, new[] { "txttotcnt1", "txttotsamt1", "txttotsamt11", "txttotsamt111" }.Select(b => Text(form, b)));
+                Find<ComboBox>(form, "comboBox1").SelectedIndex = 2;
+                Click(form, "button72");
+                Assert.Equal(new[] { "1000" }, Column(form, "dataGridView16", "f_curamtv"));
+                Assert.Contains("맛나치킨", Excel(form, "button71"));
+            }
+        }
+
+        // A store of its own, chosen on the main tab with its detail panel open.
+        static FrmCustomer OpenStore(SUBPRJ main, out string seq)
+        {
+            seq = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB, F_CUST_ADDRDONG) values ('00001', '', '', '요금상점" + DateTime.Now.Ticks % 100000 + "', '1', '4', '01', '19', '1168010800'); select max(F_SEQ) from N_CUSTOMER");
+            FrmCustomer form = Open(main);
+            Search(form, "요금상점");
+            Pick(form, "dataGridView1", "F_SEQ", seq);
+            Click(form, "cmdTax");
+            return form;
+        }
+
+        [Fact]
+        public void DistanceFeesAreAddedEditedDeletedAndBuiltFromTheSettingPanel()
+        {
+            string seq;
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenStore(main, out seq);
+                Find<TextBox>(form, "T_S_KM").Text = "0";
+                Find<TextBox>(form, "T_E_KM").Text = "3";
+                Find<TextBox>(form, "T_DELVAMT").Text = "3000";
+                Click(form, "button25");
+                Pick(form, "dataGridView9", "f_delvamt", "3000");
+                Find<TextBox>(form, "T_DELVAMT").Text = "3300";
+                Click(form, "button55");
+                Assert.Equal(new[] { "3300" }, Column(form, "dataGridView9", "f_delvamt"));
+                Pick(form, "dataGridView9", "f_delvamt", "3300");
+                Click(form, "button27");
+                Assert.Empty(Column(form, "dataGridView9", "f_delvamt"));
+
+                Click(form, "button56");
+                foreach (string[] v in new[] { new[] { "txtkm", "0" }, new[] { "txtskm", "2" }, new[] { "txtekm", "4" }, new[] { "txtamt", "3000" }, new[] { "txtamt1", "500" }, new[] { "txtakm", "1" } })
+                    Find<TextBox>(form, v[0]).Text = v[1];
+                Click(form, "button60");
+                Assert.Equal(new[] { "0-2:3000", "2-3:3500", "3-4:4000" }, Find<DataGridView>(form, "dataGridView9").Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells["F_S_KM"].Value + "-" + r.Cells["F_E_KM"].Value + ":" + r.Cells["f_delvamt"].Value));
+                Answering(DialogResult.Cancel, () => Click(form, "button57"));
+                Assert.Equal("3", Db("select count(*) from N_DELV_KMCUST where F_CUSTSEQ = " + seq));
+                Answering(DialogResult.OK, () => Click(form, "button57"));
+                Assert.Equal("0", Db("select count(*) from N_DELV_KMCUST where F_CUSTSEQ = " + seq));
+            }
+        }
+
+        [Fact]
+        public void DongVolumeAndContractFeesAreSavedOncePerKeyAndDeleted()
+        {
+            string seq;
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenStore(main, out seq);
+                Find<TabControl>(form, "tabControl2").SelectedIndex = 1;
+                Find<TextBox>(form, "t_dong").Text = "없는동";
+                Assert.Equal(new[] { "동명을 확인하세요" }, Messages(() => Click(form, "button44")));
+                Find<TextBox>(form, "t_dong").Text = "논현동";
+                Find<TextBox>(form, "t_amt3").Text = "4000";
+                Click(form, "button44");
+                Find<TextBox>(form, "t_amt3").Text = "4500";
+                Click(form, "button44");
+                Assert.Equal(new[] { "논현동:4500" }, Find<DataGridView>(form, "dataGridView12").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["c_dong_name"].Value + ":" + r.Cells["f_amt"].Value));
+                Pick(form, "dataGridView12", "c_dong_name", "논현동");
+                Find<TextBox>(form, "t_build").Text = "논현아파트";
+                Find<TextBox>(form, "t_amt3").Text = "5000";
+                Click(form, "button53");
+                Assert.Equal(new[] { ":4500", "논현아파트:5000" }, Find<DataGridView>(form, "dataGridView12").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["c_addr"].Value + ":" + r.Cells["f_amt"].Value));
+                Pick(form, "dataGridView12", "c_addr", "논현아파트");
+                Click(form, "button43");
+                Assert.Equal("1", Db("select count(*) from N_DELV_DONGDETAILCUST where F_CUSTSEQ = " + seq));
+                Answering(DialogResult.OK, () => Click(form, "button54"));
+                Assert.Equal("0", Db("select count(*) from N_DELV_DONGDETAILCUST where F_CUSTSEQ = " + seq));
+
+                Find<TabControl>(form, "tabControl2").SelectedIndex = 2;
+                Find<TextBox>(form, "T_WHT").Text = "소";
+                Find<TextBox>(form, "T_DELVAMT2").Text = "500";
+                Click(form, "button26");
+                Find<TextBox>(form, "T_DELVAMT2").Text = "700";
+                Click(form, "button26");
+                Assert.Equal(new[] { "700" }, Column(form, "dataGridView10", "F_DELVAMT1"));
+                Pick(form, "dataGridView10", "F_WHT", "소");
+                Click(form, "button28");
+                Assert.Empty(Column(form, "dataGridView10", "F_WHT"));
+
+                Find<TabControl>(form, "tabControl2").SelectedIndex = 3;
+                Find<TextBox>(form, "t_contract_cnt").Text = "50";
+                Find<TextBox>(form, "t_mon_amt").Text = "30000";
+                Click(form, "button41");
+                Assert.Equal(new[] { "30000" }, Column(form, "dataGridView11", "f_mon_amt"));
+                Pick(form, "dataGridView11", "f_contract_cnt", "50");
+                Click(form, "button40");
+                Assert.Empty(Column(form, "dataGridView11", "f_mon_amt"));
+            }
+        }
+
+        [Fact]
+        public void ApplyAllSetsTheBranchesStoresOnlyWhenConfirmed()
+        {
+            string seq;
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenStore(main, out seq);
+                Find<TextBox>(form, "TR_OPEN_TIMEF").Text = "0830";
+                Find<TextBox>(form, "TR_OPEN_TIMEE").Text = "2130";
+                Answering(DialogResult.Cancel, () => Click(form, "button29"));
+                Assert.Equal("0", Db("select count(*) from N_CUSTOMER where R_OPEN_TIMEF = '0830'"));
+                Answering(DialogResult.OK, () => Click(form, "button29"));
+            }
+            Assert.Equal("0", Db("select count(*) from N_CUSTOMER where F_BRAN_CD = '00001' and (isnull(R_OPEN_TIMEF,'') <> '0830' or isnull(R_OPEN_TIMEE,'') <> '2130')"));
+            Assert.Equal("0", Db("select count(*) from N_CUSTOMER where F_BRAN_CD = '00002' and R_OPEN_TIMEF = '0830'"));
+        }
+
+        [Fact]
+        public void MileageAndPointsDepositsAddToTheCustomersBalances()
+        {
+            string seq;
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenStore(main, out seq);
+                Click(form, "button3");
+                Assert.True(Find<Panel>(form, "panel2").Visible);
+                Assert.Equal(new[] { "지급액을 입력하세요" }, Messages(() => Click(form, "btnSave")));
+                Find<TextBox>(form, "T_AMT").Text = "3,000";
+                Messages(() => Click(form, "btnSave"));
+                Click(form, "button30");
+                Find<TextBox>(form, "T_AMT1").Text = "7000";
+                Messages(() => Click(form, "button31"));
+                Assert.Equal(new[] { "3,000", "7,000" }, new[] { Text(form, "T_CUST_AMT"), Text(form, "T_CUST_AMT1") });
+            }
+            Assert.Equal("3000/7000", Db("select convert(varchar, F_CUST_AMT) + '/' + convert(varchar, F_CUST_AMT1) from N_CUSTOMER where F_SEQ = " + seq));
+            Assert.Equal("2", Db("select count(*) from N_ALLOWANCE where F_SEQ = '" + seq + "' and (F_GBN = '5' and F_AMT = 3000 or F_GBN = '4' and F_AMT = 7000)"));
+        }
+
+        [Fact]
+        public void StoreDetailButtonsCheckTheIdCopyLocateAndRegisterADriver()
+        {
+            string seq;
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenStore(main, out seq);
+                Find<TextBox>(form, "T_CUST_ID").Text = "chicken";
+                Assert.Equal(new[] { "맛나치킨 역삼점/chicken ID로 고객이 있습니다" }, Messages(() => Click(form, "cmdDup")));
+                Find<TextBox>(form, "T_CUST_ID").Text = "newstore" + seq;
+                Assert.Equal(new[] { "사용할 수 있는 아이디입니다" }, Messages(() => Click(form, "cmdDup")));
+
+                Assert.Equal(new[] { "좌표가 저장되었습니다" }, Messages(() => Click(form, "button24")));
+                Assert.Equal("37.5112/127.0285", Db("select F_LAT + '/' + F_LNG from N_CUSTOMER where F_SEQ = " + seq));
+                Click(form, "cmdMap1");
+                Assert.True(Find<Control>(form, "webBrowser1").Visible);
+                Assert.StartsWith("37.511", Text(form, "txtlat1"));
+
+                Find<TextBox>(form, "textBox6").Text = "12";
+                Messages(() => Click(form, "button73"));
+                Assert.Equal("12", Db("select R_CONTRACT_USECNT from N_CUSTOMER where F_SEQ = " + seq));
+
+                using (Timer timer = new Timer { Interval = 100 })
+                {
+                    timer.Tick += delegate
+                    {
+                        FrmKisapop pop = Application.OpenForms.OfType<FrmKisapop>().FirstOrDefault();
+                        if (pop == null || Find<DataGridView>(pop, "dataGridView1").Rows.Count == 0) return;
+                        timer.Stop();
+                        Pick(pop, "dataGridView1", "F_KISA_NM", "김기사", "OnDoubleClick");
+                    };
+                    timer.Start();
+                    Assert.Equal(new[] { "김기사 기사가 등록되었습니다" }, Messages(() => Click(form, "button66")));
+                }
+                Assert.Equal("1", Db("select count(*) from N_STORE_KISALIMIT where F_STORE_SEQ = '" + seq + "' and F_KISA_SEQ = '1'"));
+
+                Click(form, "cmdCopy");
+                Assert.Equal("", Text(form, "T_SEQ"));
+                Assert.StartsWith("요금상점", Text(form, "T_CUST_COMPNM"));
             }
         }
     }

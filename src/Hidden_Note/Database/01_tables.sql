@@ -1163,3 +1163,16 @@ CREATE TABLE dbo.N_DELV_CONTRACTCUST (
   F_MON_AMT int DEFAULT (0)
 )
 GO
+-- FrmCustomer: management fees charged to stores (상점관리비입금현황); F_GBN 1 월관리비, 2 일관리비, 3 상점관리비
+CREATE TABLE dbo.N_STORE_ADMINAMT (
+  SEQ int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+  F_SEQ int DEFAULT (0),
+  F_GBN varchar(1),
+  F_AMT int DEFAULT (0),
+  F_BIGO varchar(200),
+  F_RECVSEQ varchar(20),
+  F_RECVNM varchar(50),
+  F_REGDTE varchar(8),
+  F_REG_DTE datetime DEFAULT (getdate())
+)
+GO

@@ -262,17 +262,17 @@ INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VAL
   ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
   ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
 GO
--- FrmCustomer: admin customer 한빛물류 (300) with two staff customers, one assigned to it with points; the store's distance, volume and contract fees
+-- FrmCustomer: admin customer 동광물류 (300) with two staff customers, one assigned to it with points; the store's distance, volume and contract fees
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
 INSERT INTO dbo.N_CUSTOMER (F_SEQ, F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_CLASS, F_CUST_ID, F_CUST_PWD, F_CUST_COMPNM, F_CUST_PRS,
   F_CUST_DEPT, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_DELYN, F_CUST_AUTH,
   F_CUST_BANKCD, F_CUST_BANKCD1, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, F_REGDTE) VALUES
-  (300, '00001', 'C0300', '1', '1', 'hanbit0', '1234', '한빛물류', '정부장', '관리팀', '01077770000', '1168010100', '역삼동',
+  (300, '00001', 'C0300', '1', '1', 'hanbit0', '1234', '동광물류', '정부장', '관리팀', '01077770000', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '01', '003', '003', '01', 0, 0, '20240101'),
-  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '한빛물류', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
+  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '동광물류', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 0, '20240101'),
-  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '한빛물류', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
+  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '동광물류', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 5000, '20240101')
 GO
 SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
@@ -284,4 +284,28 @@ GO
 INSERT INTO dbo.N_DELV_WHTCUST (F_CUSTSEQ, F_WHT, F_DELVAMT) VALUES (2, '대', 1000)
 GO
 INSERT INTO dbo.N_DELV_CONTRACTCUST (F_CUSTSEQ, F_CONTRACT_CNT, F_MON_AMT) VALUES (2, 100, 50000)
+GO
+-- FrmCustomer: a tax-invoice customer at a road address of 역삼동 (303), contacts of 동광물류 and its staff (내고객관리),
+-- the store's points (N_ALLOWANCE F_GBN '4') and management fees of today
+SET IDENTITY_INSERT dbo.N_CUSTOMER ON
+GO
+INSERT INTO dbo.N_CUSTOMER (F_SEQ, F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_CLASS, F_CUST_ID, F_CUST_PWD, F_CUST_COMPNM, F_CUST_PRS,
+  F_CUST_DEPT, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_DELYN, F_CUST_AUTH,
+  F_CUST_BANKCD, F_CUST_BANKCD1, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, F_CUST_COUPON, F_CUST_COUPON_STD, F_REGDTE) VALUES
+  (303, '00001', 'C0303', '1', '2', 'taxco', '1234', '세금상사', '윤과장', '재무팀', '01066661111', '116801010010001', '역삼동',
+   '서울특별시 강남구 테헤란로 152', '2', 'Y', '1', 'N', '01', '003', '003', '01', 0, 0, 0, 0, '20240101')
+GO
+SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
+GO
+INSERT INTO dbo.N_CUSTOMER_CUST (F_SEQ, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_CUST_DEPT) VALUES
+  (300, '역삼거래처', '강실장', '01088881111', '1168010100', '역삼동', '서울 강남구 역삼동 800', '구매팀'),
+  (302, '논현거래처', '문대리', '01088882222', '1168010800', '논현동', '서울 강남구 논현동 100', '영업팀')
+GO
+INSERT INTO dbo.N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_RECVSEQ, F_RECVNM) VALUES
+  ('4', '2', 100000, '적립금 입금', convert(varchar(8), getdate(), 112), '1', '관리자')
+GO
+INSERT INTO dbo.N_STORE_ADMINAMT (F_SEQ, F_GBN, F_AMT, F_BIGO, F_REGDTE, F_RECVSEQ, F_RECVNM) VALUES
+  (2, '1', 30000, '월관리비', convert(varchar(8), getdate(), 112), '1', '관리자'),
+  (2, '2', 1000, '일관리비', convert(varchar(8), getdate(), 112), '1', '관리자'),
+  (2, '3', 500, '상점관리비', convert(varchar(8), getdate(), 112), '1', '관리자')
 GO
