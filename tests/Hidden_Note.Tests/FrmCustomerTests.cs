@@ -126,8 +126,8 @@ namespace Hidden_Note.Tests
                 Search(form, "");
                 Assert.Equal(new[] { "맛나치킨 역삼점" }, Column(form, "dataGridView1", "F_CUST_COMPNM"));
                 Find<TextBox>(form, "s_hp").Text = "";
-                Search(form, "동광");
-                Assert.All(Column(form, "dataGridView1", "F_CUST_COMPNM"), n => Assert.StartsWith("동광", n));
+                Search(form, "한빛");
+                Assert.All(Column(form, "dataGridView1", "F_CUST_COMPNM"), n => Assert.StartsWith("한빛", n));
                 Pick(form, "dataGridView1", "F_CUST_PRS", "이주임");
                 Assert.Equal("직원", Text(form, "T_CUST_AUTH"));
                 Assert.Empty(Column(form, "dataGridView9", "f_delvamt"));
@@ -337,16 +337,16 @@ namespace Hidden_Note.Tests
                 Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Find<ComboBox>(form, "s_company5").SelectedValue = "00001";
                 Click(form, "btnadmininq");
-                Pick(form, "dataGridadmin", "f_adminseq", "300", "OnClick");
+                Pick(form, "dataGridadmin", "f_adminseq", "1", "OnClick");
                 Assert.Equal(new[] { "이주임" }, Column(form, "dataGridsawon1", "f_name2"));
 
-                Find<TextBox>(form, "txtsearch").Text = "동광물류";
+                Find<TextBox>(form, "txtsearch").Text = "한빛상사";
                 Click(form, "btnSearch");
                 DataGridView staff = Find<DataGridView>(form, "dataGridsawon");
                 staff.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_name1"].Value.ToString() == "김대리").Cells["v_chk"].Value = true;
                 Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "cmdAreaSave")));
                 Assert.Equal(new[] { "김대리", "이주임" }, Column(form, "dataGridsawon1", "f_name2").OrderBy(n => n));
-                Assert.Equal("1", Db("select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = 300 and F_SAWON_SEQ = 301"));
+                Assert.Equal("1", Db("select count(*) from N_CUSTOMER_DEPT where F_ADMIN_SEQ = 1 and F_SAWON_SEQ = 301"));
 
                 foreach (DataGridViewRow row in Find<DataGridView>(form, "dataGridsawon1").Rows) row.Cells[0].Value = true;
                 Assert.Equal(new[] { "이주임 적립금이 0원 이상이어서 삭제가 불가능합니다.", "삭제되었습니다" }, Messages(() => Click(form, "btnAreaDel")));
@@ -436,6 +436,7 @@ namespace Hidden_Note.Tests
 
                 Find<TabControl>(form, "tabControl1").SelectedIndex = 2;   // 전체고객
                 Find<TextBox>(form, "s_comp_nm4").Text = "한빛상사";
+                Find<TextBox>(form, "s_user_nm4").Text = "박과장";
                 Click(form, "cmdInq4");
                 Assert.Equal(new[] { "한빛상사" }, Column(form, "dataGridView5", "b_CUST_COMPNM1"));
                 Assert.Equal(new[] { "50,000/010-2345-6789" }, Find<DataGridView>(form, "dataGridView5").Rows.Cast<DataGridViewRow>()
@@ -451,7 +452,7 @@ namespace Hidden_Note.Tests
             {
                 FrmCustomer form = OpenTab(main, 6);
                 Click(form, "button15");
-                Pick(form, "dataGridView8", "f_adminseqc", "300");
+                Pick(form, "dataGridView8", "f_adminseqc", "1");
                 Assert.Equal(new[] { "논현거래처", "역삼거래처" }, Column(form, "dataGridView6", "F_CUST_COMPNMc").OrderBy(n => n));
 
                 Find<TextBox>(form, "txtsearch1").Text = "김대리";
@@ -463,8 +464,8 @@ namespace Hidden_Note.Tests
                 DataGridViewRow added = book.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_CUST_PRSc"].Value.ToString() == "김대리");
                 added.Cells["chk2"].Value = "1";
                 Assert.Equal(new[] { "삭제되었습니다" }, Messages(() => Click(form, "button11")));
-                Assert.Equal("0", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ = 300 and F_CUST_PRS = '김대리'"));
-                Assert.Equal("2", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ in (300, 302)"));
+                Assert.Equal("0", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ = 1 and F_CUST_PRS = '김대리'"));
+                Assert.Equal("2", Db("select count(*) from N_CUSTOMER_CUST where F_SEQ in (1, 302)"));
             }
         }
 

@@ -262,22 +262,20 @@ INSERT INTO dbo.N_BRAN_AMTHIS (F_BRAN_CD, F_BIGO, F_ORDER_DTE, F_ORDER_RATE) VAL
   ('00001', '기사추가비 입금 김기사', convert(varchar(8), getdate(), 112), 2000),
   ('00001', '기사일차금 입금김기사', convert(varchar(8), getdate(), 112), 3000)
 GO
--- FrmCustomer: admin customer 동광물류 (300) with two staff customers, one assigned to it with points; the store's distance, volume and contract fees
+-- FrmCustomer: two staff customers of 한빛상사 (admin 1), one assigned to it with points; the store's distance, volume and contract fees
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
 INSERT INTO dbo.N_CUSTOMER (F_SEQ, F_BRAN_CD, F_CUST_CD, F_CUST_GB, F_CUST_CLASS, F_CUST_ID, F_CUST_PWD, F_CUST_COMPNM, F_CUST_PRS,
   F_CUST_DEPT, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_PAY_GBN, F_TAX_YN, F_ORDER_GBN, F_DELYN, F_CUST_AUTH,
   F_CUST_BANKCD, F_CUST_BANKCD1, F_CUST_CARGB, F_CUST_AMT, F_CUST_AMT1, F_REGDTE) VALUES
-  (300, '00001', 'C0300', '1', '1', 'hanbit0', '1234', '동광물류', '정부장', '관리팀', '01077770000', '1168010100', '역삼동',
-   '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '01', '003', '003', '01', 0, 0, '20240101'),
-  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '동광물류', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
+  (301, '00001', 'C0301', '1', '1', 'hanbit1', '1234', '한빛상사', '김대리', '영업팀', '01077771111', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 0, '20240101'),
-  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '동광물류', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
+  (302, '00001', 'C0302', '1', '1', 'hanbit2', '1234', '한빛상사', '이주임', '총무팀', '01077772222', '1168010100', '역삼동',
    '서울 강남구 역삼동 737', '1', 'N', '1', 'N', '02', '003', '003', '01', 0, 5000, '20240101')
 GO
 SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
 GO
-INSERT INTO dbo.N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) VALUES (300, 302, '20240101')
+INSERT INTO dbo.N_CUSTOMER_DEPT (F_ADMIN_SEQ, F_SAWON_SEQ, F_REGDTE) VALUES (1, 302, '20240101')
 GO
 INSERT INTO dbo.N_DELV_KMCUST (F_CUSTSEQ, F_S_KM, F_E_KM, F_DELVAMT, SUNBUN) VALUES (2, '0', '2', 3000, 1), (2, '2', '5', 4500, 2)
 GO
@@ -285,7 +283,7 @@ INSERT INTO dbo.N_DELV_WHTCUST (F_CUSTSEQ, F_WHT, F_DELVAMT) VALUES (2, '대', 1
 GO
 INSERT INTO dbo.N_DELV_CONTRACTCUST (F_CUSTSEQ, F_CONTRACT_CNT, F_MON_AMT) VALUES (2, 100, 50000)
 GO
--- FrmCustomer: a tax-invoice customer at a road address of 역삼동 (303), contacts of 동광물류 and its staff (내고객관리),
+-- FrmCustomer: a tax-invoice customer at a road address of 역삼동 (303), contacts of 한빛상사 and its staff (내고객관리),
 -- the store's points (N_ALLOWANCE F_GBN '4') and management fees of today
 SET IDENTITY_INSERT dbo.N_CUSTOMER ON
 GO
@@ -298,7 +296,7 @@ GO
 SET IDENTITY_INSERT dbo.N_CUSTOMER OFF
 GO
 INSERT INTO dbo.N_CUSTOMER_CUST (F_SEQ, F_CUST_COMPNM, F_CUST_PRS, F_CUST_HPNO, F_CUST_ADDRDONG, F_CUST_ADDRDONGNM, F_CUST_ADDR, F_CUST_DEPT) VALUES
-  (300, '역삼거래처', '강실장', '01088881111', '1168010100', '역삼동', '서울 강남구 역삼동 800', '구매팀'),
+  (1, '역삼거래처', '강실장', '01088881111', '1168010100', '역삼동', '서울 강남구 역삼동 800', '구매팀'),
   (302, '논현거래처', '문대리', '01088882222', '1168010800', '논현동', '서울 강남구 논현동 100', '영업팀')
 GO
 INSERT INTO dbo.N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_RECVSEQ, F_RECVNM) VALUES
