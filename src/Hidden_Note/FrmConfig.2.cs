@@ -90,14 +90,15 @@ namespace Hidden_Note
         //관리지역 순서, 이관료 ,승계료 설정 문구 저장
         private void cmdSaveTax_Click(object sender, EventArgs e)
         {
-            string sql = "";
+            List<object> values = new List<object> { frmlogin.global.v_bran_cd, T_B_MSG.Text, T_E_MSG.Text, T_CUSTOMER_B_GBN.Checked ? "1" : "0", T_CUSTOMER_E_GBN.Checked ? "1" : "0" };
+            string sql = " if not exists (select * from N_COMPANY_SMS where F_BRAN_CD = @p0) insert into N_COMPANY_SMS (F_BRAN_CD) values (@p0)";
+            sql += " update N_COMPANY_SMS set F_B_MSG = @p1, F_E_MSG = @p2, F_CUSTOMER_B_GBN = @p3, F_CUSTOMER_E_GBN = @p4 where F_BRAN_CD = @p0";
             for (int i = 0; i < ListBox1.Items.Count; i++)
             {
-                sql += " update n_area_code set f_seq = " + (i + 1) + " where F_BRAN_CD = @p0 and f_area_cd = '" + EscapeSql(ListBox1.Items[i].ToString().Split('.')[0]) + "'";
+                values.Add(ListBox1.Items[i].ToString().Split('.')[0]);
+                sql += " update n_area_code set f_seq = " + (i + 1) + " where F_BRAN_CD = @p0 and f_area_cd = @p" + (values.Count - 1);
             }
-            sql += " if not exists (select * from N_COMPANY_SMS where F_BRAN_CD = @p0) insert into N_COMPANY_SMS (F_BRAN_CD) values (@p0)";
-            sql += " update N_COMPANY_SMS set F_B_MSG = @p1, F_E_MSG = @p2, F_CUSTOMER_B_GBN = @p3, F_CUSTOMER_E_GBN = @p4 where F_BRAN_CD = @p0";
-            Query(sql, frmlogin.global.v_bran_cd, T_B_MSG.Text, T_E_MSG.Text, T_CUSTOMER_B_GBN.Checked ? "1" : "0", T_CUSTOMER_E_GBN.Checked ? "1" : "0");
+            Query(sql, values.ToArray());
             MessageBox.Show("저장되었습니다");
         }
 
