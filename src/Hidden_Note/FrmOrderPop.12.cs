@@ -38,6 +38,17 @@ namespace Hidden_Note
         }
 
         /// <summary>
+        /// 아래 오더 목록: 오른쪽 버튼의 메뉴는 dataGridView1_MouseUp 이 그 줄에 맞춰 띄운다. 컨트롤이 스스로 띄우는 것(WM_CONTEXTMENU)은 건너뛴다.
+        /// </summary>
+        class OrderGrid : DataGridView
+        {
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg != 0x7B) base.WndProc(ref m);
+            }
+        }
+
+        /// <summary>
         /// 보여진 뒤: 접수현황에서 연 오더(G_ORDER_SEQ)면 그 값을 채운다(Dup_do). 요금 계산은 그 뒤부터 한다(count).
         /// </summary>
         private void FrmOrderPop_Shown(object sender, EventArgs e)

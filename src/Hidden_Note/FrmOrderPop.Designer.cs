@@ -197,7 +197,7 @@ namespace Hidden_Note
             this.cmdDup = new System.Windows.Forms.Button();
             this.button22 = new System.Windows.Forms.Button();
             this.button24 = new System.Windows.Forms.Button();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new OrderGrid();
             this.webBrowser1 = new MapPage.MapBrowser();
             this.F_ORDER_SEQ = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.F_ORDER_DTE = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -42,18 +42,18 @@ namespace Hidden_Note
                 query += " ,'' as f_zip_code, a.f_dong_name as f_dongnm, isnull(a.f_lat,'0') as f_lat, isnull(a.f_lng,'0') as f_lng, isnull(a.f_amt,0) as f_amt";
                 query += " ,isnull(a.f_bungi,'') as f_bungi, isnull(a.f_addr,'') as f_bld, isnull(a.f_extra,'') as f_dongho";
                 query += " from N_DELV_DONGDETAILCUST a with(nolock) join n_addr_code_1 b with(nolock) on a.f_addr_code_1 = b.f_addr_cd";
-                query += " where a.f_bran_cd = @bran and a.f_custseq = @cust and a.f_dong_name like @text + '%'";
+                query += " where a.f_bran_cd = @bran and a.f_custseq = @cust and a.f_dong_name like '%' + @text + '%'";
                 query += " union all ";
             }
             query += " select f_buildingbun as f_addr_code, f_dong_name, f_addr_name_2, f_zip_code, f_dong_name as f_dongnm";
             query += " ,isnull(f_lat,'0') as f_lat, isnull(f_lng,'0') as f_lng, 0 as f_amt, '' as f_bungi, '' as f_bld, '' as f_dongho";
-            query += " from n_addr_code_2 with(nolock) where f_dong_name like @text + '%'";
+            query += " from n_addr_code_2 with(nolock) where (f_dong_name like '%' + @text + '%' or replace(f_addr_name_2,' ','') like '%' + replace(@text,' ','') + '%')";
             query += " union all ";
             query += " select f_buildingbun as f_addr_code, rtrim(f_roadnm) as f_dong_name";
             query += " ,rtrim(f_Sido)+' '+rtrim(f_SiGunGu)+' '+rtrim(f_roadnm)+' '+rtrim(f_buildingb)+'-'+rtrim(f_buildingb1)+' '+rtrim(f_buildingnm) as f_addr_name_2";
             query += " ,f_postno as f_zip_code, f_bupjungupdong as f_dongnm, isnull(f_lat,'0') as f_lat, isnull(f_lng,'0') as f_lng, 0 as f_amt";
             query += " ,'' as f_bungi, '' as f_bld, '' as f_dongho";
-            query += " from n_newaddr with(nolock) where (f_roadnm like @text + '%' or f_bupjungupdong like @text + '%')";
+            query += " from n_newaddr with(nolock) where (f_roadnm like '%' + @text + '%' or f_bupjungupdong like '%' + @text + '%')";
             query += " and f_buildingb like @bun + '%'";
 
             DBCONN cn = new DBCONN();

@@ -580,8 +580,21 @@ namespace Hidden_Note
         {
         }
 
+        /// <summary>
+        /// 오더가 없는 곳을 두 번 누르면 빈 오더창(FrmOrderPop)을 연다: 저장하면 새 오더가 된다.
+        /// </summary>
         private void dataGridView1_DoubleClick(object sender, EventArgs e)
         {
+            System.Drawing.Point p = dataGridView1.PointToClient(Control.MousePosition);
+            if (dataGridView1.HitTest(p.X, p.Y).Type != DataGridViewHitTestType.None)
+            {
+                return;
+            }
+            new Common().order_global_null();
+            isStop = false;
+            FrmOrderPop myForm = new FrmOrderPop();
+            myForm.FormClosed += new FormClosedEventHandler(myForm_FormClosed);
+            myForm.Show(this);
         }
 
         private void dataGridView1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)

@@ -10,7 +10,7 @@ using static Hidden_Note.Tests.Ui;
 
 namespace Hidden_Note.Tests
 {
-    // The order window (접수창) as the order board opens it: double-click an order on the board.
+    // The order window (접수창) as the order board opens it: double-click an order on the board, or where no order is.
     [Collection("db")]
     public class FrmOrderPopTests : IClassFixture<FreshDatabase>
     {
@@ -145,6 +145,47 @@ namespace Hidden_Note.Tests
             });
         }
 
+        // A day whose board lists no order: a double-click on the empty grid opens a blank order window; its save is a new order.
+        [Fact]
+        public void ADoubleClickWhereNoOrderIsOpensABlankOrderWindowWhoseSaveLandsOnTheBoard()
+        {
+            LogIn();
+            SUBPRJ main = new SUBPRJ();
+            main.Show();
+            try
+            {
+                frmOrder board = main.MdiChildren.OfType<frmOrder>().Single();
+                Find<ComboBox>(board, "s_sgbn").SelectedIndex = 0;
+                DataGridView grid = Find<DataGridView>(board, "dataGridView1");
+                Pump(() => grid.Rows.Count > 0);
+                DateTime day = new DateTime(2031, 5, 5);
+                Find<DateTimePicker>(board, "T_REGDTE").Value = Find<DateTimePicker>(board, "T_REGDTE1").Value = day;
+                Find<Button>(board, "cmdInq").PerformClick();
+                Pump(() => grid.Rows.Count == 0);
+                Cursor.Position = grid.PointToScreen(new System.Drawing.Point(60, grid.ColumnHeadersHeight + 20));
+                typeof(Control).GetMethod("OnDoubleClick", Private).Invoke(grid, new object[] { EventArgs.Empty });
+                FrmOrderPop pop = Application.OpenForms.OfType<FrmOrderPop>().Single();
+                Pump(() => (int)typeof(FrmOrderPop).GetField("count", Private).GetValue(pop) == 1);
+                Assert.Equal(new[] { "", "", "" }, new[] { Text(pop, "T_SEQ"), Text(pop, "T_CUSTOMER_SEQ"), Text(pop, "T_CUST_ADDRDONGNM2") });
+
+                Find<DateTimePicker>(pop, "T_ORDER_DTE").Value = day;
+                Picking(() => Enter(Find<TextBox>(pop, "s_comp_nm"), "한빛"), p => Pick(p, "F_CUST_PRS", "박과장"));
+                Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM1"), "역삼동");
+                Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초대로");
+                Find<Button>(pop, "cmddelv2").PerformClick();
+                Assert.Empty(Messages(() => Find<Button>(pop, "cmdOrder").PerformClick()));
+                Assert.True(pop.IsDisposed);
+                Pump(() => grid.Rows.Count == 1);
+                Assert.Equal("한빛상사|서초대로", grid.Rows[0].Cells["F_CUST_COMPNM"].Value + "|" + grid.Rows[0].Cells["F_CUST_ADDRDONGNM2"].Value);
+            }
+            finally
+            {
+                foreach (FrmOrderPop pop in Application.OpenForms.OfType<FrmOrderPop>().ToArray()) pop.Close();
+                main.Close();
+                main.Dispose();
+            }
+        }
+
         [Fact]
         public void AnOpenedOrderShowsItsValuesAndSavesWhatIsChanged()
         {
@@ -163,7 +204,7 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
-        public void AReservedOrderIsSavedWithItsDayAndTime()
+        public void AReservedOrderIsSavedWithItsDayAndTimeAndListedAsReserved()
         {
             OnOrder("1", (pop, seq, main) =>
             {
@@ -171,8 +212,10 @@ namespace Hidden_Note.Tests
                 Find<DateTimePicker>(pop, "T_ORDER_RSVDTE").Value = DateTime.Today.AddDays(1);
                 Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
                 Assert.Empty(Messages(() => Find<Button>(pop, "button22").PerformClick()));
-                Assert.Equal("00|Y|" + DateTime.Today.AddDays(1).ToString("yyyyMMdd") + "|1530|02", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' +" +
+                Assert.Equal("17|Y|" + DateTime.Today.AddDays(1).ToString("yyyyMMdd") + "|1530|02", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' +" +
                     " F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME + '|' + F_ORDER_RSVMINUTE from N_ORDER where F_SEQ = " + seq));
+                DataGridView board = Find<DataGridView>(main.MdiChildren.OfType<frmOrder>().Single(), "dataGridView1");
+                Assert.Equal("예약", board.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_SEQ"].Value.ToString() == seq).Cells["F_STATUSNM"].Value);
             });
         }
 

@@ -57,6 +57,11 @@ namespace Hidden_Note.Tests
             ShowDialog(post, () => DoubleClick(Find<DataGridView>(post, "dataGridView1"), 0));
             Assert.Equal(new[] { "06236", "116801010010001", "테헤란로", "역삼동", "0" }, new[] { post.p_Post, post.p_Dong, post.p_Dongnm, post.p_dongnm1, post.p_amt });
             Assert.StartsWith("서울특별시 강남구 테헤란로 152", post.p_Addr);
+
+            // a part of the dong or of the address finds it, as the order window counts its matches
+            post = new FrmPost { p_Text = "강남" };
+            ShowDialog(post, () => { listed = Column(post, "dataGridView1", "f_dong_name"); post.Close(); });
+            Assert.Equal(new[] { "논현동", "역삼동" }, listed.OrderBy(d => d));
         }
 
         [Fact]

@@ -666,7 +666,7 @@ BEGIN
   FROM dbo.N_ORDER WHERE F_SEQ = dbo.FN_TOINT(@F_SUCCCESS)
 END
 GO
--- pr_orderrsv_proc (DBCONN.RegisterOrderRsv): the same save from the reservation popup (status '00' 대기 by default)
+-- pr_orderrsv_proc (DBCONN.RegisterOrderRsv): the same save from the reservation popup (status '00' 대기 by default, '17' 예약 when the reservation is ticked)
 CREATE PROCEDURE dbo.pr_orderrsv_proc
   @F_SEQ varchar(100),
   @F_BRAN_CD varchar(5),
@@ -761,6 +761,7 @@ AS
 BEGIN
   SET NOCOUNT ON
   IF isnull(@F_STATUS, '') = '' SET @F_STATUS = '00'
+  IF @F_ORDER_RSVCHK = 'Y' SET @F_STATUS = '17'
   EXEC dbo.pr_order_proc
     @F_SEQ, @F_BRAN_CD, @F_ORDER_DTE, @F_ORDER_TIME, @F_STATUS, @F_CUSTOMER_SEQ, @F_CUST_COMPNM, @F_CUST_PRS,
     @F_CUST_HPNO, @F_CUST_DEPT, @F_CUST_TELNO, @F_CUST_ADDRDONG, @F_CUST_ADDRDONGNM, @F_CUST_POSTNO, @F_CUST_ADDR,
