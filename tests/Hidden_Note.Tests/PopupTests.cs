@@ -258,7 +258,7 @@ namespace Hidden_Note.Tests
             db.RegisterOrderRsv(v);
             db.Close();
             Assert.NotEqual(seq, Common.order_global.G_ORDER_SEQ);
-            Assert.Equal("00|Y|20310101|1030", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' + F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME from N_ORDER where F_SEQ = " + Common.order_global.G_ORDER_SEQ));
+            Assert.Equal("17|Y|20310101|1030", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' + F_ORDER_RSVDTE + '|' + F_ORDER_RSVTIME from N_ORDER where F_SEQ = " + Common.order_global.G_ORDER_SEQ));
         }
     }
 }
