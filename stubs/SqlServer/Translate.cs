@@ -131,7 +131,8 @@ sealed class Tr
         return Done($"DELETE FROM {Qi(tab.Name)}{Where(s.WhereClause)}", null, tab);
     }
 
-    // CREATE TABLE: the SQLite table, with the T-SQL types kept as declared types and text columns in the TSQL collation.
+    // CREATE TABLE: the SQLite table, with the T-SQL types kept as declared types, text columns in the TSQL collation and
+    // a column's REFERENCES (ON DELETE CASCADE) as a foreign key, which the bundled SQLite enforces by default.
     public List<string> CreateTable(CreateTableStatement c, out Table tab)
     {
         tab = new Table { Name = c.SchemaObjectName.BaseIdentifier.Value };
@@ -155,6 +156,9 @@ sealed class Tr
                 if (!col.Ident && cd.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable)) sb.Append(" NOT NULL");
                 if (inlinePk) sb.Append(" PRIMARY KEY");
                 if (cd.Constraints.OfType<UniqueConstraintDefinition>().Any(u => !u.IsPrimaryKey)) sb.Append(" UNIQUE");
+                foreach (var fk in cd.Constraints.OfType<ForeignKeyConstraintDefinition>())
+                    sb.Append($" REFERENCES {Qi(fk.ReferenceTableName.BaseIdentifier.Value)} ({string.Join(", ", fk.ReferencedTableColumns.Select(x => Qi(x.Value)))})")
+                        .Append(fk.DeleteAction == DeleteUpdateAction.Cascade ? " ON DELETE CASCADE" : "");
             }
             if (cd.DefaultConstraint != null) sb.Append(" DEFAULT (").Append(Store(E(cd.DefaultConstraint.Expression, out var dt), dt, col.T)).Append(')');
             defs.Add(sb.ToString());

@@ -42,6 +42,16 @@ namespace VALROLIA.Tests
             return b;
         }
 
+        // The admin's add-product form with its fields, one category and the main image only (image1-3 left empty).
+        static string[] AddProduct(Browser b, string name, string price, string cat)
+        {
+            string boundary = "----shop";
+            string body = string.Join("\r\n", new[] { "product_name", name, "product_price", price, "product_description", "Red", "product_off", "0", "chk_" + cat, "on" }
+                .Select((v, i) => i % 2 == 0 ? "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + v + "\"\r\n" : v))
+                + "\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"fullimage\"; filename=\"car.png\"\r\nContent-Type: image/png\r\n\r\nPNG\r\n--" + boundary + "--\r\n";
+            return b.Go("POST", "/Admin/AddProductData", body, "multipart/form-data; boundary=" + boundary);
+        }
+
         [Fact]
         public void HomePageShowsCategoriesSliderTopSalesAndTopLikedFromTheDatabase()
         {
@@ -186,11 +196,7 @@ namespace VALROLIA.Tests
             b.Go("POST", "/Admin/UpdateThisCatagory", "catagories_id=CAT7&catagories_name=Games&catagories_tag=toys");
             Assert.Contains("Games", b.Page("/Admin/ViewCatagories"));
 
-            string boundary = "----shop";
-            string body = string.Join("\r\n", new[] { "product_name", "Toy Car", "product_price", "900", "product_description", "Red", "product_off", "0", "chk_CAT7", "on" }
-                .Select((v, i) => i % 2 == 0 ? "--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + v + "\"\r\n" : v))
-                + "\r\n--" + boundary + "\r\nContent-Disposition: form-data; name=\"fullimage\"; filename=\"car.png\"\r\nContent-Type: image/png\r\n\r\nPNG\r\n--" + boundary + "--\r\n";
-            Assert.Equal("/Admin/Products", b.Go("POST", "/Admin/AddProductData", body, "multipart/form-data; boundary=" + boundary)[2]);
+            Assert.Equal("/Admin/Products", AddProduct(b, "Toy Car", "900", "CAT7")[2]);
             product car = new UserClass().getProducts("CAT7", "", "", "").Single();
             Assert.Equal(car.product_id + "_00.png", car.product_image);
             b.Go("POST", "/Admin/UpdateProduct", "product_id=" + car.product_id + "&product_name=Toy+Truck&product_price=950&product_description=Blue&product_off=5&chk_CAT7=on");
@@ -213,6 +219,21 @@ namespace VALROLIA.Tests
             Assert.DoesNotContain("zed@example.com", b.Page("/Admin/Users"));
             b.Go("GET", "/Admin/UserDelete?id=" + new UserClass().getByEmail("admin@valrolia.com").customer_id);
             Assert.Contains("admin@valrolia.com", b.Page("/Admin/Users"));
+        }
+
+        [Fact]
+        public void ADeletedProductLeavesTheSliderCategoryAndSearchWhole()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            b.Go("POST", "/Admin/AddCatagory", "cat_id=CAT8&cat_name=Bags&cat_tag=bags");
+            AddProduct(b, "Tote Bag", "1500", "CAT8");
+            string id = new UserClass().getProducts("CAT8", "", "", "").Single().product_id.ToString();
+            b.Go("POST", "/Admin/AddSlider", "id=" + id);
+            b.Go("POST", "/Product/AddToWish", "pro_id=" + id);
+            b.Go("GET", "/Admin/DeletePro?id=" + id);
+            foreach (string page in new[] { "/", "/Admin/Slider", "/AllProducts/Index?type=CAT8", "/Account/Wishlist", "/api/API/GetAll?type=bags" })
+                Assert.DoesNotContain("Tote Bag", b.Page(page));
+            Assert.Equal("200", b.Go("POST", "/Home/Search", "type=bags&id=&min=&max=")[0]);
         }
 
         [Fact]

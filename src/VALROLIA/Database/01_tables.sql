@@ -36,18 +36,18 @@ CREATE TABLE dbo.products (
 GO
 CREATE TABLE dbo.products_to_catagories (
     id int NOT NULL PRIMARY KEY,
-    product_id int NOT NULL,
+    product_id int NOT NULL REFERENCES dbo.products (product_id) ON DELETE CASCADE,
     catagories_id nvarchar(50) NOT NULL
 )
 GO
 CREATE TABLE dbo.sliders (
-    product_id int NOT NULL PRIMARY KEY
+    product_id int NOT NULL PRIMARY KEY REFERENCES dbo.products (product_id) ON DELETE CASCADE
 )
 GO
 CREATE TABLE dbo.reviews (
     review_id int NOT NULL PRIMARY KEY,
     customer_id int NOT NULL,
-    product_id int NOT NULL,
+    product_id int NOT NULL REFERENCES dbo.products (product_id) ON DELETE CASCADE,
     customer_firstname nvarchar(50) NULL,
     customer_lastname nvarchar(50) NULL,
     review_date_added nvarchar(30) NULL,
@@ -59,12 +59,12 @@ GO
 CREATE TABLE dbo.wishlists (
     id int NOT NULL PRIMARY KEY,
     customer_id int NOT NULL,
-    product_id int NOT NULL
+    product_id int NOT NULL REFERENCES dbo.products (product_id) ON DELETE CASCADE
 )
 GO
 CREATE TABLE dbo.likes (
     Id int NOT NULL PRIMARY KEY,
     customer_id int NOT NULL,
-    product_id int NOT NULL
+    product_id int NOT NULL REFERENCES dbo.products (product_id) ON DELETE CASCADE
 )
 GO
