@@ -237,6 +237,17 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void AProductAddedWithOnlyItsMainImageIsListedByTheApi()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            b.Go("POST", "/Admin/AddCatagory", "cat_id=CAT5&cat_name=Garden&cat_tag=garden");
+            AddProduct(b, "Watering Can", "700", "CAT5");
+            Assert.Equal("Watering Can", (string)JArray.Parse(shop.Get("/api/API/GetAll?type=garden").Item2).Single()["Product_name"]);
+            Assert.Equal(200, shop.Get("/api/API/GetProducts/Watering").Item1);
+            b.Go("GET", "/Admin/DeletePro?id=" + new UserClass().getProducts("CAT5", "", "", "").Single().product_id);
+        }
+
+        [Fact]
         public void InfoPagesOpen()
         {
             foreach (string page in new[] { "ContactUs", "IndustriesAndOffices", "AboutUs", "ForYourFamily" })

@@ -152,6 +152,7 @@ namespace VALROLIA.Controllers
             p.product_off = form["product_off"];
             p.sales = 0;
             p.likes_no = 0;
+            p.image1 = p.image2 = p.image3 = "";
             p.product_date_added = DateTime.Now.ToShortDateString();
 
             List<string> Catlist = form.AllKeys.Where(c => c.StartsWith("chk")).ToList();
