@@ -648,12 +648,12 @@ namespace Hidden_Note
 			dBCONN.Open();
 			foreach (DataGridViewRow row in this.dataGridView3.Rows)
 			{
-				// Column 0 is f_chk, holding '0' from loading or the checkbox's "1"/"0" values, so
-				// only "1" counts as ticked.
+				// Column 0 is f_chk, holding '0' from loading; a ticked box holds its TrueValue "1",
+				// or true where the check box cell ignores TrueValue (Mono).
 				string text4 = this.dataGridView3.Rows[row.Index].Cells[0].Value.ToString();
 				text2 = this.dataGridView3.Rows[row.Index].Cells["f_seq"].Value.ToString();
 				text3 = this.dataGridView3.Rows[row.Index].Cells["b_bran_cd"].Value.ToString();
-				if (text4 == "1")
+				if (text4 == "1" || text4 == "True")
 				{
 					// f_status is written with the same '16' the query filters on, so the order
 					// stays in that status under its new branch.

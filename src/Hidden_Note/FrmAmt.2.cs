@@ -515,7 +515,7 @@ namespace Hidden_Note
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
                     num = this.dataGridView6.Rows.Add();
-                    this.dataGridView6.Rows[num].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString();
+                    this.dataGridView6.Rows[num].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString() == "1";
                     this.dataGridView6.Rows[num].Cells["f_yn"].Value = dataSet.Tables[0].Rows[i]["f_yn"].ToString();
                     this.dataGridView6.Rows[num].Cells["o_gbn"].Value = dataSet.Tables[0].Rows[i]["o_gbn"].ToString();
                     this.dataGridView6.Rows[num].Cells["o_seq"].Value = dataSet.Tables[0].Rows[i]["o_seq"].ToString();

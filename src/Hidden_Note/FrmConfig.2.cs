@@ -342,7 +342,7 @@ namespace Hidden_Note
 
         private void dataGridday_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            chk_select2 = tickall(dataGridday, e.ColumnIndex, chk_select2, "1", "0");
+            chk_select2 = tickall(dataGridday, e.ColumnIndex, chk_select2, true, false);
         }
 
         //월별영업일 조회: each day of the year and month (전체: all) on the weekday (전체: all), ticked when registered
@@ -356,7 +356,7 @@ namespace Hidden_Note
                 int yoil = day.DayOfWeek == DayOfWeek.Sunday ? 7 : (int)day.DayOfWeek;
                 if ((cboMM.SelectedIndex <= 0 || day.Month == cboMM.SelectedIndex) && (cboyoil.SelectedIndex <= 0 || yoil == cboyoil.SelectedIndex))
                 {
-                    dataGridday.Rows.Add(dt.Select("F_REGDATE = '" + day.ToString("yyyyMMdd") + "'").Length > 0 ? "1" : "0", day.ToString("yyyy-MM-dd"), cboyoil.Items[yoil]);
+                    dataGridday.Rows.Add(dt.Select("F_REGDATE = '" + day.ToString("yyyyMMdd") + "'").Length > 0, day.ToString("yyyy-MM-dd"), cboyoil.Items[yoil]);
                 }
             }
         }

@@ -85,6 +85,8 @@ namespace Hidden_Note.Tests
                 Assert.Equal(string.Format("{0:#,###}", Sum(asked)), Find<TextBox>(amt, "totout").Text);
                 Assert.Equal(string.Format("{0:#,###}", Sum(asked.Where(a => a == "300" || a == "500").ToArray())), Find<TextBox>(amt, "textBox2").Text);
                 Assert.Equal(string.Format("{0:#,###}", Sum(Column(amt, "dataGridView6", "o_cash"))), Find<TextBox>(amt, "totcash").Text);
+                Assert.Equal(new object[] { true }, Find<DataGridView>(amt, "dataGridView6").Rows.Cast<DataGridViewRow>()
+                    .Where(r => r.Cells["f_yn"].Value.ToString() == "Y").Select(r => r.Cells["f_chk"].Value));
 
                 Find<ComboBox>(amt, "comboBox3").SelectedItem = "기사";
                 Find<ComboBox>(amt, "comboBox2").SelectedItem = "보류";

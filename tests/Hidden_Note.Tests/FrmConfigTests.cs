@@ -175,7 +175,7 @@ namespace Hidden_Note.Tests
                 days.Rows[0].Cells["d_chk"].Value = true;
                 days.Rows[2].Cells["d_chk"].Value = "1";
                 AnsweringOk(() => Find<Button>(config, "button1").PerformClick());
-                Assert.Equal(new[] { "1", "0", "1", "0" }, days.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["d_chk"].Value));
+                Assert.Equal(new object[] { true, false, true, false }, days.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["d_chk"].Value));
             }
             Assert.Equal(2, Scalar("select count(*) from N_BUSINESS_DAY where F_BRAN_CD = '00001' and F_REGDATE like '201802%'"));
         }

@@ -25,7 +25,7 @@ namespace Hidden_Note.Tests
                 DataGridView grid = Find<DataGridView>(adjust, "dataGridView3");
                 DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_seq"].Value.ToString() == seq);
                 Assert.Equal("00002", row.Cells["b_bran_cd"].Value);
-                row.Cells["f_chk"].Value = "1";
+                row.Cells["f_chk"].Value = true;
                 Find<Button>(adjust, "button1").PerformClick();
                 Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["f_seq"].Value.ToString() == seq);
             }
