@@ -37,8 +37,9 @@ namespace Hidden_Note.Tests
             {
                 main.Show();
                 FrmGmap map = OpenMap(main);
-                Assert.Contains("김기사-101", Names(map, "dataGridView2"));
-                Assert.Contains("이기사-102", Names(map, "dataGridView2"));
+                // each driver where its last reported position puts it
+                Assert.Equal(new[] { "김기사-101 37.5010/127.0375", "이기사-102 37.5105/127.0278" }, Find<DataGridView>(map, "dataGridView2").Rows
+                    .Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells["f_lat"].Value + "/" + r.Cells["f_lng"].Value));
                 Assert.Empty(Names(map, "dataGridView3"));
                 map.Close();
 

@@ -100,7 +100,7 @@ namespace Hidden_Note.Tests
                 " [dbo].[FN_ADMINSEQ]('1') as p, [dbo].[FN_REQ_TIMENM]('04') as q, [dbo].[FN_AREANM]('00001') as r, [dbo].[FN_LAT]('01012345678') as s," +
                 " [dbo].[FN_LNG]('01012345678') as t, [dbo].[FN_durtime](dateadd(mi,-20,getdate()),'03') as u", "a");
             Assert.Equal(new object[] { "배송완료", "2024-01-31", "010-1234-5678", "02-1234-5678", "히든노트 본사", "", "기업은행", "김기사", "지입",
-                "0215881234", "관리자", "Y", "N", 50000, 1, 1, "15분", "강남구", "0", "0", "10분" }, r.ItemArray);
+                "0215881234", "관리자", "Y", "N", 50000, 1, 1, "15분", "강남구", "37.5010", "127.0375", "10분" }, r.ItemArray);
         }
 
         [Fact]

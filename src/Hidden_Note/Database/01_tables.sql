@@ -1176,3 +1176,10 @@ CREATE TABLE dbo.N_STORE_ADMINAMT (
   F_REG_DTE datetime DEFAULT (getdate())
 )
 GO
+-- FN_LAT / FN_LNG (FrmGmap, FrmKisaInfo): each driver's last reported position by phone, written by the drivers' app
+CREATE TABLE dbo.N_KISA_GPS (
+  F_KISA_HPNO varchar(20) NOT NULL PRIMARY KEY,
+  F_LAT varchar(20),
+  F_LNG varchar(20)
+)
+GO

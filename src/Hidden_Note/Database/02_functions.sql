@@ -82,15 +82,19 @@ BEGIN
   RETURN isnull(@no, '')
 END
 GO
--- FN_LAT / FN_LNG: driver's last position by phone; no position source is kept, so '0'
+-- FN_LAT / FN_LNG: driver's last position by phone (N_KISA_GPS); '0' when none was reported
 CREATE FUNCTION dbo.FN_LAT (@hpno varchar(20)) RETURNS varchar(20) AS
 BEGIN
-  RETURN '0'
+  DECLARE @lat varchar(20)
+  SELECT @lat = F_LAT FROM dbo.N_KISA_GPS WHERE F_KISA_HPNO = @hpno
+  RETURN isnull(@lat, '0')
 END
 GO
 CREATE FUNCTION dbo.FN_LNG (@hpno varchar(20)) RETURNS varchar(20) AS
 BEGIN
-  RETURN '0'
+  DECLARE @lng varchar(20)
+  SELECT @lng = F_LNG FROM dbo.N_KISA_GPS WHERE F_KISA_HPNO = @hpno
+  RETURN isnull(@lng, '0')
 END
 GO
 -- FN_RECVNM: operator name

@@ -307,3 +307,6 @@ INSERT INTO dbo.N_STORE_ADMINAMT (F_SEQ, F_GBN, F_AMT, F_BIGO, F_REGDTE, F_RECVS
   (2, '2', 1000, '일관리비', convert(varchar(8), getdate(), 112), '1', '관리자'),
   (2, '3', 500, '상점관리비', convert(varchar(8), getdate(), 112), '1', '관리자')
 GO
+-- FrmGmap: the two drivers' last reported positions, 김기사 near 역삼동 and 이기사 near 논현동
+INSERT INTO dbo.N_KISA_GPS (F_KISA_HPNO, F_LAT, F_LNG) VALUES ('01012345678', '37.5010', '127.0375'), ('01087654321', '37.5105', '127.0278')
+GO
