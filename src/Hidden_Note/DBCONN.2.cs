@@ -90,7 +90,7 @@ namespace Hidden_Note
             m_dbCommand.Parameters.Add(p12);
 
             // 팩스번호
-            SqlParameter p13 = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 4);
+            SqlParameter p13 = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 20);
             p13.Value = F_CUST_FAXNO;
             m_dbCommand.Parameters.Add(p13);
             

@@ -85,7 +85,7 @@ namespace Hidden_Note
             myParm = new SqlParameter("@F_CUST_TELNO", SqlDbType.VarChar, 20); myParm.Value = F_CUST_TELNO; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@F_CUST_TELNO_S", SqlDbType.VarChar, 20); myParm.Value = F_CUST_TELNO_S; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@F_CUST_HPNO", SqlDbType.VarChar, 20); myParm.Value = F_CUST_HPNO; Sp.Parameters.Add(myParm);
-            myParm = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 4); myParm.Value = F_CUST_FAXNO; Sp.Parameters.Add(myParm);
+            myParm = new SqlParameter("@F_CUST_FAXNO", SqlDbType.VarChar, 20); myParm.Value = F_CUST_FAXNO; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@F_CUST_ADDRDONG", SqlDbType.VarChar, 25); myParm.Value = F_CUST_ADDRDONG; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@F_CUST_ADDRDONGNM", SqlDbType.VarChar, 50); myParm.Value = F_CUST_ADDRDONGNM; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@F_CUST_POSTNO", SqlDbType.VarChar, 6); myParm.Value = F_CUST_POSTNO; Sp.Parameters.Add(myParm);

@@ -148,13 +148,14 @@ namespace Hidden_Note.Tests
                 Find<TextBox>(form, "T_CUST_COMPNM").Text = name;
                 Find<TextBox>(form, "T_CUST_PRS").Text = "나대표";
                 Find<TextBox>(form, "T_CUST_HPNO").Text = "010-4444-5555";
+                Find<TextBox>(form, "T_CUST_FAXNO").Text = "0212345679";
                 Find<ComboBox>(form, "T_CUST_CARGB").SelectedIndex = 2;
                 Find<ComboBox>(form, "T_TAX_YN").SelectedIndex = 1;
                 Find<TextBox>(form, "s_comp_nm").Text = name;
                 Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "cmdSave")));
                 Assert.Equal(new[] { name }, Column(form, "dataGridView1", "F_CUST_COMPNM"));
                 string seq = Db("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = '" + name + "'");
-                Assert.Equal("00001/01044445555/03/Y", Db("select F_BRAN_CD + '/' + F_CUST_HPNO + '/' + F_CUST_CARGB + '/' + F_TAX_YN from N_CUSTOMER where F_SEQ = " + seq));
+                Assert.Equal("00001/01044445555/03/Y/0212345679", Db("select F_BRAN_CD + '/' + F_CUST_HPNO + '/' + F_CUST_CARGB + '/' + F_TAX_YN + '/' + F_CUST_FAXNO from N_CUSTOMER where F_SEQ = " + seq));
 
                 Pick(form, "dataGridView1", "F_SEQ", seq);
                 Assert.Equal("YES", Text(form, "T_TAX_YN"));
