@@ -379,11 +379,12 @@ namespace Hidden_Note
             if (T_CUST_DEPTCNT != "0") { this.T_CUST_AUTH.Enabled = false; }
             else { this.T_CUST_AUTH.Enabled = true; }
 
-            // The three dependent views reload last, after v_SEQ and all controls have been set
+            // The four dependent views reload last, after v_SEQ and all controls have been set
             // for this row.
             dataview1_DTS();
             dataview1_wht();
             dataview1_contract();
+            dataview1_dong();
         }
 
         // Double Click시 발생 이벤트

@@ -241,10 +241,7 @@ namespace Hidden_Note.Tests
                     Search(form, "맛나");
                     Pick(form, "dataGridView1", "F_SEQ", "2");
                     Click(form, "cmdTax");
-                    TabControl fees = Find<TabControl>(form, "tabControl2");
-                    fees.SelectedIndex = 1;
                     Assert.Equal(new[] { "역삼동", "논현동", "서초동" }.OrderBy(d => d), Column(form, "dataGridView12", "c_dong_name").OrderBy(d => d));
-                    fees.SelectedIndex = 0;
                     Answering(DialogResult.OK, () => Click(form, "button46"));
                 }
                 Assert.Equal("3/12500", Db("select convert(varchar, count(*)) + '/' + convert(varchar, sum(F_AMT)) from N_DELV_DONGDETAILCUST where F_CUSTSEQ = " + other));
