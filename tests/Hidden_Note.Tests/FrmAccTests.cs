@@ -146,6 +146,19 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void HeadOfficeListsTheSeededCompletedOrderOfItsAreaOnARowClick()
+        {
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            using (FrmAcc acc = Open(0, today, today, "T_REGDTE", "T_REGDTE1", "s_company"))
+            {
+                Find<ComboBox>(acc, "s_company").SelectedValue = "00001";
+                Find<Button>(acc, "cmdInq").PerformClick();
+                Click(Find<DataGridView>(acc, "dataGridView1"), "f_cust1_compnm", "한빛상사");
+                Assert.Equal(new[] { "4" }, Column(acc, "dataGridView4", "s_seq"));
+            }
+        }
+
+        [Fact]
         public void DriverTabListsSettlementDaysOfItsOwnRangeAndTheDriversCompletedOrders()
         {
             Scalar("insert into N_KISA_CAC (F_CAC_DTE, F_KISA_SEQ, F_CUST_COMPNM, F_ORDER_AMT, F_AMT) values" +

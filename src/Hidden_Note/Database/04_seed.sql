@@ -121,7 +121,8 @@ INSERT INTO dbo.N_NEWADDR (F_BUILDINGBUN, F_ADDR_CODE_1, F_AREA_CD, F_SIDO, F_SI
 GO
 INSERT INTO dbo.N_AREA_CODE (F_BRAN_CD, F_AREA_CD, F_SEQ) VALUES ('00001', '01', 1), ('00001', '02', 2), ('00002', '01', 1)
 GO
-INSERT INTO dbo.N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE, F_DONG_NAME) VALUES ('00002', '116801080010001', '학동로')
+-- service areas: 강남지사's road, and the head office's 역삼동, where the seeded orders start (FrmAcc's details)
+INSERT INTO dbo.N_COMPANY_AREA (F_BRAN_CD, F_ADDR_CODE, F_DONG_NAME) VALUES ('00002', '116801080010001', '학동로'), ('00001', '1168010100', '역삼동')
 GO
 -- fares between dongs (first 10 characters of the address codes)
 INSERT INTO dbo.N_FEE (F_ADDR_CODE1, F_ADDR_CODE2, F_QUICKNANG, F_AUTO, F_DAMAS, F_BAN, F_RAVO, F_TRUCK, F_SUB, F_MILEAGE) VALUES
