@@ -148,13 +148,14 @@ namespace Hidden_Note.Tests
                 Find<TextBox>(form, "T_CUST_COMPNM").Text = name;
                 Find<TextBox>(form, "T_CUST_PRS").Text = "나대표";
                 Find<TextBox>(form, "T_CUST_HPNO").Text = "010-4444-5555";
+                Find<TextBox>(form, "T_CUST_FAXNO").Text = "0212345679";
                 Find<ComboBox>(form, "T_CUST_CARGB").SelectedIndex = 2;
                 Find<ComboBox>(form, "T_TAX_YN").SelectedIndex = 1;
                 Find<TextBox>(form, "s_comp_nm").Text = name;
                 Assert.Equal(new[] { "저장되었습니다" }, Messages(() => Click(form, "cmdSave")));
                 Assert.Equal(new[] { name }, Column(form, "dataGridView1", "F_CUST_COMPNM"));
                 string seq = Db("select F_SEQ from N_CUSTOMER where F_CUST_COMPNM = '" + name + "'");
-                Assert.Equal("00001/01044445555/03/Y", Db("select F_BRAN_CD + '/' + F_CUST_HPNO + '/' + F_CUST_CARGB + '/' + F_TAX_YN from N_CUSTOMER where F_SEQ = " + seq));
+                Assert.Equal("00001/01044445555/03/Y/0212345679", Db("select F_BRAN_CD + '/' + F_CUST_HPNO + '/' + F_CUST_CARGB + '/' + F_TAX_YN + '/' + F_CUST_FAXNO from N_CUSTOMER where F_SEQ = " + seq));
 
                 Pick(form, "dataGridView1", "F_SEQ", seq);
                 Assert.Equal("YES", Text(form, "T_TAX_YN"));
@@ -240,10 +241,7 @@ namespace Hidden_Note.Tests
                     Search(form, "맛나");
                     Pick(form, "dataGridView1", "F_SEQ", "2");
                     Click(form, "cmdTax");
-                    TabControl fees = Find<TabControl>(form, "tabControl2");
-                    fees.SelectedIndex = 1;
                     Assert.Equal(new[] { "역삼동", "논현동", "서초동" }.OrderBy(d => d), Column(form, "dataGridView12", "c_dong_name").OrderBy(d => d));
-                    fees.SelectedIndex = 0;
                     Answering(DialogResult.OK, () => Click(form, "button46"));
                 }
                 Assert.Equal("3/12500", Db("select convert(varchar, count(*)) + '/' + convert(varchar, sum(F_AMT)) from N_DELV_DONGDETAILCUST where F_CUSTSEQ = " + other));
