@@ -288,6 +288,7 @@ namespace Hidden_Note
 
         public string Status(string str)
         {
+            statusnm = "";
            
 
             if (str == "01")
@@ -377,7 +378,7 @@ namespace Hidden_Note
                 statusnm = "배송완료";
             }
 
-            if (str == "18")
+            if (str == "17")
             {
                 statusnm = "예약";
             }
