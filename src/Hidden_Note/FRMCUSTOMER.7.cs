@@ -497,15 +497,17 @@ namespace Hidden_Note
         /// <summary>
         /// On leaving the box, grouping commas are removed and the value is rewritten as a grouped
         /// integer, so "12500" or "12,500" both end as "12,500". The "#,###" pattern renders 0 as
-        /// an empty string. Convert.ToInt32 parses whole numbers only, so text containing '.'
-        /// throws here.
+        /// an empty string. Text containing '.' is rounded to a whole number, and text that does
+        /// not parse is treated as 0.
         /// </summary>
         private void T_CUST_COUPON_STD_Leave(object sender, EventArgs e)
         {
             if (this.T_CUST_COUPON_STD.Text != "")
             {
                 string aa = T_CUST_COUPON_STD.Text.Replace(",", "");
-                this.T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", Convert.ToInt32(aa));
+                decimal amt;
+                decimal.TryParse(aa, out amt);
+                this.T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", amt);
                 // Clears the selection, such as the one SelectAll leaves after a click.
                 this.T_CUST_COUPON_STD.SelectionLength = 0;
                 this.T_CUST_COUPON_STD.Text = this.T_CUST_COUPON_STD.Text;
@@ -539,7 +541,9 @@ namespace Hidden_Note
             if (this.T_CUST_COUPON.Text != "")
             {
                 string aa = T_CUST_COUPON.Text.Replace(",", "");
-                this.T_CUST_COUPON.Text = string.Format("{0:#,###}", Convert.ToInt32(aa));
+                decimal amt;
+                decimal.TryParse(aa, out amt);
+                this.T_CUST_COUPON.Text = string.Format("{0:#,###}", amt);
                 this.T_CUST_COUPON.SelectionLength = 0;
                 this.T_CUST_COUPON.Text = this.T_CUST_COUPON.Text;
             }
@@ -606,6 +610,8 @@ namespace Hidden_Note
             DBCONN db = new DBCONN();
 
             db.Open();
+            try
+            {
             // The admin key comes from the current row of dataGridadmin. Single quotes are doubled
             // because the value is spliced into a quoted SQL literal.
             F_ADMIN_SEQ = dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString().Replace("'", "''");
@@ -628,7 +634,11 @@ namespace Hidden_Note
             // appears. The connection is still opened and closed, and both lists are still
             // refreshed.
             if (sql != "") db.ExecuteSQL(sql);
-            db.Close();
+            }
+            finally
+            {
+                db.Close();
+            }
             if (sql != "") MessageBox.Show("저장되었습니다");
             // Both views are reloaded afterwards, with null arguments, so the saved assignments
             // show up without another click.
