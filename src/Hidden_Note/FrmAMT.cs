@@ -40,7 +40,7 @@ namespace Hidden_Note
                     depdte2.Text = regdte2.ToShortDateString();
                     break;
                 case "최근3일":
-                    DateTime reg1d = regdte.AddDays(-4);
+                    DateTime reg1d = regdte.AddDays(-3);
                     T_REGDTE.Text = reg1d.ToShortDateString();
                     T_REGDTE1.Text = regdte2.ToShortDateString();
                     T_REGDTEK.Text = reg1d.ToShortDateString();
@@ -421,6 +421,7 @@ namespace Hidden_Note
             string s_custseq = dataGridView1.CurrentRow.Cells["f_custseq"].Value.ToString();
 
             dataGridView4.Rows.Clear();
+            txttotamt.Text = "0";
 
             sql = " Select  ";
             sql += "  ''  as f_gbn  ";
