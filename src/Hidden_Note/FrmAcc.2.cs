@@ -28,6 +28,8 @@ namespace Hidden_Note
 
             DBCONN pub_dbcon = new DBCONN();
             pub_dbcon.Open();
+            try
+            {
 
             string sql;
 
@@ -244,7 +246,11 @@ namespace Hidden_Note
 
             }
 
-            pub_dbcon.Close();
+            }
+            finally
+            {
+                pub_dbcon.Close();
+            }
         }
 
         private void s_comp_nm_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -274,6 +280,8 @@ namespace Hidden_Note
         {
             DBCONN pub_dbcon = new DBCONN();
             pub_dbcon.Open();
+            try
+            {
 
             string sql;
 
@@ -364,7 +372,11 @@ namespace Hidden_Note
                 dataGridView5.Focus();
             }
 
-            pub_dbcon.Close();
+            }
+            finally
+            {
+                pub_dbcon.Close();
+            }
         }
 
         private void dataGridView5_Click(object sender, System.EventArgs e)
