@@ -44,9 +44,9 @@ namespace Hidden_Note
         /// </summary>
         private void dataviewcard()
         {
+            DBCONN conn = new DBCONN();
             try
             {
-                DBCONN conn = new DBCONN();
                 conn.Open();
 
                 // A null F_REQYN is shown as the done label, because only '0' maps to the pending
@@ -92,7 +92,7 @@ namespace Hidden_Note
                 // filter is appended with "and" after this WHERE.
                 if (frmlogin.global.o_bran_cd == "24704")
                 {
-                    sql += "  and (b.F_BRAN_CARDGB = '4' or b.F_BRAN_CARDGB = '5' or b.F_BRAN_CARDGB = '6' or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '7' ) or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '8' )) ";
+                    sql += "  and (b.F_BRAN_CARDGB = '4' or b.F_BRAN_CARDGB = '5' or b.F_BRAN_CARDGB = '6' or (b.F_IDLOGIN = 'Y' and b.F_BRAN_CARDGB != '7' and b.F_BRAN_CARDGB != '8' )) ";
                     sql += "  where (b.F_BRAN_COMPGB = '4' or F_BRAN_COMPGB = '1')";
 
                 }
@@ -168,9 +168,6 @@ namespace Hidden_Note
                     }
                 }
 
-                conn.Close();
-
-
                 // The chime plays only when the pending count is nonzero and differs from the last
                 // refresh. For example, 3 then 4 chimes and 4 then 3 also chimes, but 3 then 3
                 // does not, and 3 then 0 is silent while s_cnt still becomes 0.
@@ -183,6 +180,10 @@ namespace Hidden_Note
             }
             catch (System.NullReferenceException)
             {
+            }
+            finally
+            {
+                conn.Close();
             }
 
             // This runs after a caught NullReferenceException as well, so polling resumes after
@@ -197,10 +198,10 @@ namespace Hidden_Note
         /// </summary>
         private void dataviewtot()
         {
+            DBCONN conn = new DBCONN();
             try
             {
 
-                DBCONN conn = new DBCONN();
                 conn.Open();
 
                 string sql;
@@ -237,14 +238,14 @@ namespace Hidden_Note
 
 
                 }
-
-
-
-                conn.Close();
                 
             }
             catch (System.NullReferenceException)
             {
+            }
+            finally
+            {
+                conn.Close();
             }
         }
 
@@ -329,6 +330,8 @@ namespace Hidden_Note
         {
           
             DBCONN conn = new DBCONN();
+            try
+            {
             conn.Open();
 
             string select2 = "";
@@ -364,7 +367,11 @@ namespace Hidden_Note
         
 
 
-            conn.Close();
+            }
+            finally
+            {
+                conn.Close();
+            }
 
             // The grid row is patched in place rather than re-queried. Its pink tint and s_cnt
             // stay as they were until the next refresh.
