@@ -299,9 +299,9 @@ namespace Hidden_Note
 						}
 						else
 						{
-							// Four days back to yesterday: on the 10th this gives the 6th to the
+							// Three days back to yesterday: on the 10th this gives the 7th to the
 							// 9th.
-							DateTime dateTime2 = now.AddDays(-4.0);
+							DateTime dateTime2 = now.AddDays(-3.0);
 							this.T_REGDTE.Text = dateTime2.ToShortDateString();
 							this.T_REGDTE1.Text = dateTime.ToShortDateString();
 						}
@@ -384,7 +384,7 @@ namespace Hidden_Note
 				// For codes 01–03, an empty-key entry is added ahead of the branches to mean all
 				// branches. Dictionary.Add throws ArgumentException on a repeated key, so the
 				// result codes and this empty key must all be distinct.
-				if (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
+				if (frmlogin.global.v_BRAN_CALLGB != "1" && (frmlogin.global.v_bran_gb == "01" || frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03"))
 				{
 					dictionary.Add("", "전체");
 				}
