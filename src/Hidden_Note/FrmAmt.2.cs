@@ -11,6 +11,8 @@ namespace Hidden_Note
         {
             DBCONN dBCONN = new DBCONN();
             dBCONN.Open();
+            try
+            {
             string commandText = "";
             if (this.comboBox3.Text == "전체")
             {
@@ -545,7 +547,11 @@ namespace Hidden_Note
                 this.totout.Text = string.Format("{0:#,###}", num2);
                 this.dataGridView6.Focus();
             }
-            dBCONN.Close();
+            }
+            finally
+            {
+                dBCONN.Close();
+            }
         }
 
         private static string SqlText(string value)
