@@ -283,12 +283,14 @@ namespace Hidden_Note
                 DBCONN cn = new DBCONN();
                 cn.Open();
 
-                // The batch starts by deleting the branch's whole area, so only rows ticked now
-                // survive; unticked or never-loaded assigned addresses are dropped.
-                query = " delete N_COMPANY_AREA where f_bran_cd = '"+SqlText(p_Brancd)+"'";
+                // The batch deletes only the addresses shown in the grid, so only rows ticked now
+                // survive among them; assigned addresses that were never loaded are kept.
+                query = "";
 
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
+                    f_addr_code = dataGridView1.Rows[row.Index].Cells["f_addr_code"].Value.ToString();
+                    query = query + " delete N_COMPANY_AREA where f_bran_cd = '" + SqlText(p_Brancd) + "' and f_addr_code = '" + SqlText(f_addr_code) + "'";
 
                     // A check cell with no value converts to false, so untouched rows are not
                     // inserted.
@@ -305,9 +307,12 @@ namespace Hidden_Note
                     }
                 }
 
-                // The delete and all inserts go to the database as one SQL string in a single
+                // The deletes and all inserts go to the database as one SQL string in a single
                 // call.
-                cn.ExecuteSQL(query);
+                if (query != "")
+                {
+                    cn.ExecuteSQL(query);
+                }
                 cn.Close();
                 // Reloads with the same filters, so the saved addresses come back as ticked
                 // assigned rows.
