@@ -142,23 +142,28 @@ namespace Hidden_Note
 
             sql += "  ) a ";
             sql += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
-            DataSet ds = db_conn.GetDataSet(sql);
-            string ss = "";
-            saveFileDialog1.FileName = "TempName";
-            saveFileDialog1.DefaultExt = "xls";
-            saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
-            saveFileDialog1.InitialDirectory = @"c:\";
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            try
             {
-                ss = saveFileDialog1.FileName;
+                DataSet ds = db_conn.GetDataSet(sql);
+                string ss = "";
+                saveFileDialog1.FileName = "TempName";
+                saveFileDialog1.DefaultExt = "xls";
+                saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
+                saveFileDialog1.InitialDirectory = @"c:\";
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    ss = saveFileDialog1.FileName;
+                }
+                else
+                {
+                    return;
+                }
+                ExcelExport(ds.Tables[0], ss, true);
             }
-            else
+            finally
             {
                 db_conn.Close();
-                return;
             }
-            ExcelExport(ds.Tables[0], ss, true);
-            db_conn.Close();
         }
 
         private void dataview18_exl()
@@ -215,23 +220,28 @@ namespace Hidden_Note
             sql += "  and  a.f_gbn = '3' ";
             sql += "  ) a ";
             sql += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
-            DataSet ds = db_conn.GetDataSet(sql);
-            string ss = "";
-            saveFileDialog1.FileName = "TempName";
-            saveFileDialog1.DefaultExt = "xls";
-            saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
-            saveFileDialog1.InitialDirectory = @"c:\";
-            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            try
             {
-                ss = saveFileDialog1.FileName;
+                DataSet ds = db_conn.GetDataSet(sql);
+                string ss = "";
+                saveFileDialog1.FileName = "TempName";
+                saveFileDialog1.DefaultExt = "xls";
+                saveFileDialog1.Filter = "Excel files (*.xls)|*.xls";
+                saveFileDialog1.InitialDirectory = @"c:\";
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    ss = saveFileDialog1.FileName;
+                }
+                else
+                {
+                    return;
+                }
+                ExcelExport(ds.Tables[0], ss, true);
             }
-            else
+            finally
             {
                 db_conn.Close();
-                return;
             }
-            ExcelExport(ds.Tables[0], ss, true);
-            db_conn.Close();
         }
 
         private void button8_Click(object sender, EventArgs e)
