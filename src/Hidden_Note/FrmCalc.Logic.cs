@@ -294,7 +294,7 @@ namespace Hidden_Note
                     }
                     if (frmlogin.global.v_bran_gb == "02")
                     {
-                        strSQL = strSQL + " and a.F_BRAN_CD in (select '" + branCd1 + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + branCd1 + "')";
+                        strSQL = strSQL + " and a.F_BRAN_CD in (select '" + branCd1 + "' as f_bran_bdcd union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + branCd1 + "' union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + branCd1 + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05")
                     {
@@ -350,6 +350,7 @@ namespace Hidden_Note
         private void cmdInq1_Click(object sender, EventArgs e)
         {
             txtamtk.Text = "0";
+            txtamto.Text = "0";
             txtamt1.Text = "0";
             txtamt2.Text = "0";
 
