@@ -250,6 +250,8 @@ namespace Hidden_Note
             }
             sql += "  ) a ";
             sql += "  order by a.F_BRAN_COMPNM asc,a.f_order_dte ,a.gbn asc ";
+            try
+            {
             DataSet ds = db.GetDataSet(sql);
             string savefile = "";
             saveFileDialog1.FileName = "TempName";
@@ -266,6 +268,12 @@ namespace Hidden_Note
                 return;
             }
             ExcelExport(ds.Tables[0], savefile, true);
+            }
+            catch
+            {
+                db.Close();
+                throw;
+            }
 
             db.Close();
         }
