@@ -146,7 +146,7 @@ namespace Hidden_Note
             cbosigun.DisplayMember = "f_sigu";
             cbosigun.ValueMember = "f_code";
 
-            cbosiguns.DataSource = ds5.Tables[0];
+            cbosiguns.DataSource = ds5.Tables[0].Copy();
             cbosiguns.DisplayMember = "f_sigu";
             cbosiguns.ValueMember = "f_code";
 
