@@ -336,7 +336,7 @@ namespace Hidden_Note
                 sql = sql + " , [dbo].[FN_CUST_ORDER](a.f_seq)  as CUST_ORDER_YN ";
                 sql = sql + "  ,[dbo].[FN_CODENM]('037',isnull(a.R_TIME_STD,'01')) as F_REQ_TIME";
                 sql = sql + " from N_CUSTOMER a with(nolock) ";
-                sql = sql + " left join N_CUSTOMER_TELNO b with(nolock) on a.f_seq = b.f_seq ";
+                sql = sql + " left join (select F_SEQ, max(F_PHONE) as F_PHONE from N_CUSTOMER_TELNO with(nolock) where replace(F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' group by F_SEQ) b on a.f_seq = b.f_seq ";
                 sql = sql + " where (a.F_CUST_PRS like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_COMPNM like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_TELNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or a.F_CUST_TELNO_S like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%'  or a.F_CUST_HPNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or replace(b.F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%')";
                 sql = sql + " and a.F_BRAN_CD = '" + SqlQuote(s_company.SelectedValue.ToString()) + "'";
 
@@ -426,7 +426,7 @@ namespace Hidden_Note
                 sql = sql + " , [dbo].[FN_CUST_ORDER](a.f_seq)  as CUST_ORDER_YN ";
                 sql = sql + "  ,[dbo].[FN_CODENM]('037',isnull(a.R_TIME_STD,'01')) as F_REQ_TIME";
                 sql = sql + " from N_CUSTOMER a with(nolock) ";
-                sql = sql + " left join N_CUSTOMER_TELNO b with(nolock) on a.f_seq = b.f_seq ";
+                sql = sql + " left join (select F_SEQ, max(F_PHONE) as F_PHONE from N_CUSTOMER_TELNO with(nolock) where replace(F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' group by F_SEQ) b on a.f_seq = b.f_seq ";
                 sql = sql + " where (a.F_CUST_PRS like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_COMPNM like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_TELNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or a.F_CUST_TELNO_S like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%'  or a.F_CUST_HPNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or replace(b.F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%')";
                 sql = sql + " and a.F_BRAN_CD = '" + SqlQuote(frmlogin.global.o_bran_cd) + "'";
 
@@ -517,7 +517,7 @@ namespace Hidden_Note
                         sql = sql + " , [dbo].[FN_CUST_ORDER](a.f_seq)  as CUST_ORDER_YN ";
                         sql = sql + "  ,[dbo].[FN_CODENM]('037',isnull(a.R_TIME_STD,'01')) as F_REQ_TIME";
                         sql = sql + " from N_CUSTOMER a with(nolock) ";
-                        sql = sql + " left join N_CUSTOMER_TELNO b with(nolock) on a.f_seq = b.f_seq ";
+                        sql = sql + " left join (select F_SEQ, max(F_PHONE) as F_PHONE from N_CUSTOMER_TELNO with(nolock) where replace(F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' group by F_SEQ) b on a.f_seq = b.f_seq ";
                         sql = sql + " where (a.F_CUST_PRS like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_COMPNM like '%' + '" + SqlQuote(s_comp_nm.Text) + "' + '%' or a.F_CUST_TELNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or a.F_CUST_TELNO_S like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%'  or a.F_CUST_HPNO like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%' or replace(b.F_PHONE,'-','') like '%" + SqlQuote(s_comp_nm.Text.Replace("-", "")) + "%')";
                         sql = sql + " and a.F_BRAN_CD = '" + SqlQuote(stringArray[i].ToString()) + "'";
 
