@@ -70,6 +70,8 @@ namespace Hidden_Note
             string s_sql = "";
             DBCONN con = new DBCONN();
             con.Open();
+            try
+            {
 
             s_cnt.Text = "0";
 
@@ -158,7 +160,11 @@ namespace Hidden_Note
                 s_cnt.Text = in_cnt.ToString();
             }
 
-            con.Close();
+            }
+            finally
+            {
+                con.Close();
+            }
         }
 
         /// <summary>
@@ -244,8 +250,14 @@ namespace Hidden_Note
             s_sql = s_sql + " ('" + SqlText(p_Text) + "' ,'" + SqlText(comp) + "' ,'" + SqlText(prs) + "' ,'" + SqlText(hpno) + "' ,'" + SqlText(f_ADDRDONG) + "' ,'" + SqlText(f_ADDRDONGNM) + "' ,'" + SqlText(f_ADDR) + "'  ";
             s_sql = s_sql + " ,'" + SqlText(f_ADDR_DETAIL) + "' ,'" + SqlText(fpostno) + "' ,'" + SqlText(telno) + "' ,'" + SqlText(dept) + "' ,'" + SqlText(email) + "' )";
 
-            con1.ExecuteSQL(s_sql);
-            con1.Close();
+            try
+            {
+                con1.ExecuteSQL(s_sql);
+            }
+            finally
+            {
+                con1.Close();
+            }
             MessageBox.Show("저장되었습니다");
 
             // Reloading makes the grid and the count box reflect the saved row.
