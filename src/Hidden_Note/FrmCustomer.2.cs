@@ -92,7 +92,7 @@ namespace Hidden_Note
             string f_handler = this.T_CUST_HP.Text;
             string f_coupon_amt = this.T_CUST_COUPON.Text.Replace(",","");                     // 쿠폰금액
             string f_coupon_std = this.T_CUST_COUPON_STD.Text.Replace(",", "");                       // 기준금액
-            string f_dc_fee = this.T_CUST_DC.Text.Replace("-","");                   // 할인료
+            string f_dc_fee = this.T_CUST_DC.Text.Replace(",", "").Replace("-","");                   // 할인료
             string f_dc_std = this.T_CUST_DC_STD.Text.Replace(",", "");
             string f_fee = this.T_CUST_FEE.Text.Replace(",", "");
             string f_memo = this.T_CUST_MEMO.Text;
