@@ -17,6 +17,8 @@ namespace Hidden_Note
 
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
+            try
+            {
             string v_TelNo = s_hp.Text.Replace("-", "");
             v_TelNo = v_TelNo.Trim();
             string s_qry = " Select  top 50 ";
@@ -109,7 +111,7 @@ namespace Hidden_Note
             s_qry = s_qry + " , isnull(R_TIME_STD,'03') as R_TIME_STD  ";
             s_qry = s_qry + " , R_BASIC_AMT ";
             s_qry = s_qry + " , R_BASIC_DISTANCE ";
-            s_qry = s_qry + " , case when isnull(R_SALE_METHOD,'1') = '1' then '충전거래' else '현금거래' end as R_SALE_METHODNM  ";
+            s_qry = s_qry + " , case when isnull(R_SALE_METHOD,'2') = '1' then '충전거래' else '현금거래' end as R_SALE_METHODNM  ";
             s_qry = s_qry + " , isnull(R_SALE_METHOD,'2') as R_SALE_METHOD  ";
             s_qry = s_qry + " , isnull(R_AMT_HAL,'2') as R_AMT_HAL ";
             s_qry = s_qry + " , R_HAL_TIMEF ";
@@ -385,7 +387,11 @@ namespace Hidden_Note
 
             }
 
-            dbconn.Close();
+            }
+            finally
+            {
+                dbconn.Close();
+            }
 
 
         }
