@@ -233,7 +233,6 @@ namespace Hidden_Note
                     this.dataGridView2.Rows[n].Cells["F_CUST_DEPNO11"].Value = ds.Tables[0].Rows[i]["F_CUST_DEPNO1"].ToString();
                     this.dataGridView2.Rows[n].Cells["F_CUST_DEPNO_NAME11"].Value = ds.Tables[0].Rows[i]["F_CUST_DEPNO_NAME1"].ToString(); ;
                     this.dataGridView2.Rows[n].Cells["F_CUST_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds.Tables[0].Rows[i]["F_CUST_AMT"].ToString()));
-                    this.dataGridView2.Rows[n].Cells["F_CUST_ADDRDONGNM11"].Value = ds.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
                     this.dataGridView2.Rows[n].Cells["F_CUST_ADDR_DETAIL1"].Value = ds.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
                     this.dataGridView2.Rows[n].Cells["F_CUST_OUTREQ1"].Value = ds.Tables[0].Rows[i]["F_CUST_OUTREQ"].ToString();
                 }
