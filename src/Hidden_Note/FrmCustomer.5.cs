@@ -128,7 +128,7 @@ namespace Hidden_Note
                         sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + branCd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "02") {//그룹장 : 영업소+본지점
-                        sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + branCd + "')";
+                        sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + branCd + "' union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + branCd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05") {//본지점
                         sSQLTMP += " and a.F_BRAN_CD = '" + branCd + "'";
@@ -163,7 +163,7 @@ namespace Hidden_Note
                         sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + branCd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "02") {//그룹장 : 영업소+본지점
-                        sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + branCd + "')";
+                        sSQLTMP += " and a.f_bran_cd in (select '" + branCd + "' as F_BRAN_BDCD union all select a.F_BRAN_DPCD from N_COMPANY_GP a where a.F_BRAN_GPCD = '" + branCd + "' union all select b.F_BRAN_BDCD from N_COMPANY_GP a join N_COMPANY_DP b on a.F_BRAN_DPCD = b.F_BRAN_DPCD where a.F_BRAN_GPCD = '" + branCd + "')";
                     }
                     if (frmlogin.global.v_bran_gb == "04" || frmlogin.global.v_bran_gb == "05") {//본지점
                         sSQLTMP += " and a.F_BRAN_CD = '" + branCd + "'";
@@ -246,7 +246,6 @@ namespace Hidden_Note
                     dataGridView3.Rows[intRow].Cells["s_CUST_DEPNO11"].Value = oDS7.Tables[0].Rows[i]["F_CUST_DEPNO1"].ToString();
                     dataGridView3.Rows[intRow].Cells["s_CUST_DEPNO_NAME11"].Value = oDS7.Tables[0].Rows[i]["F_CUST_DEPNO_NAME1"].ToString();
                     dataGridView3.Rows[intRow].Cells["s_CUST_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(oDS7.Tables[0].Rows[i]["F_CUST_AMT"].ToString()));
-                    dataGridView3.Rows[intRow].Cells["s_CUST_ADDRDONGNM11"].Value = oDS7.Tables[0].Rows[i]["F_CUST_ADDRDONGNM1"].ToString();
                     
                     dataGridView3.Rows[intRow].Cells["s_CUST_ADDR_DETAIL1"].Value = oDS7.Tables[0].Rows[i]["F_CUST_ADDR_DETAIL"].ToString();
                     dataGridView3.Rows[intRow].Cells["s_CUST_OUTREQ1"].Value = oDS7.Tables[0].Rows[i]["F_CUST_OUTREQ"].ToString();
