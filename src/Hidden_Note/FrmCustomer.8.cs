@@ -20,6 +20,8 @@ namespace Hidden_Note
             DBCONN TagConn = new DBCONN();
 
             TagConn.Open();
+            try
+            {
 
             string storeNm = S_STORENM.Text.Replace("'", "''");
 
@@ -305,7 +307,11 @@ namespace Hidden_Note
                 }
             }
             
-            TagConn.Close();
+            }
+            finally
+            {
+                TagConn.Close();
+            }
 
         }
 
