@@ -54,6 +54,8 @@ namespace Hidden_Note
         {
             DBCONN DB = new DBCONN();
             DB.Open();
+            try
+            {
 
             string bran_cd = (frmlogin.global.o_bran_cd ?? "").Replace("'", "''");
 
@@ -216,7 +218,7 @@ namespace Hidden_Note
                 }
                 for (int i = 0; i < DS.Tables[12].Rows.Count; i++)
                 {
-                    hmap.Add(DS.Tables[12].Rows[i]["F_BRAN_CD"].ToString(), DS.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString());
+                    hmap[DS.Tables[12].Rows[i]["F_BRAN_CD"].ToString()] = DS.Tables[12].Rows[i]["F_BRAN_COMPNM"].ToString();
 
                 }
                 s_company.DataSource = new BindingSource(hmap, null);
@@ -289,7 +291,11 @@ namespace Hidden_Note
             s_etc4.DisplayMember = "f_codenm";
             s_etc4.ValueMember = "f_code";
 
-            DB.Close();
+            }
+            finally
+            {
+                DB.Close();
+            }
             //계산서 불필요로 기본셋팅함
             T_TAX_YN.SelectedIndex = 1;
 
@@ -518,7 +524,7 @@ namespace Hidden_Note
                     T_DTE6.Text = date1.ToShortDateString();
 					break;
 				case "최근3일":
-                    DateTime date2 = date.AddDays(-4);
+                    DateTime date2 = date.AddDays(-3);
 					T_REGDTE2.Text = date2.ToShortDateString();
                     T_REGDTE1.Text = date1.ToShortDateString();
 					T_DTE.Text = date2.ToShortDateString();
