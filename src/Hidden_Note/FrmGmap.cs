@@ -19,7 +19,9 @@ namespace Hidden_Note
             {
                 return "";
             }
-            return Convert.ToString(key.GetValue(regVal));
+            string value = Convert.ToString(key.GetValue(regVal));
+            key.Close();
+            return value;
         }
 
         private void cmdmap_getinfo()
@@ -434,6 +436,7 @@ namespace Hidden_Note
                 {
                     RegistryKey key = Registry.CurrentUser.CreateSubKey("Valrolia");
                     key.SetValue("s_lat", this.s_lat);
+                    key.Close();
                     RegistryKey key2 = Registry.CurrentUser.CreateSubKey("Valrolia");
                     key2.SetValue("s_lng", this.s_lng);
                     key2.Close();
