@@ -185,6 +185,8 @@ namespace Hidden_Note
 
 
 
+            try
+            {
             System.Data.DataSet t_ds = b_dbconn1.GetDataSet(s_query1);
 
             this.dataGridView8.DataSource = t_ds.Tables[0];
@@ -218,9 +220,11 @@ namespace Hidden_Note
             }
             this.txttotsamt1.Text = string.Format("{0:#,###}", sum_a11);
             this.txttotsamt11.Text = string.Format("{0:#,###}", sum_a22);
-
-
-            b_dbconn1.Close();
+            }
+            finally
+            {
+                b_dbconn1.Close();
+            }
 
         }
 
