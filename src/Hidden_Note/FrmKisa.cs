@@ -285,6 +285,7 @@ namespace Hidden_Note
                 query += " update N_KISA set F_KISA_KDEPNO  = ''";
                 query = query + "     where f_seq = '" + SqlQuote(f_SEQ) + "' ";
                 dbcomm.ExecuteSQL(query);
+                dbcomm.Close();
 
                 dataview1_one(f_SEQ);
 
@@ -305,8 +306,10 @@ namespace Hidden_Note
             if (T_AMT1.Text != "")
             {
                 string t_AMT1 = T_AMT1.Text.Replace(",", "");
+                int amt1;
 
-                T_AMT1.Text = string.Format("{0:#,###}", Convert.ToInt32(t_AMT1));
+                if (int.TryParse(t_AMT1, out amt1))
+                    T_AMT1.Text = string.Format("{0:#,###}", amt1);
                 T_AMT1.SelectionLength = 0;
             }
         }
@@ -316,7 +319,9 @@ namespace Hidden_Note
             if (e.KeyChar == 13 && T_AMT1.Text != "")
             {
                 string t_AMT1 = T_AMT1.Text.Replace(",", "");
-                T_AMT1.Text = string.Format("{0:#,###}", Convert.ToInt32(t_AMT1));
+                int amt1;
+                if (int.TryParse(t_AMT1, out amt1))
+                    T_AMT1.Text = string.Format("{0:#,###}", amt1);
                 T_AMT1.SelectionLength = 0;
             }
         }
@@ -326,8 +331,10 @@ namespace Hidden_Note
             if (textBox4.Text != "")
             {
                 string t_AMT1 = textBox4.Text.Replace(",", "");
+                int amt4;
 
-                textBox4.Text = string.Format("{0:#,###}", Convert.ToInt32(t_AMT1));
+                if (int.TryParse(t_AMT1, out amt4))
+                    textBox4.Text = string.Format("{0:#,###}", amt4);
                 textBox4.SelectionLength = 0;
             }
         }
@@ -337,7 +344,9 @@ namespace Hidden_Note
             if (e.KeyChar == 13 && textBox4.Text != "")
             {
                 string t_AMT1 = textBox4.Text.Replace(",", "");
-                textBox4.Text = string.Format("{0:#,###}", Convert.ToInt32(t_AMT1));
+                int amt4;
+                if (int.TryParse(t_AMT1, out amt4))
+                    textBox4.Text = string.Format("{0:#,###}", amt4);
                 textBox4.SelectionLength = 0;
             }
         }
