@@ -173,7 +173,7 @@ namespace Hidden_Note
 
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "1" && s_company.SelectedValue.ToString() == "")
             {
-                sql = " Select top 20 ";
+                sql = " Select top 20 * from ( Select ";
                 sql += "  F_SEQ	";
                 sql += " ,F_BRAN_CD	";
                 sql += " ,F_KISA_NM	";
@@ -245,7 +245,7 @@ namespace Hidden_Note
                     sql += " and F_SEQ > '" + Inq_Seq + "'";
                 }
                 sql += " union all ";
-                sql += " Select top 20 ";
+                sql += " Select ";
                 sql += "  F_SEQ	";
                 sql += " ,F_BRAN_CD	";
                 sql += " ,F_KISA_NM	";
@@ -313,11 +313,12 @@ namespace Hidden_Note
                 sql += " from N_KISA with(nolock) ";
                 sql += " where  (F_KISA_NM like '" + kisaNm + "' + '%' OR F_KISA_BUN = '" + kisaNm + "')";
                 sql += "  and  F_BRAN_CD in (select '"+frmlogin.global.o_bran_cd+"' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + frmlogin.global.o_bran_cd + "')";
+                sql += " and F_BRAN_CD <> '" + frmlogin.global.o_bran_cd + "'";
                 if (Inq_Seq != "0")
                 {
                     sql += " and F_SEQ > '" + Inq_Seq + "'";
                 }
-                sql += " order by F_SEQ asc";
+                sql += " ) x order by F_SEQ asc";
             }
 
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "2" && s_company.SelectedValue.ToString() != "")
@@ -400,7 +401,7 @@ namespace Hidden_Note
 
             if (gbn != "1" && frmlogin.global.v_BRAN_CALLGB == "2" && s_company.SelectedValue.ToString() == "")
             {
-                sql = " Select top 20 ";
+                sql = " Select top 20 * from ( Select ";
                 sql += "  F_SEQ	";
                 sql += " ,F_BRAN_CD	";
                 sql += " ,F_KISA_NM	";
@@ -475,7 +476,7 @@ namespace Hidden_Note
                 if (frmlogin.global.v_bran_gb == "02" || frmlogin.global.v_bran_gb == "03")
                 {
                     sql += " union all ";
-                    sql += " Select top 20 ";
+                    sql += " Select ";
                     sql += "  F_SEQ	";
                     sql += " ,F_BRAN_CD	";
                     sql += " ,F_KISA_NM	";
@@ -541,6 +542,7 @@ namespace Hidden_Note
                     sql += " ,isnull(F_KISA_SCORE,0) as F_KISA_SCORE	";
                     sql += " from N_KISA with(nolock) ";
                     sql += " where  (F_KISA_NM like '" + kisaNm + "' + '%' OR F_KISA_BUN = '" + kisaNm + "')";
+                    sql += " and F_BRAN_CD <> '" + frmlogin.global.o_bran_cd + "'";
                     if (frmlogin.global.v_bran_gb == "03")
                     {
                         sql += " and (f_bran_cd in (select '" + frmlogin.global.o_bran_cd + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_DP with(nolock) where F_BRAN_DPCD = '" + frmlogin.global.o_bran_cd + "'))";
@@ -554,7 +556,7 @@ namespace Hidden_Note
                         sql += " and F_SEQ > '" + Inq_Seq + "'";
                     }
                 }
-                sql += " order by F_SEQ asc";
+                sql += " ) x order by F_SEQ asc";
             }
            
             DataSet tSet = pSQL.GetDataSet(sql);
