@@ -94,6 +94,11 @@ namespace Hidden_Note
 		{
 			string text = (sender as MenuItem).Text;
 			int y = dataGridView2.CurrentCellAddress.Y;
+			if (y < 0)
+			{
+				MessageBox.Show("선택된 오더가 없습니다 오더를 선택하세요");
+				return;
+			}
 			string text2 = dataGridView2.Rows[y].Cells["f_seq1"].Value.ToString();
 			string text3 = dataGridView2.Rows[y].Cells["F_STATUS"].Value.ToString();
 			string text4 = dataGridView2.Rows[y].Cells["O_BRAN_CD"].Value.ToString();
