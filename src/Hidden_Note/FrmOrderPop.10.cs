@@ -186,10 +186,11 @@ namespace Hidden_Note
 
             // Puts the reservation time into the destination text right after the word "예약". A
             // time of "12:10" turns "예약" into "예약12:10". The change happens before any balance
-            // check, and the edited text is read again below as v_c_addrdongnm2.
+            // check on a copy of the text, and the copy is used below as v_c_addrdongnm2.
+            string v_rsv_addrdongnm2 = T_CUST_ADDRDONGNM2.Text;
             if (this.T_ORDER_RSVCHK.Checked)
             {
-                T_CUST_ADDRDONGNM2.Text = T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
+                v_rsv_addrdongnm2 = v_rsv_addrdongnm2.Replace("예약", "예약" + T_ORDER_RSVTIME.Text);
             }
 
             // Code "15" for etc3 is kept only together with delivery code "19". In every other
@@ -235,7 +236,7 @@ namespace Hidden_Note
             string v_c_dept2 = T_CUST_DEPT2.Text;
             string v_c_telno2 = T_CUST_TELNO2.Text;
             string v_c_addrdong2 = T_CUST_ADDRDONG2.Text;
-            string v_c_addrdongnm2 = T_CUST_ADDRDONGNM2.Text;
+            string v_c_addrdongnm2 = v_rsv_addrdongnm2;
             string v_c_postno2 = T_CUST_POSTNO2.Text.Replace("-", "");
             string v_c_addr2 = T_CUST_ADDR2.Text;
             string v_c_yakdo2 = T_CUST_YAKDO2.Text;
