@@ -425,6 +425,7 @@ namespace Hidden_Note
                         {
                             MessageBox.Show("상점적립금이 부족합니다");
                             TestDb1.Close();
+                            TestDb.Close();
                             return;
                         }
                     }
