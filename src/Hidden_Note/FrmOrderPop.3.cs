@@ -106,6 +106,10 @@ namespace Hidden_Note
                             checkBox2.Checked = false;
                         }
                         
+                        if (frmCustInfo.p_CUST_AMT == "")
+                        {
+                            frmCustInfo.p_CUST_AMT = "0";
+                        }
                         txt_amt.Text = string.Format("{0:#,###}", Convert.ToInt32(frmCustInfo.p_CUST_AMT.Replace(",", "")));
                         
                         if (frmCustInfo.p_PAY_GBN == "1")
