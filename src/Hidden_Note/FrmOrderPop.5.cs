@@ -92,7 +92,7 @@ namespace Hidden_Note
 						frmPost.p_custseq = this.T_CUSTOMER_SEQ.Text;
 						if (this.T_CUST_ADDRDONGNM.Text.Trim().IndexOf("/") > 0)
 						{
-							searchText = this.T_CUST_ADDRDONGNM.Text.Trim().Substring(0, this.T_CUST_ADDRDONGNM.Text.IndexOf("/"));
+							searchText = this.T_CUST_ADDRDONGNM.Text.Trim().Substring(0, this.T_CUST_ADDRDONGNM.Text.Trim().IndexOf("/"));
 							frmPost.p_Text = searchText;
 						}
 						else
@@ -107,7 +107,7 @@ namespace Hidden_Note
 							this.T_CUST_ADDRDONG.Text = frmPost.p_Dong;
 							if (this.T_CUST_ADDRDONGNM.Text.Replace(" ", "").IndexOf("/") > 0)
 							{
-								this.T_CUST_ADDRDONGNM.Text = frmPost.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM.Text.Substring(this.T_CUST_ADDRDONGNM.Text.IndexOf("/"), this.T_CUST_ADDRDONGNM.Text.Replace(" ", "").Length - this.T_CUST_ADDRDONGNM.Text.IndexOf("/"));
+								this.T_CUST_ADDRDONGNM.Text = frmPost.p_Dongnm.Trim() + this.T_CUST_ADDRDONGNM.Text.Substring(this.T_CUST_ADDRDONGNM.Text.IndexOf("/"), this.T_CUST_ADDRDONGNM.Text.Length - this.T_CUST_ADDRDONGNM.Text.IndexOf("/"));
 							}
 							else
 							{
@@ -116,8 +116,10 @@ namespace Hidden_Note
 							this.T_CUST_ADDRDONGNM_O.Text = frmPost.p_dongnm1.Trim();
 							this.T_CUST_ADDR.Focus();
 							this.T_CUST_ADDR.Select(this.T_CUST_ADDR.Text.Length, 0);
+							frmPost.Dispose();
 							return;
 						}
+						frmPost.Dispose();
 					}
 				}
 			}
@@ -267,9 +269,10 @@ namespace Hidden_Note
 					{
 						etc4 = "5";
 					}
+					string rsv_area_nm_t = this.T_CUST_ADDRDONGNM2.Text;
 					if (this.T_ORDER_RSVCHK.Checked)
 					{
-						this.T_CUST_ADDRDONGNM2.Text = this.T_CUST_ADDRDONGNM2.Text.Replace("예약", "예약" + this.T_ORDER_RSVTIME.Text);
+						rsv_area_nm_t = rsv_area_nm_t.Replace("예약", "예약" + this.T_ORDER_RSVTIME.Text);
 					}
 					if (etc2 != "19" & etc3 == "15")
 					{
@@ -313,7 +316,7 @@ namespace Hidden_Note
 					string dept_t = this.T_CUST_DEPT2.Text;
 					string tel_no_t = this.T_CUST_TELNO2.Text;
 					string area_cd_t = this.T_CUST_ADDRDONG2.Text;
-					string area_nm_t = this.T_CUST_ADDRDONGNM2.Text;
+					string area_nm_t = rsv_area_nm_t;
 					string postno_t = this.T_CUST_POSTNO2.Text.Replace("-", "");
 					string addr_t = this.T_CUST_ADDR2.Text;
 					string yakdo_t = this.T_CUST_YAKDO2.Text;
