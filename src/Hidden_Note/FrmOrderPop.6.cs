@@ -34,6 +34,8 @@ namespace Hidden_Note
 
                 DBCONN dbconn = new DBCONN();
                 dbconn.Open();
+                try
+                {
 
                 v_TONGB = "01";
 
@@ -379,6 +381,12 @@ namespace Hidden_Note
                         T_MILEAGE.Text = string.Format("{0:#,###}", Convert.ToInt32(v_ORDER_TOTFEE) - Convert.ToInt32(v_mileage));
                     }
                 }
+                }
+                catch
+                {
+                    dbconn.Close();
+                    throw;
+                }
 
                 dbconn.Close();
 
@@ -427,12 +435,12 @@ namespace Hidden_Note
                 }
 
                 webBrowser1.Navigate("http://route-maps.example/gmap/gmapdelv_lat.php", "", System.Text.Encoding.UTF8.GetBytes
-                ("address=" + s_addr + "&strperson=" + s_name + "&position=" + s_position + "&s_lat=" + s_lat1 + "&s_lng=" + s_lng1), "Content-Type: application/x-www-form-urlencoded");
+                ("address=" + Uri.EscapeDataString(s_addr) + "&strperson=" + Uri.EscapeDataString(s_name) + "&position=" + s_position + "&s_lat=" + s_lat1 + "&s_lng=" + s_lng1), "Content-Type: application/x-www-form-urlencoded");
             }
             else
             {
                 webBrowser1.Navigate("http://route-maps.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes
-                    ("address=" + s_addr + "&strperson=" + s_name + "&position=" + s_position + "&s_lat=" + s_lat + "&s_lng=" + s_lng), "Content-Type: application/x-www-form-urlencoded");
+                    ("address=" + Uri.EscapeDataString(s_addr) + "&strperson=" + Uri.EscapeDataString(s_name) + "&position=" + s_position + "&s_lat=" + s_lat + "&s_lng=" + s_lng), "Content-Type: application/x-www-form-urlencoded");
             } 
              
 
@@ -635,6 +643,7 @@ namespace Hidden_Note
                             }
                         }
 
+                        v_strFee = Convert.ToString(Math.Round(Convert.ToDouble(v_strFee)));
                         if (Convert.ToInt32(v_strFee) >= Convert.ToInt32(f_addamt1))
                         {
                             v_strFee = Convert.ToString(Convert.ToInt32(v_strFee) + Convert.ToInt32(f_addfee1));
@@ -730,6 +739,7 @@ namespace Hidden_Note
                             v_strFee = "0";
                         }
 
+                        v_strFee = Convert.ToString(Math.Round(Convert.ToDouble(v_strFee)));
                         if (Convert.ToInt32(v_strFee) >= Convert.ToInt32(f_addamt1))
                         {
                             v_strFee = Convert.ToString(Convert.ToInt32(v_strFee) + Convert.ToInt32(f_addfee1));
@@ -756,6 +766,8 @@ namespace Hidden_Note
                 {
                     DBCONN dbconn9 = new DBCONN();
                     dbconn9.Open();
+                    try
+                    {
 
                     string strSelect9;
                     strSelect9 = "  exec [dbo].[pr_cust_condition1] '" + SqlText(T_CUSTOMER_SEQ.Text) + "','" + ssr + "'";
@@ -814,6 +826,7 @@ namespace Hidden_Note
                             v_strFee = "0";
                         }
 
+                        v_strFee = Convert.ToString(Math.Round(Convert.ToDouble(v_strFee)));
                         if (Convert.ToInt32(v_strFee) >= Convert.ToInt32(f_addamt1))
                         {
                             v_strFee = Convert.ToString(Convert.ToInt32(v_strFee) + Convert.ToInt32(f_addfee1));
@@ -828,7 +841,11 @@ namespace Hidden_Note
                         }
 
                     }
-                    dbconn9.Close();
+                    }
+                    finally
+                    {
+                        dbconn9.Close();
+                    }
 
                 }
 
@@ -912,6 +929,7 @@ namespace Hidden_Note
                         v_strFee = "0";
                     }
 
+                    v_strFee = Convert.ToString(Math.Round(Convert.ToDouble(v_strFee)));
                     if (Convert.ToInt32(v_strFee) >= Convert.ToInt32(f_addamt1))
                     {
                         v_strFee = Convert.ToString(Convert.ToInt32(v_strFee) + Convert.ToInt32(f_addfee1));
