@@ -210,7 +210,7 @@ namespace Hidden_Note
             cmddelv4d.BackColor = EF.White;
             cmddelv4e.BackColor = EF.White;
 
-            if (frmlogin.global.v_POS_NMYN != "N")
+            if (frmlogin.global.v_POS_NMYN != "N" && !T_CUST_ADDRDONGNM2.Text.StartsWith("카드)", StringComparison.Ordinal))
             {
                 T_CUST_ADDRDONGNM2.Text = "카드)" + T_CUST_ADDRDONGNM2.Text;
             }
@@ -379,8 +379,9 @@ namespace Hidden_Note
 
                 string v_fee = T_ORDER_ADDFEE.Text.Replace(",", "");
                 v_fee = v_fee.Replace(".", "");
+                v_fee = (v_fee.StartsWith("-") ? "-" : "") + v_fee.Replace("-", "");
 
-                if (v_fee == "") v_fee = "0";
+                if (v_fee == "" || v_fee == "-") v_fee = "0";
 
                 T_ORDER_ADDFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(v_fee));
                 T_ORDER_ADDFEE.SelectionLength = 0;
@@ -418,8 +419,9 @@ namespace Hidden_Note
 
                 string v_fee = T_ORDER_DISFEE.Text.Replace(",", "");
                 v_fee = v_fee.Replace(".", "");
+                v_fee = (v_fee.StartsWith("-") ? "-" : "") + v_fee.Replace("-", "");
 
-                if (v_fee == "") v_fee = "0";
+                if (v_fee == "" || v_fee == "-") v_fee = "0";
 
                 T_ORDER_DISFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(v_fee));
                 T_ORDER_DISFEE.SelectionLength = 0;
