@@ -154,6 +154,10 @@ namespace Hidden_Note
                         return;
                     }
                 }
+                else
+                {
+                    dbconn2.Close();
+                }
                 if ((this.cmddelv4a.BackColor == Color.Yellow) && (this.s_company.SelectedValue.ToString() != pop.p_KISA_BRAN_CD))
                 {
                     DBCONN dbconn3 = new DBCONN();
@@ -250,6 +254,7 @@ namespace Hidden_Note
                         this.p_KISA_CARGB = pop.p_KISA_CARGB;
                         this.p_KISA_BRAN_CD = pop.p_KISA_BRAN_CD;
                         this.p_KISA_BRANAMT = pop.p_KISA_AMT;
+                        this.p_KISA_JFEEYN = pop.p_KISA_JFEEYN;
                         this.cmdOrder1.BackColor = Color.Pink;
                         this.cmdOrder1.Focus();
                     }
