@@ -13,6 +13,8 @@ public partial class FrmOrderPops : Form {
             
             DBCONN CN = new DBCONN();
             CN.Open();
+            try
+            {
 
             string sqlstring1 = " exec [dbo].[pr_custpos2_select]  "
                                 + " '" + SqlLiteral(frmlogin.globals.v_BRAN_CD) + "','" + SqlLiteral(frmlogin.globals.v_SEQ) + "' ";
@@ -34,7 +36,11 @@ public partial class FrmOrderPops : Form {
 
             frmlogin.globals.data_dong2 = CN.GetDataSet(sqlstring1);
 
-            CN.Close();  
+            }
+            finally
+            {
+                CN.Close();
+            }
 
             dataview1();
         }
