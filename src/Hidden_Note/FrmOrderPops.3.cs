@@ -46,7 +46,7 @@ namespace Hidden_Note
                 query2 += "  ,a.F_CUST_COMPNM";
                 query2 += "  ,a.F_CUST_DEPT";
                 query2 += "  ,a.F_CUST_PRS";
-                query2 += "  ,[dbo].[FN_HANDPH](b.F_KISA_TELNO) as F_CUST_HPNO";
+                query2 += "  ,[dbo].[FN_HANDPH](a.F_CUST_HPNO) as F_CUST_HPNO";
                 query2 += "  ,a.F_CUST_ADDRDONGNM1";
                 query2 += "  ,a.F_CUST_ADDRDONGNM2";
                 query2 += "  ,a.F_ORDER_TOTFEE";
@@ -180,6 +180,7 @@ namespace Hidden_Note
                 query2 += " where a.F_SEQ = '" + pf_seq.Replace("'", "''") + "' ";
 
                 DataSet ds2 = dConn.GetDataSet(query2);
+                dConn.Close();
                 for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)
                 {
                     frmlogin.globals.F_SEQ = ds2.Tables[0].Rows[i]["F_SEQ"].ToString();
@@ -357,6 +358,7 @@ namespace Hidden_Note
                         string[] good_nm = frmlogin.globals.vF_FOOD_NM.Split('^');
                         string[] p = frmlogin.globals.vF_FOOD_PRICE.Split('^');
                         int odb = 0;
+                        int pidx = 0;
                         foreach (string gg in good_nm)
                         {
                             if (gg != "")
@@ -370,13 +372,14 @@ namespace Hidden_Note
 
                         foreach (string ll in p)
                         {
-                            if (ll != "")
+                            if (pidx < good_nm.Length && good_nm[pidx] != "")
                             {
                                 dataGridView13.Rows[odb].Cells["v_amt"].Value = ll;
                                 dataGridView13.Rows[odb].Cells["v_price"].Value = ll;
 
                                 odb++;
                             }
+                            pidx++;
                         }
                     }
                     catch (Exception ex) { }
