@@ -476,11 +476,11 @@ namespace Hidden_Note
             if (frmlogin.globals.v_F_LATYN == "Y" && this.vv_lat1 != "0" && this.vv_lng1 != "0"
                 && this.vv_lat1 != "" && this.vv_lng1 != "")
             {
-                this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv_lat.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + f_delivery_addr + "&F_CUST_ADDR2NM=" + F_CUST_ADDR2NM + "&position=" + zoom_level + "&s_lat=" + vv_lat1 + "&s_lng=" + vv_lng1), "Content-Type: application/x-www-form-urlencoded");
+                this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv_lat.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(f_delivery_addr) + "&F_CUST_ADDR2NM=" + Uri.EscapeDataString(F_CUST_ADDR2NM) + "&position=" + zoom_level + "&s_lat=" + vv_lat1 + "&s_lng=" + vv_lng1), "Content-Type: application/x-www-form-urlencoded");
             }
             else
             {
-                this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + f_delivery_addr + "&F_CUST_ADDR2NM=" + F_CUST_ADDR2NM + "&position=" + zoom_level + "&s_lat=" + start_lat + "&s_lng=" + start_lng), "Content-Type: application/x-www-form-urlencoded");
+                this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(f_delivery_addr) + "&F_CUST_ADDR2NM=" + Uri.EscapeDataString(F_CUST_ADDR2NM) + "&position=" + zoom_level + "&s_lat=" + start_lat + "&s_lng=" + start_lng), "Content-Type: application/x-www-form-urlencoded");
             }
 
         }
@@ -517,7 +517,7 @@ namespace Hidden_Note
             this.F_CUST_ADDR2NMn = this.p_CUSTOMER_ADDRDONGNM;
             F_CUST_ADDR2NM = T_ADDR.Text.Trim() + " " + F_CUST_ADDR2NMn;
 
-            this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv_dong.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + F_CUST_ADDR2NM + "&F_CUST_ADDR2NM=" + F_CUST_ADDR2NM + "&position=" + zoom_level + "&s_lat=" + start_lat + "&s_lng=" + start_lng), "Content-Type: application/x-www-form-urlencoded");
+            this.webBrowser1.Navigate("http://mapserver.example/gmap/gmapdelv_dong.php", "", System.Text.Encoding.UTF8.GetBytes("address=" + Uri.EscapeDataString(F_CUST_ADDR2NM) + "&F_CUST_ADDR2NM=" + Uri.EscapeDataString(F_CUST_ADDR2NM) + "&position=" + zoom_level + "&s_lat=" + start_lat + "&s_lng=" + start_lng), "Content-Type: application/x-www-form-urlencoded");
             
         }
 
