@@ -162,6 +162,8 @@ namespace Hidden_Note
                     p_ORDER_DELVFEE = "0";
                     DBCONN db5 = new DBCONN();
                     db5.Open();
+                    try
+                    {
                     string strSql5 = "";
 
                     if (t_dong == "")
@@ -263,6 +265,7 @@ namespace Hidden_Note
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Convert.ToString(Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)));
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(f_addamt1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(f_addfee1)).ToString();
@@ -273,7 +276,11 @@ namespace Hidden_Note
                             T_ORDER_DELVFEEH.Text = string.Format("{0:#,###}", Convert.ToInt32(p_ORDER_DELVFEE)- Convert.ToInt32(ad_fee));
                         }
                     }
-                    db5.Close();
+                    }
+                    finally
+                    {
+                        db5.Close();
+                    }
                 }
 
                 if ((frmlogin.globals.v_R_FEE_YN == "1")
@@ -352,6 +359,7 @@ namespace Hidden_Note
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Convert.ToString(Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)));
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(f_addamt1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(f_addfee1)).ToString();
@@ -457,6 +465,7 @@ namespace Hidden_Note
                         else
                         {
 
+                            p_ORDER_DELVFEE = Convert.ToString(Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)));
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(f_addamt1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(f_addfee1)).ToString();
@@ -537,8 +546,8 @@ namespace Hidden_Note
                                 }
                                 if (R_HAL_RSGBN == "2")
                                 {
-                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_RAIN) * 0.01)));
                                     addamt = Convert.ToString(Convert.ToDouble(addamt) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_RAIN) * 0.01)));
+                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_RAIN) * 0.01)));
                                 }
                             }
 
@@ -551,8 +560,8 @@ namespace Hidden_Note
                                 }
                                 if (R_HAL_KHGBN == "2")
                                 {
-                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_K) * 0.01)));
                                     addamt = Convert.ToString(Convert.ToDouble(addamt) + Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_K) * 0.01));
+                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_K) * 0.01)));
                                 }
                             }
 
@@ -561,9 +570,11 @@ namespace Hidden_Note
                                 if (R_HAL_IGBN == "1")
                                 {
                                     p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + Convert.ToDouble(R_HAL_I));
+                                    addamt = Convert.ToString(Convert.ToDouble(addamt) + Convert.ToDouble(R_HAL_I));
                                 }
                                 if (R_HAL_IGBN == "2")
                                 {
+                                    addamt = Convert.ToString(Convert.ToDouble(addamt) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_I) * 0.01)));
                                     p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_I) * 0.01)));
                                 }
                             }
@@ -576,8 +587,8 @@ namespace Hidden_Note
                                 }
                                 if (R_HAL_KNGBN == "2")
                                 {
-                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_KONG) * 0.01)));
                                     addamt = Convert.ToString(Convert.ToDouble(addamt) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_KONG) * 0.01)));
+                                    p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_KONG) * 0.01)));
                                 }
                             }
                             if (Convert.ToDouble(R_HAL_C) > 0)
@@ -591,8 +602,8 @@ namespace Hidden_Note
                                     }
                                     if (R_HAL_CGBN == "2")
                                     {
-                                        p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_C) * 0.01)));
                                         addamt = Convert.ToString(Convert.ToDouble(addamt) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_C) * 0.01)));
+                                        p_ORDER_DELVFEE = Convert.ToString(Convert.ToDouble(p_ORDER_DELVFEE) + (Convert.ToDouble(p_ORDER_DELVFEE) * (Convert.ToDouble(R_HAL_C) * 0.01)));
                                     }
                                 }
                             }
@@ -608,14 +619,17 @@ namespace Hidden_Note
                         else
                         {
                             if (ad_fee == "") { ad_fee = "0"; }
+                            p_ORDER_DELVFEE = Convert.ToString(Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)));
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(f_addamt1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(f_addfee1)).ToString();
+                                addamt = Convert.ToString(Convert.ToDouble(addamt) + Convert.ToDouble(f_addfee1));
                             }
                             p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(frmlogin.globals.vf_addamt)).ToString();
+                            addamt = Convert.ToString(Convert.ToDouble(addamt) + Convert.ToDouble(frmlogin.globals.vf_addamt));
                             T_ORDER_DELVFEES.Text = string.Format("{0:#,###}", Convert.ToInt32(ad_fee));
                             T_ORDER_DELVFEE.Text = string.Format("{0:#,###}", Convert.ToInt32(p_ORDER_DELVFEE));
-                            T_ORDER_DELVFEEH.Text = string.Format("{0:#,###}", Convert.ToInt32(addamt) + Convert.ToInt32(f_addfee1));
+                            T_ORDER_DELVFEEH.Text = string.Format("{0:#,###}", Convert.ToInt32(Convert.ToDouble(addamt)));
                         }
                     }
                 }
@@ -711,6 +725,7 @@ namespace Hidden_Note
                         }
                         else
                         {
+                            p_ORDER_DELVFEE = Convert.ToString(Math.Round(Convert.ToDouble(p_ORDER_DELVFEE)));
                             if (Convert.ToInt32(p_ORDER_DELVFEE) >= Convert.ToInt32(f_addamt1))
                             {
                                 p_ORDER_DELVFEE = (Convert.ToInt32(p_ORDER_DELVFEE) + Convert.ToInt32(f_addfee1)).ToString();
