@@ -372,7 +372,7 @@ namespace Hidden_Note
                 double num = 0.0;
                 for (int i = 0; i < this.dataGridView13.Rows.Count; i++)
                 {
-                    str = str + "^" + this.dataGridView13.Rows[i].Cells["v_goodsnm"].Value.ToString();
+                    str = str + this.dataGridView13.Rows[i].Cells["v_goodsnm"].Value.ToString() + "^";
                     num += Convert.ToDouble(this.dataGridView13.Rows[i].Cells["v_amt"].Value.ToString().Replace(",", ""));
                     this.dataGridView13.Rows[i].Cells["vbun"].Value = i + 1;
                 }
@@ -445,8 +445,8 @@ namespace Hidden_Note
             string s = this.dataGridView5.CurrentRow.Cells["f_amt"].Value.ToString();
             int index = this.dataGridView13.Rows.Add();
             this.dataGridView13.Rows[index].Cells["v_goodsnm"].Value = str;
-            this.dataGridView13.Rows[index].Cells["v_amt"].Value = string.Format("{0:#,###}", Convert.ToInt32(s));
-            this.dataGridView13.Rows[index].Cells["v_price"].Value = string.Format("{0:#,###}", Convert.ToInt32(s));
+            this.dataGridView13.Rows[index].Cells["v_amt"].Value = string.Format("{0:#,##0}", Convert.ToInt32(s));
+            this.dataGridView13.Rows[index].Cells["v_price"].Value = string.Format("{0:#,##0}", Convert.ToInt32(s));
             this.dataGridView13.Rows[index].Cells["vbun"].Value = index + 1;
             if (this.dataGridView13.RowCount > 0)
             {
