@@ -395,7 +395,10 @@ namespace Hidden_Note
 
 
                 R_TIME.SelectedIndex = 0;
-                R_PAY1.Checked = true;
+                if (frmlogin.globals.v_PAY_GBN != "2")
+                {
+                    R_PAY1.Checked = true;
+                }
                 radioButton3.Checked = true;
 
                 R_DELV2.Checked = true;
