@@ -30,6 +30,7 @@ namespace Hidden_Note
             vsql = vsql + " where a.seq = '" + xxxx.Replace("'", "''") + "'";
 
             DataSet rs = dbcomm.GetDataSet(vsql);
+            dbcomm.Close();
 
             if (rs.Tables[0].Rows.Count > 0)
             {
