@@ -42,6 +42,11 @@ namespace Hidden_Note
         private string t_compcd4 = "";
 
         /// <summary>
+        /// Index of the grid row whose values were last copied into the editors, or -1 when none.
+        /// </summary>
+        private int loadedRow = -1;
+
+        /// <summary>
         /// Doubles every single quote so the value stays inside the '...' literal it is pasted
         /// into, e.g. A'B becomes A''B, and null becomes an empty string. All other characters pass
         /// through unchanged, so % and _ typed in the search box keep their LIKE meaning.
@@ -164,6 +169,7 @@ namespace Hidden_Note
                 return;
             }
 
+            loadedRow = dataGridView1.CurrentRow.Index;
             string F_BRAN_COMPNM = dataGridView1.CurrentRow.Cells["F_BRAN_COMPNM"].Value.ToString();
             // The header label shows which company the editors below currently belong to.
             label13.Text = F_BRAN_COMPNM;
@@ -430,9 +436,10 @@ namespace Hidden_Note
         {
             string strQry;
             // The company code comes from the grid row, not from a field, so the editors must have
-            // been loaded from that same row. Clicking a row or moving with the arrow keys reloads
+            // been loaded from that same row. Clicking a row or moving with the keyboard reloads
             // them.
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",","");
@@ -487,6 +494,7 @@ namespace Hidden_Note
         {
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -536,6 +544,7 @@ namespace Hidden_Note
         {
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -584,6 +593,7 @@ namespace Hidden_Note
             // is set, so a category that was never loaded or looked up does nothing.
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -627,6 +637,7 @@ namespace Hidden_Note
             // Same delete as button9_Click, for category 2 and t_compcd2.
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -666,6 +677,7 @@ namespace Hidden_Note
             // Same delete as button9_Click, for category 3 and t_compcd3.
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -703,9 +715,9 @@ namespace Hidden_Note
         private void dataGridView1_KeyUp(object sender, KeyEventArgs e)
         {
             // Key values 40 and 38 are Keys.Down and Keys.Up. KeyUp fires after the grid has moved
-            // its current row, so the editors reload for the newly reached company. Other ways of
-            // moving the row, such as Page Down or Home, do not reload them.
-            if (e.KeyValue.ToString() == "40" || e.KeyValue.ToString() == "38")
+            // its current row, so the editors reload for the newly reached company. Any other key
+            // that moved the current row, such as Page Down, Home or Enter, also reloads them.
+            if (e.KeyValue.ToString() == "40" || e.KeyValue.ToString() == "38" || dataGridView1.CurrentCellAddress.Y != loadedRow)
             {
                 dataGridView1_CellClick(null, null);
             }
@@ -745,6 +757,7 @@ namespace Hidden_Note
         {
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
@@ -795,6 +808,7 @@ namespace Hidden_Note
         {
             string strQry;
             int CompId = dataGridView1.CurrentCellAddress.Y;
+            if (CompId < 0) return;
             string v_F_BRAN_CD = dataGridView1.Rows[CompId].Cells["F_BRAN_CD"].Value.ToString();
             string v_F_END_DTE1 = T_END_DTE1.Value.ToString("yyyyMMdd");
             string v_F_BRAN_FEE1 = T_BRAN_FEE1.Text.Replace(",", "");
