@@ -14,6 +14,7 @@ namespace Hidden_Note
                 textBox1.Visible = false;
                 if (e.Error != null)
                 {
+                    MessageBox.Show(e.Error.Message);
                     return;
                 }
                 if (dsmaingrid == null)
@@ -26,11 +27,11 @@ namespace Hidden_Note
                 {
                     if (getReg2("bold") == "Y")
                     {
-                        dataGridView1.DefaultCellStyle.Font = new Font(getReg2("fontsize").ToString(), System.Convert.ToInt16(getReg2("fontsize").ToString()), System.Drawing.FontStyle.Bold);
+                        dataGridView1.DefaultCellStyle.Font = new Font(dataGridView1.Font.FontFamily, System.Convert.ToInt16(getReg2("fontsize").ToString()), System.Drawing.FontStyle.Bold);
                     }
                     else
                     {
-                        dataGridView1.DefaultCellStyle.Font = new Font(getReg2("fontsize").ToString(), System.Convert.ToInt16(getReg2("fontsize").ToString()), System.Drawing.FontStyle.Regular);
+                        dataGridView1.DefaultCellStyle.Font = new Font(dataGridView1.Font.FontFamily, System.Convert.ToInt16(getReg2("fontsize").ToString()), System.Drawing.FontStyle.Regular);
                     }
                 }
                 if (dsmaingrid.Tables[0].Rows.Count > 0)
@@ -533,7 +534,7 @@ namespace Hidden_Note
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
     }
