@@ -18,15 +18,18 @@ namespace Hidden_Note
             {
                 this.textBox1.Visible = false;
                 if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error.Message);
                     return;
+                }
                 this.dataGridView1.Rows.Clear();
                 this.index = 0;
                 if (this.getReg2("fontsize") != "")
                 {
                     if (this.getReg2("bold") == "Y")
-                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.getReg2("fontsize"), (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Bold);
+                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Bold);
                     else
-                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.getReg2("fontsize"), (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Regular);
+                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Regular);
                 }
                 if (this.dsmaingrid.Tables[0].Rows.Count > 0)
                 {
@@ -464,8 +467,9 @@ namespace Hidden_Note
                 this.orderbell();
                 GC.Collect();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
