@@ -26,7 +26,7 @@ namespace Hidden_Note
             query = query + "  ,sum(case when a.F_STATUS = '01' then 1 else 0 end) as cnt2    ";
             query = query + "  ,sum(case when a.F_STATUS in ('00') then 1 else 0 end) as cnt3    ";
             query = query + "  ,sum(case when a.F_STATUS in ('03') then 1 else 0 end) as cnt4    ";
-            query = query + "  ,sum(case when a.F_STATUS in ('10','12','13','14') then 1 else 0 end) as cnt5    ";
+            query = query + "  ,sum(case when a.F_STATUS in ('08','09','10','12','13','14') then 1 else 0 end) as cnt5    ";
             query = query + "  ,sum(case when a.F_STATUS in ('04') then 1 else 0 end) as cnt6    ";
             query = query + "  ,sum(case when a.F_STATUS = '16' then 1 else 0 end) as cnt7    ";
             query = query + "  ,sum(case when a.F_STATUS = '17' then 1 else 0 end) as cnt8    ";
@@ -35,6 +35,7 @@ namespace Hidden_Note
 
             query = query + " from N_ORDER a with(nolock) ";
             query = query + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
+            query = query + "    left join n_recv f with(nolock) on a.F_BRAN_CD = f.F_BRAN_CD and a.F_RECV_SEQ1 = f.f_seq ";
             query = query + " where a.F_ORDER_DTE between '" + T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + T_REGDTE1.Value.ToString("yyyyMMdd") + "'";
 
             if (frmlogin.global.v_BRAN_CALLGB == "1")
@@ -169,7 +170,7 @@ namespace Hidden_Note
                 }
                 if (g_color5 == "1")
                 {
-                    v_status = v_status + "  '09','10',";
+                    v_status = v_status + "  '08','09','10','12','13','14',";
                 }
                 if (g_color6 == "1")
                 {
@@ -238,7 +239,7 @@ namespace Hidden_Note
                             query = query + " and (A.F_KISA_NM like '%' + '" + SqlEscape(s_comp_nm.Text) + "' + '%' or A.F_KISA_PNM like '%' + '" + SqlEscape(s_comp_nm.Text) + "' + '%')";
                             break;
                         case "접수자":
-                            query = query + " and A.F_KISA_NM like '%' + '" + SqlEscape(s_comp_nm.Text) + "' + '%'";
+                            query = query + " and f.f_recv_nm like '%' + '" + SqlEscape(s_comp_nm.Text) + "' + '%'";
                             break;
                     }
                 }
@@ -276,7 +277,7 @@ namespace Hidden_Note
                             query = query + " and (A.F_KISA_NM like '%' + '" + SqlEscape(s_comp_nm1.Text) + "' + '%' or A.F_KISA_PNM like '%' + '" + SqlEscape(s_comp_nm1.Text) + "' + '%')";
                             break;
                         case "접수자":
-                            query = query + " and A.F_KISA_NM like '%' + '" + SqlEscape(s_comp_nm1.Text) + "' + '%'";
+                            query = query + " and f.f_recv_nm like '%' + '" + SqlEscape(s_comp_nm1.Text) + "' + '%'";
                             break;
                         case "적요":
                             query = query + " and a.F_ORDER_BIGO like '%' + '" + SqlEscape(s_comp_nm1.Text) + "' + '%'";
@@ -325,6 +326,8 @@ namespace Hidden_Note
 
             DBCONN dbconn = new DBCONN();
             dbconn.Open();
+            try
+            {
             DataSet ds = dbconn.GetDataSet(query);
 
             if (ds.Tables[0].Rows.Count > 0)
@@ -361,7 +364,11 @@ namespace Hidden_Note
                     }
                 }
             }
-            dbconn.Close();
+            }
+            finally
+            {
+                dbconn.Close();
+            }
 
             orderbell();
         }
