@@ -54,12 +54,16 @@ namespace Hidden_Note
                         wr.WriteEndDocument();
                         wr.Close();
                         if (openAfter == true)
+                        {
                             System.Windows.Forms.MessageBox.Show(fileName + " 파일이 생성되었습니다");
-                        Process p = new Process();
-                        p.StartInfo.FileName = fileName;
-                        // Starting a process on a file path opens it with its associated
-                        // application, and this runs whether openAfter is true or false.
-                        p.Start();
+                            using (Process p = new Process())
+                            {
+                                p.StartInfo.FileName = fileName;
+                                // Starting a process on a file path opens it with its associated
+                                // application, and this runs only when openAfter is true.
+                                p.Start();
+                            }
+                        }
 
                         // Setting Cancel ends the loop after a successful pass.
                         dr = DialogResult.Cancel;
