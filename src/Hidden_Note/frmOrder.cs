@@ -438,7 +438,7 @@ namespace Hidden_Note
                         }
                         if (g_color5 == "1")
                         {
-                            tmpGbnVal += " '08', '09','10','14',";
+                            tmpGbnVal += " '08', '09','10','12','13','14',";
                         }
                         if (g_color6 == "1")
                         {
@@ -816,8 +816,11 @@ namespace Hidden_Note
                 tmpSqlAdd = null;
                 System.GC.Collect();
             }
-            catch
+            catch (Exception ex)
             {
+                // Run as worker4, the error goes on to worker_RunWorkerCompleted4, which shows it on the form's thread.
+                if (sender != null) throw;
+                MessageBox.Show(ex.Message);
             }
             
             try
@@ -830,7 +833,7 @@ namespace Hidden_Note
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS = '01' then 1 else 0 end) as cnt2    ";
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS in ('00') then 1 else 0 end) as cnt3    ";
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS in ('03') then 1 else 0 end) as cnt4    ";
-                tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS in ('10','12','13','14') then 1 else 0 end) as cnt5    ";
+                tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS in ('08','09','10','12','13','14') then 1 else 0 end) as cnt5    ";
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS in ('04') then 1 else 0 end) as cnt6    ";
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS = '16' then 1 else 0 end) as cnt7    ";
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS = '17' then 1 else 0 end) as cnt8    ";
@@ -838,6 +841,7 @@ namespace Hidden_Note
                 tmpSqlBunho = tmpSqlBunho + "  ,sum(case when a.F_STATUS = '02' then 1 else 0 end) as cnt10    ";
                 tmpSqlBunho = tmpSqlBunho + " from N_ORDER a with(nolock) ";
                 tmpSqlBunho = tmpSqlBunho + "    left join N_KISA b with(nolock) on a.F_KISA_SEQ = b.F_SEQ ";
+                tmpSqlBunho = tmpSqlBunho + "    left join n_recv f with(nolock) on a.F_BRAN_CD = f.F_BRAN_CD and a.F_RECV_SEQ1 = f.f_seq ";
                 tmpSqlBunho = tmpSqlBunho + " where a.F_ORDER_DTE between '" + this.T_REGDTE.Value.ToString("yyyyMMdd") + "' and '" + this.T_REGDTE1.Value.ToString("yyyyMMdd") + "' and a.F_DELV_GBN != '1'";
                 if (frmlogin.global.v_BRAN_CALLGB == "1")
                 {
@@ -945,7 +949,7 @@ namespace Hidden_Note
                     }
                     if (g_color5 == "1")
                     {
-                        tmpGubun += "  '09','10',";
+                        tmpGubun += " '08', '09','10','12','13','14',";
                     }
                     if (g_color6 == "1")
                     {
@@ -1016,7 +1020,7 @@ namespace Hidden_Note
                                     tmpSqlBunho = tmpSqlBunho + " and (A.F_KISA_NM like '%' + '" + t_gbn + "' + '%' or A.F_KISA_PNM like '%' + '" + t_gbn + "' + '%')";
                                     break;
                                 case "접수자":
-                                    tmpSqlBunho = tmpSqlBunho + " and A.F_KISA_NM like '%' + '" + t_gbn + "' + '%'";
+                                    tmpSqlBunho = tmpSqlBunho + " and f.f_recv_nm like '%' + '" + t_gbn + "' + '%'";
                                     break;
 
                         }
@@ -1055,7 +1059,7 @@ namespace Hidden_Note
                                 tmpSqlBunho = tmpSqlBunho + " and (A.F_KISA_NM like '%' + '" + t_gbn1 + "' + '%' or A.F_KISA_PNM like '%' + '" + t_gbn1 + "' + '%')";
                                 break;
                             case "접수자":
-                                tmpSqlBunho = tmpSqlBunho + " and A.F_KISA_NM like '%' + '" + t_gbn1 + "' + '%'";
+                                tmpSqlBunho = tmpSqlBunho + " and f.f_recv_nm like '%' + '" + t_gbn1 + "' + '%'";
                                 break;
                             case "적요":
                                 tmpSqlBunho = tmpSqlBunho + " and a.F_ORDER_BIGO like '%' + '" + t_gbn1 + "' + '%'";
@@ -1068,7 +1072,7 @@ namespace Hidden_Note
                         switch (tmpStatusBunho)
                         {
                             case "회사명":
-                                tmpSqlBunho = tmpSqlBunho + " and A.F_CUST_COMPNM like '" + t_gbn2 + "' + '%' ";
+                                tmpSqlBunho = tmpSqlBunho + " and A.F_CUST_COMPNM like '%" + t_gbn2 + "' + '%' ";
                                 break;
                             case "부서명":
                                 tmpSqlBunho = tmpSqlBunho + " and A.F_CUST_DEPT like '%' + '" + t_gbn2 + "' + '%'";
