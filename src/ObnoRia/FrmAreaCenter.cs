@@ -134,11 +134,10 @@ namespace Hidden_Note
 			string str = this.dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string str1 = " delete N_AREABRAN_CD where f_bran_cd =  '" + str.Replace("'", "''") + "'";
-			dBCONN.ExecuteSQL(str1);
-			str1 = " insert into N_AREABRAN_CD (f_bran_cd,f_rate) values ";
+			string str1 = " set xact_abort on; begin tran; delete N_AREABRAN_CD where f_bran_cd =  '" + str.Replace("'", "''") + "';";
+			str1 = str1 + " insert into N_AREABRAN_CD (f_bran_cd,f_rate) values ";
 			string str2 = str1;
-			str1 = string.Concat(str2, " ('", str.Replace("'", "''"), "','", this.s_comp_nm.Text.Replace("'", "''"), "')");
+			str1 = string.Concat(str2, " ('", str.Replace("'", "''"), "','", this.s_comp_nm.Text.Replace("'", "''"), "'); commit tran;");
 			dBCONN.ExecuteSQL(str1);
 			dBCONN.Close();
 			MessageBox.Show("저장되었습니다");
