@@ -26,6 +26,8 @@ namespace Hidden_Note
 
                 DBCONN DB_Conn = new DBCONN();
                 DB_Conn.Open();
+                try
+                {
                 //. 전체 지점의 동별요금 삭제 후 재등록
                 sQuery = " delete N_DELV_DONGDETAILCUST  ";
                 sQuery += " where F_BRAN_CD in (select '" + SqlText(frmlogin.global.o_bran_cd) + "' as F_BRAN_BDCD union all select f_bran_bdcd from N_COMPANY_CALL with(nolock) where f_bran_dpcd = '" + SqlText(frmlogin.global.o_bran_cd) + "')";
@@ -72,7 +74,11 @@ namespace Hidden_Note
                     sQuery += " and a.f_seq != '" + SqlText(T_SEQ.Text) + "'";
                     DB_Conn.ExecuteSQL(sQuery);
                 }
+                }
+                finally
+                {
                 DB_Conn.Close();
+                }
             }
         }
 
@@ -125,7 +131,7 @@ namespace Hidden_Note
                     s_month1.SelectedIndex = 0;
                     lastday = Common.GetLastDayOfMonth(year, 1).ToString();
 
-                    bfdd = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
+                    bfdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
                     efdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastday;
 
                     T_DTE.Text = bfdd;
@@ -136,7 +142,7 @@ namespace Hidden_Note
                     s_month1.SelectedIndex = 1;
                     lastday = Common.GetLastDayOfMonth(year, 2).ToString();
 
-                    bfdd = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
+                    bfdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
                     efdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastday;
 
                     T_DTE.Text = bfdd;
@@ -147,7 +153,7 @@ namespace Hidden_Note
                     s_month1.SelectedIndex = 2;
                     lastday = Common.GetLastDayOfMonth(year, 3).ToString();
 
-                    bfdd = T_DTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
+                    bfdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
                     efdd = T_DTE1.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastday;
 
                     T_DTE.Text = bfdd;
