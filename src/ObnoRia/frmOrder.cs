@@ -34,7 +34,7 @@ namespace Hidden_Note
                     T_REGDTE1.Text = tomorrow.ToShortDateString();
                     break;
                 case "최근3일":
-                    DateTime sunday3 = now.AddDays(-4);
+                    DateTime sunday3 = now.AddDays(-3);
                     T_REGDTE.Text = sunday3.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
                     break;
@@ -168,14 +168,16 @@ namespace Hidden_Note
         private void dataview2()
         {
 
-            dataGridView2.Rows.Clear();
-
             DBCONN MyOraDB = new DBCONN();
 
             MyOraDB.Open();
 
+            try
+            {
             int col = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingColumnIndex.ToString());
             int row = Convert.ToInt32(dataGridView2.FirstDisplayedScrollingRowIndex.ToString());
+
+            dataGridView2.Rows.Clear();
             
             if (row <0)
             {
@@ -527,13 +529,21 @@ namespace Hidden_Note
                     this.dataGridView2.Columns[col1].ReadOnly = true;
                 }
 
+                if (row >= dataGridView2.Rows.Count)
+                {
+                    row = dataGridView2.Rows.Count - 1;
+                }
+
                 dataGridView2.FirstDisplayedCell = dataGridView2[col, row];
                 dataGridView2[col, row].Selected = true;
 
                 dataGridView2_Click(null, null);
             }
-
-            MyOraDB.Close();
+            }
+            finally
+            {
+                MyOraDB.Close();
+            }
         }
 
 
