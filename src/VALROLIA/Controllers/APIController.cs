@@ -26,14 +26,14 @@ namespace VALROLIA.Controllers
                 foreach (var item in list)
                 {
                     p = new ApiProduct();
-                    p.Likes_no = item.likes_no.Value;
+                    p.Likes_no = item.likes_no.GetValueOrDefault();
                     p.Product_date_adde = item.product_date_added.Trim();
                     p.Product_description = item.product_description.Trim();
                     p.Product_id = item.product_id;
                     p.Product_name = item.product_name.Trim();
                     p.Product_off = item.product_off.Trim();
                     p.Product_price = item.product_price.Trim();
-                    p.Sales = item.sales.Value;
+                    p.Sales = item.sales.GetValueOrDefault();
                     p.Image1 = item.image1.Trim();
                     p.Image2 = item.image2.Trim();
                     p.Image3 = item.image3.Trim();
@@ -60,14 +60,14 @@ namespace VALROLIA.Controllers
                 foreach (var item in list)
                 {
                     p = new ApiProduct();
-                    p.Likes_no = item.likes_no.Value;
+                    p.Likes_no = item.likes_no.GetValueOrDefault();
                     p.Product_date_adde = item.product_date_added.Trim();
                     p.Product_description = item.product_description.Trim();
                     p.Product_id = item.product_id;
                     p.Product_name = item.product_name.Trim();
                     p.Product_off = item.product_off.Trim();
                     p.Product_price = item.product_price.Trim();
-                    p.Sales = item.sales.Value;
+                    p.Sales = item.sales.GetValueOrDefault();
                     p.Image1 = item.image1.Trim();
                     p.Image2 = item.image2.Trim();
                     p.Image3 = item.image3.Trim();
