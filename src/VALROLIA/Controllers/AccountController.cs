@@ -72,6 +72,10 @@ namespace VALROLIA.Controllers
         {
             //Gets the user id from the session so we know who uses it
             //in method getWishList we run the query that calls to the database for the wishlist
+            if (Session["USERID"] == null)
+            {
+                return RedirectToAction("Index", "Home");
+            }
             string id = Session["USERID"].ToString();
 
             var x = obj.getWishList(id);
@@ -94,6 +98,10 @@ namespace VALROLIA.Controllers
         /// <returns> Returns Action result for Account/Index.cshtml. Not really using it.</returns>
         public ActionResult UpdateUser(customer c)
         {
+            if (Session["USERID"] == null || Session["USERID"].ToString() != c.customer_id.ToString().Trim())
+            {
+                return RedirectToAction("Index", "Home");
+            }
             obj.UpdateUser(c);
             return View("Index",c);
         }
@@ -117,6 +125,10 @@ namespace VALROLIA.Controllers
         public ActionResult Delete(FormCollection form)
         {
             //get the form and call the service to delete the signed-in customer's row
+            if (Session["USERID"] == null)
+            {
+                return RedirectToAction("Index", "Home");
+            }
             form["user_id"] = Session["USERID"].ToString();
             obj.deleteWish(form);
 
