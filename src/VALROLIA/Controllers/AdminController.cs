@@ -161,10 +161,10 @@ namespace VALROLIA.Controllers
             {
                 c2[x] = Catlist.ElementAt(x).Substring(4);
             }
-            var fullimg = Request.Files["fullimage"];
-            var imgone = Request.Files["image1"];
-            var imgtwo = Request.Files["image2"];
-            var imgthree = Request.Files["image3"];
+            var fullimg = ImageOrNull(Request.Files["fullimage"]);
+            var imgone = ImageOrNull(Request.Files["image1"]);
+            var imgtwo = ImageOrNull(Request.Files["image2"]);
+            var imgthree = ImageOrNull(Request.Files["image3"]);
             if (fullimg != null && fullimg.ContentLength > 0 && !string.IsNullOrEmpty(fullimg.FileName))
             {
                 string filename = fullimg.FileName;
@@ -252,6 +252,10 @@ namespace VALROLIA.Controllers
         }
         public JsonResult AddCatagory(string cat_id="", string cat_name="", string cat_tag="")
         {
+            if (Session["ADMIN"] == null)
+            {
+                return Json("false");
+            }
             catagory c = new VALROLIA.Models.catagory();
             c.catagories_id = cat_id;
             c.catagories_name = cat_name;
@@ -314,7 +318,7 @@ namespace VALROLIA.Controllers
             p.product_price = form["product_price"];
             p.product_description = form["product_description"];
             p.product_off = form["product_off"];
-            p.product_date_added = DateTime.Now.ToShortDateString();
+            p.product_date_added = p.product_date_added ?? DateTime.Now.ToShortDateString();
 
             List<string> Catlist = form.AllKeys.Where(c => c.StartsWith("chk")).ToList();
             string[] c2 = new string[Catlist.Count()];
@@ -322,10 +326,10 @@ namespace VALROLIA.Controllers
             {
                 c2[x] = Catlist.ElementAt(x).Substring(4);
             }
-            var fullimg = Request.Files["fullimage"];
-            var imgone = Request.Files["image1"];
-            var imgtwo = Request.Files["image2"];
-            var imgthree = Request.Files["image3"];
+            var fullimg = ImageOrNull(Request.Files["fullimage"]);
+            var imgone = ImageOrNull(Request.Files["image1"]);
+            var imgtwo = ImageOrNull(Request.Files["image2"]);
+            var imgthree = ImageOrNull(Request.Files["image3"]);
             if (fullimg != null && fullimg.ContentLength > 0 && !string.IsNullOrEmpty(fullimg.FileName))
             {
                 string filename = fullimg.FileName;
@@ -406,6 +410,10 @@ namespace VALROLIA.Controllers
 
         public JsonResult AddSlider(string id="")
         {
+            if (Session["ADMIN"] == null)
+            {
+                return Json("false");
+            }
             try
             {
                 obj.addSlider(id);
@@ -424,6 +432,10 @@ namespace VALROLIA.Controllers
         }
         public JsonResult removeSlider(string id = "")
         {
+            if (Session["ADMIN"] == null)
+            {
+                return Json("false");
+            }
             try
             {
                 obj.removeSlider(id);
@@ -433,6 +445,24 @@ namespace VALROLIA.Controllers
             {
                 return Json("false");
             }
+        }
+        private static HttpPostedFileBase ImageOrNull(HttpPostedFileBase f)
+        {
+            if (f == null)
+            {
+                return null;
+            }
+            string ext = (Path.GetExtension(f.FileName ?? "") ?? "").ToLowerInvariant();
+            string[] allowed = { ".jpg", ".jpeg", ".png", ".gif", ".bmp", ".webp" };
+            return allowed.Contains(ext) ? f : null;
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                de.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
