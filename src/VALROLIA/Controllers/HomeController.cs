@@ -153,6 +153,7 @@ namespace VALROLIA.Controllers
                         "<a href=\"/Product/Index?id=" + list.ElementAt(i).product_id + "\" class=\"btn btn-default add-to-cart\">View</a></div></div>" +
                         "<div class=\"choose\"><ul class=\"nav nav-pills nav-justified\">" +
                         "<li><a id=\"addToWish\" onclick=\"WishList(" + list.ElementAt(i).product_id + ")\"><i class=\"fa fa-plus-square\"></i>Add to wishlist</a></li>" +
+                        "<li><a id=\"addToCart\" onclick=\"Cart(" + list.ElementAt(i).product_id + ")\"><i class=\"glyphicon glyphicon-shopping-cart\"></i>Add to Cart</a></li>" +
                          "</ul></div>" +
                         "</div></div>";
                 }
