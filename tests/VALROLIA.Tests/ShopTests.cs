@@ -185,6 +185,12 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void AVisitorNotLoggedInIsSentHomeFromTheWishlist()
+        {
+            Assert.Equal("/", new Browser(shop).Go("GET", "/Account/Wishlist")[2]);
+        }
+
+        [Fact]
         public void AdminManagesCategoriesProductsUsersAndTheSlider()
         {
             Browser anon = new Browser(shop);
