@@ -191,6 +191,14 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void EveryPageOfTheHomeListOffersAddToCartToACustomer()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            string data = (string)JObject.Parse(b.Go("POST", "/Home/PageData", "type=all&id=&min=&max=&pageNo=1")[1])["data"];
+            Assert.Equal(Regex.Matches(data, "<p>").Count, Regex.Matches(data, "Add to Cart").Count);
+        }
+
+        [Fact]
         public void AdminManagesCategoriesProductsUsersAndTheSlider()
         {
             Browser anon = new Browser(shop);
