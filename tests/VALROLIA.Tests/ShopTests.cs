@@ -199,6 +199,14 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void EditingAProductKeepsTheDateItWasAdded()
+        {
+            LoggedIn("admin@valrolia.com", "admin").Go("POST", "/Admin/UpdateProduct",
+                "product_id=5&product_name=Kids+Sneakers&product_price=3100&product_description=Running+shoes+for+kids.&product_off=0&chk_CAT3=on");
+            Assert.Equal("1/7/2024", new UserClass().getProductById("5")[0].product_date_added);
+        }
+
+        [Fact]
         public void AdminManagesCategoriesProductsUsersAndTheSlider()
         {
             Browser anon = new Browser(shop);
