@@ -270,6 +270,18 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void TheApiListsAProductWhoseLikesAndSalesAreEmpty()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            b.Go("POST", "/Admin/AddCatagory", "cat_id=CAT6&cat_name=Pets&cat_tag=pets");
+            AddProduct(b, "Dog Bowl", "400", "CAT6");
+            int id = new UserClass().getProducts("CAT6", "", "", "").Single().product_id;
+            using (var de = new MyDataEntities()) { product p = de.products.Find(id); p.likes_no = p.sales = null; de.SaveChanges(); }
+            Assert.Equal(0, (int)JArray.Parse(shop.Get("/api/API/GetAll?type=pets").Item2).Single()["Likes_no"]);
+            b.Go("GET", "/Admin/DeletePro?id=" + id);
+        }
+
+        [Fact]
         public void InfoPagesOpen()
         {
             foreach (string page in new[] { "ContactUs", "IndustriesAndOffices", "AboutUs", "ForYourFamily" })
