@@ -220,6 +220,21 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void DriverSearchFindingNobodyZeroesBothReserveTotals()
+        {
+            Scalar("insert into N_KISA (F_BRAN_CD, F_KISA_BUN, F_KISA_NM, F_KISA_STATUS, F_KISA_CARGB, F_KISA_AMT, F_KISA_AMT1) values ('00002', '902', '잔액기사', '1', '03', 45000, 12000)");
+            using (FrmCalc calc = Open())
+            {
+                Find<TextBox>(calc, "s_kisa_nm").Text = "잔액기사";
+                Click(calc, "cmdInq1");
+                Assert.Equal("12,000", Find<TextBox>(calc, "txtamto").Text);
+                Find<TextBox>(calc, "s_kisa_nm").Text = "없는기사";
+                Click(calc, "cmdInq1");
+                Assert.Equal("0", Find<TextBox>(calc, "txtamto").Text);
+            }
+        }
+
+        [Fact]
         public void CompanyLedgerListsReserveMovementsAndItsReportsNeedABranch()
         {
             Scalar("insert into N_ALLOWANCE (F_GBN, F_SEQ, F_AMT, F_BIGO, F_REGDTE, F_REG_DTE) values ('3', '00002', 30000, '입금', '20320110', '2032-01-10 09:00:00')," +
