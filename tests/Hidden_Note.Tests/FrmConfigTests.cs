@@ -162,6 +162,16 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void DropOffDistrictChosenLeavesThePickupDistrictAsItWas()
+        {
+            using (FrmConfig config = Open("tabPage5"))
+            {
+                Find<ComboBox>(config, "cbosigun").SelectedIndex = 1;
+                Assert.Equal(0, Find<ComboBox>(config, "cbosiguns").SelectedIndex);
+            }
+        }
+
+        [Fact]
         public void BusinessDaysTickedAreRegisteredAndListedTicked()
         {
             using (FrmConfig config = Open("tabPage6"))
