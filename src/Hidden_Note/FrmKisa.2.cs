@@ -565,7 +565,8 @@ namespace Hidden_Note
                 MessageBox.Show("기사를 선택하세요");
                 return false;
             }
-            if (amt.Replace(",", "") == "")
+            int amtValue;
+            if (!int.TryParse(amt.Replace(",", ""), out amtValue))
             {
                 MessageBox.Show("지급액을 입력하세요");
                 return false;
@@ -583,7 +584,7 @@ namespace Hidden_Note
             dbcomm.Open();
             SqlCommand cmd = new SqlCommand(query, dbcomm.conn);
             cmd.Parameters.AddWithValue("@seq", seq);
-            cmd.Parameters.AddWithValue("@amt", Convert.ToInt32(amt.Replace(",", "")));
+            cmd.Parameters.AddWithValue("@amt", amtValue);
             cmd.Parameters.AddWithValue("@bigo", bigo);
             cmd.Parameters.AddWithValue("@recvseq", Convert.ToString(frmlogin.global.v_recv_seq));
             cmd.Parameters.AddWithValue("@recvnm", Convert.ToString(frmlogin.global.v_recv_nm));
@@ -635,9 +636,10 @@ namespace Hidden_Note
 
         private void T_AMT_Leave(object sender, EventArgs e)
         {
-            if (T_AMT.Text != "")
+            int amt;
+            if (int.TryParse(T_AMT.Text.Replace(",", ""), out amt))
             {
-                T_AMT.Text = string.Format("{0:#,###}", Convert.ToInt32(T_AMT.Text.Replace(",", "")));
+                T_AMT.Text = string.Format("{0:#,###}", amt);
                 T_AMT.SelectionLength = 0;
             }
         }
