@@ -226,6 +226,22 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void AnAmountThatIsNoNumberStaysAsTypedAndIsNotPaidOut()
+        {
+            string seq = AddDriver("금액오타기사", "00001", "1");
+            using (FrmKisa kisa = OpenDriver("금액오타기사"))
+            {
+                Click(kisa, "button7");
+                Find<TextBox>(kisa, "T_AMT1").Text = "5만";
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<Control>(kisa, "T_AMT1"), new object[] { EventArgs.Empty });
+                Enter(kisa, "T_AMT1");
+                Assert.Equal("5만", Find<TextBox>(kisa, "T_AMT1").Text);
+                Assert.Equal(new[] { "지급액을 입력하세요" }, Messages(() => Click(kisa, "button10")));
+            }
+            Assert.Equal("0", Db("select count(*) from N_ALLOWANCE where F_SEQ = '" + seq + "'"));
+        }
+
+        [Fact]
         public void BadDriverIsRegisteredListedAndReleased()
         {
             string seq = AddDriver("불량기사", "00001", "1");
