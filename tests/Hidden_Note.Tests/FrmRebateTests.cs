@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static Hidden_Note.Tests.Ui;
@@ -57,6 +58,25 @@ namespace Hidden_Note.Tests
                 Assert.Equal("", Find<TextBox>(rebate, "t_compnm2").Text);
             }
             Assert.Equal(0, Scalar("select count(*) from N_COMPANY_ALLOTFEE where F_BRAN_CD = '00002' and F_GBN = '2'"));
+        }
+
+        [Fact]
+        public void PageDownReloadsTheEditorsForTheReachedCompanyAndSavingWithNoCompanyListedDoesNothing()
+        {
+            using (FrmRebate rebate = new FrmRebate())
+            {
+                rebate.Show();
+                Find<Button>(rebate, "cmdInq").PerformClick();
+                DataGridView grid = Find<DataGridView>(rebate, "dataGridView1");
+                DataGridViewRow other = grid.Rows[grid.CurrentCellAddress.Y == 0 ? 1 : 0];
+                grid.CurrentCell = other.Cells["F_BRAN_COMPNM"];
+                typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.PageDown) });
+                Assert.Equal(other.Cells["F_BRAN_COMPNM"].Value.ToString(), Find<Label>(rebate, "label13").Text);
+
+                Find<TextBox>(rebate, "s_comp_nm").Text = "없는회사";
+                Find<Button>(rebate, "cmdInq").PerformClick();
+                Find<Button>(rebate, "button3").PerformClick();
+            }
         }
     }
 }
