@@ -195,6 +195,43 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void KisaInfoListsTheOwnDriverOnceAndTheCallBranchsDriverForACallRoutingOffice()
+        {
+            LogIn();
+            frmlogin.global.v_BRAN_CALLGB = "1";
+            Scalar("insert into N_COMPANY_CALL (F_BRAN_BDCD, F_BRAN_DPCD) values ('00002', '00001')");
+            try
+            {
+                FrmKisaInfo info = new FrmKisaInfo();
+                string[] listed = null;
+                ShowDialog(info, () => { listed = Column(info, "dataGridView1", "F_SEQ"); info.Close(); });
+                Assert.Equal(listed.Distinct(), listed);
+                Assert.Contains("1", listed);
+                Assert.Contains("2", listed);
+            }
+            finally
+            {
+                Scalar("delete from N_COMPANY_CALL where F_BRAN_DPCD = '00001'");
+                LogIn();
+            }
+        }
+
+        [Fact]
+        public void KisaInfoStatusMenuOnADriverWithoutOrdersTodaySaysNoneIsPicked()
+        {
+            LogIn();
+            string seq = Scalar("insert into N_KISA (F_BRAN_CD, F_KISA_NM, F_KISA_BUN, F_KISA_STATUS, F_DELYN) values ('00002', '한가한기사', '9', '1', 'N'); select max(F_SEQ) from N_KISA").ToString();
+            FrmKisaInfo info = new FrmKisaInfo { Order_kisa = "한가한기사", Order_kisaseq = seq };
+            System.Collections.Generic.List<string> said = null;
+            ShowDialog(info, () =>
+            {
+                said = Messages(() => Menu(Find<DataGridView>(info, "dataGridView2"), "오더픽업").PerformClick());
+                info.Close();
+            });
+            Assert.Equal(new[] { "선택된 오더가 없습니다 오더를 선택하세요" }, said);
+        }
+
+        [Fact]
         public void CustPopHandsBackThePickedCustomerOrSaysNoneWasFound()
         {
             LogIn();
