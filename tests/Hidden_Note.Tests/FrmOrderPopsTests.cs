@@ -67,5 +67,67 @@ namespace Hidden_Note.Tests
                 Assert.Equal("18", Scalar("select F_STATUS from N_ORDER where F_SEQ = " + order));
             });
         }
+
+        // Rain 15% and surge 5% on the zone fee 5,000 make 5,750, then 6,037.5, shown rounded; each percentage is taken
+        // from the fee before it grows, so the surcharge shown is 750 + 287.5.
+        [Fact]
+        public void PercentageSurchargesAddUpOnTheZoneFee()
+        {
+            Scalar("update N_CUSTOMER set R_HAL_SNOW = '1', R_HAL_RSGBN = '2', R_HAL_RAIN = '15', R_HAL_H = '1', R_HAL_KHGBN = '2', R_HAL_K = '5' where F_SEQ = 2");
+            try
+            {
+                FrmOrderPops pops = new FrmOrderPops { p_seq = "2", p_seqnm = "맛나치킨 역삼점" };
+                ShowDialog(pops, () => Find<DataGridView>(pops, "dataGridView2").Rows.Count > 0, () =>
+                {
+                    frmlogin.globals.v_F_LATYN = "Y";
+                    Click(Find<DataGridView>(pops, "dataGridView2"), "f_dong_name", "서초동");
+                    Click(Find<DataGridView>(pops, "dataGridView4"), "f_dong_name1", "서초동");
+                    Assert.Equal(new[] { "6,038", "5,000", "1,038" }, new[] { "T_ORDER_DELVFEE", "T_ORDER_DELVFEES", "T_ORDER_DELVFEEH" }.Select(b => Find<TextBox>(pops, b).Text));
+                });
+            }
+            finally
+            {
+                Scalar("update N_CUSTOMER set R_HAL_SNOW = '0', R_HAL_RSGBN = '1', R_HAL_RAIN = '0', R_HAL_H = '0', R_HAL_KHGBN = '1', R_HAL_K = '0' where F_SEQ = 2");
+            }
+        }
+
+        // A store that pays on credit (외상) starts its order on credit.
+        [Fact]
+        public void ACreditStoreStartsItsOrderOnCredit()
+        {
+            Scalar("update N_CUSTOMER set F_PAY_GBN = '2' where F_SEQ = 2");
+            try
+            {
+                FrmOrderPops pops = new FrmOrderPops { p_seq = "2", p_seqnm = "맛나치킨 역삼점" };
+                ShowDialog(pops, () => Find<DataGridView>(pops, "dataGridView2").Rows.Count > 0,
+                    () => Assert.True(Find<RadioButton>(pops, "R_PAY4").Checked));
+            }
+            finally
+            {
+                Scalar("update N_CUSTOMER set F_PAY_GBN = '1' where F_SEQ = 2");
+            }
+        }
+
+        // A free menu item (0 won) goes into the goods like any other.
+        [Fact]
+        public void AFreeMenuItemGoesIntoTheGoods()
+        {
+            Scalar("insert into N_MENU_NM (SEQ, F_SEQ, F_GOODSNM, F_AMT) values ('3', '2', '콜라', 0)");
+            try
+            {
+                FrmOrderPops pops = new FrmOrderPops { p_seq = "2", p_seqnm = "맛나치킨 역삼점" };
+                ShowDialog(pops, () => Find<DataGridView>(pops, "dataGridView2").Rows.Count > 0, () =>
+                {
+                    Find<Button>(pops, "button35").PerformClick();
+                    Click(Find<DataGridView>(pops, "dataGridView5"), "f_goodsnm", "콜라");
+                    Click(Find<DataGridView>(pops, "dataGridView5"), "f_goodsnm", "후라이드치킨");
+                    Assert.Equal(new[] { "콜라^후라이드치킨^", "18,000" }, new[] { "textBox2", "T_FOOD_AMT" }.Select(b => Find<TextBox>(pops, b).Text));
+                });
+            }
+            finally
+            {
+                Scalar("delete from N_MENU_NM where SEQ = '3'");
+            }
+        }
     }
 }
