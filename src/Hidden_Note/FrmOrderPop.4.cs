@@ -187,7 +187,7 @@ namespace Hidden_Note
                     fp.p_custseq = T_CUSTOMER_SEQ.Text;
                     if (T_CUST_ADDRDONGNM2.Text.Trim().IndexOf("/") > 0)
                     {
-                        qweqwe = T_CUST_ADDRDONGNM2.Text.Trim().Substring(0, T_CUST_ADDRDONGNM2.Text.IndexOf("/"));
+                        qweqwe = T_CUST_ADDRDONGNM2.Text.Trim().Substring(0, T_CUST_ADDRDONGNM2.Text.Trim().IndexOf("/"));
                         fp.p_Text = qweqwe;
                     }
                     else
@@ -207,7 +207,7 @@ namespace Hidden_Note
                         T_CUST_ADDRDONG2.Text = fp.p_Dong;
                         if (T_CUST_ADDRDONGNM2.Text.Replace(" ", "").IndexOf("/") > 0)
                         {
-                            T_CUST_ADDRDONGNM2.Text = fp.p_Dongnm.Trim() + T_CUST_ADDRDONGNM2.Text.Substring(T_CUST_ADDRDONGNM2.Text.IndexOf("/"), T_CUST_ADDRDONGNM2.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM2.Text.IndexOf("/"));
+                            T_CUST_ADDRDONGNM2.Text = fp.p_Dongnm.Trim() + T_CUST_ADDRDONGNM2.Text.Substring(T_CUST_ADDRDONGNM2.Text.IndexOf("/"), T_CUST_ADDRDONGNM2.Text.Length - T_CUST_ADDRDONGNM2.Text.IndexOf("/"));
                         }
                         else
                         {
@@ -274,6 +274,7 @@ namespace Hidden_Note
                         else { cmdOrder.BackColor = System.Drawing.Color.Pink; cmdOrder.Focus(); }
                     }
 
+                    fp.Dispose();
                     #endregion
                 }
             }
@@ -422,7 +423,7 @@ namespace Hidden_Note
                     fp.p_custseq = T_CUSTOMER_SEQ.Text;
                     if (T_CUST_ADDRDONGNM1.Text.Trim().IndexOf("/") > 0)
                     {
-                        qweqwe = T_CUST_ADDRDONGNM1.Text.Trim().Substring(0, T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
+                        qweqwe = T_CUST_ADDRDONGNM1.Text.Trim().Substring(0, T_CUST_ADDRDONGNM1.Text.Trim().IndexOf("/"));
                         fp.p_Text = qweqwe;
                     }
                     else
@@ -439,7 +440,7 @@ namespace Hidden_Note
 
                         if (T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0)
                         {
-                            T_CUST_ADDRDONGNM1.Text = fp.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Replace(" ", "").Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
+                            T_CUST_ADDRDONGNM1.Text = fp.p_Dongnm.Trim() + T_CUST_ADDRDONGNM1.Text.Substring(T_CUST_ADDRDONGNM1.Text.IndexOf("/"), T_CUST_ADDRDONGNM1.Text.Length - T_CUST_ADDRDONGNM1.Text.IndexOf("/"));
                         }
                         else
                         {
@@ -499,6 +500,7 @@ namespace Hidden_Note
 
 
                     }
+                    fp.Dispose();
                     #endregion
                 }
             }
