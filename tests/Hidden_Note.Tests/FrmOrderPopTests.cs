@@ -219,6 +219,22 @@ namespace Hidden_Note.Tests
             });
         }
 
+        // A reservation refused for its time, then saved: the time goes once after "예약" in the destination.
+        [Fact]
+        public void AReservationSavedAfterARefusedTimeNamesItsTimeOnceInTheDestination()
+        {
+            OnOrder("1", (pop, seq, main) =>
+            {
+                Find<TextBox>(pop, "T_CUST_ADDRDONGNM2").Text = "서초동 예약";
+                Find<CheckBox>(pop, "T_ORDER_RSVCHK").Checked = true;
+                Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:3";
+                Assert.Equal(new[] { "예약시간을 입력하세요 예)1210" }, Messages(() => Find<Button>(pop, "button22").PerformClick()));
+                Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
+                Assert.Empty(Messages(() => Find<Button>(pop, "button22").PerformClick()));
+                Assert.Equal("서초동 예약15:30", Scalar("select F_CUST_ADDRDONGNM2 from N_ORDER where F_SEQ = " + seq));
+            });
+        }
+
         [Fact]
         public void GridMenuChangesAnOrdersStatusAndCopiesIt()
         {
@@ -291,6 +307,23 @@ namespace Hidden_Note.Tests
                 Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초동");
                 Assert.Equal("2.74", Text(pop, "T_DISTANCE"));
                 Assert.Equal("7,700", Text(pop, "T_ORDER_FEE"));
+            });
+        }
+
+        // A percentage surcharge that leaves part of a won (3% of 7,010) gives the fare rounded to the won.
+        [Fact]
+        public void AFractionalPercentageSurchargeGivesTheFareRoundedToTheWon()
+        {
+            Execute("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_LAT, F_LNG, R_FEE_YN, R_BASIC_AMT, R_BASIC_DISTANCE, R_BASIC_DISTANCEM," +
+                " R_ADD_METER, R_ADD_AMT, R_DELV_YN, R_HAL_C, R_HAL_CGBN, R_SALE_METHOD, M_AMT_YN) values" +
+                " ('00001', '거리요금상사', '37.5003', '127.0367', '1', '5010', '1', '0', '1000', '1000', '2', '3', '2', '2', '1')");
+            string customer = Scalar("select max(F_SEQ) from N_CUSTOMER").ToString();
+            OnOrder(customer, (pop, seq, main) =>
+            {
+                frmlogin.global.v_F_LATYN = "Y";
+                Find<Button>(pop, "cmddelv4b").PerformClick();
+                Enter(Find<TextBox>(pop, "T_CUST_ADDRDONGNM2"), "서초동");
+                Assert.Equal("7,220", Text(pop, "T_ORDER_FEE"));
             });
         }
     }
