@@ -163,5 +163,27 @@ namespace Hidden_Note.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void TrunkButtonListsAndCountsEveryTrunkStatus()
+        {
+            AddOrder("20310305", "08", "간선상사", "서초동", "");
+            AddOrder("20310305", "12", "간선물산", "서초동", "");
+            AddOrder("20310305", "01", "접수상회", "서초동", "");
+            SUBPRJ main;
+            frmOrder board = OpenBoard(out main);
+            try
+            {
+                Find<DateTimePicker>(board, "T_REGDTE").Value = Find<DateTimePicker>(board, "T_REGDTE1").Value = new DateTime(2031, 3, 5);
+                Click(board, "cmd4");
+                Assert.Equal(new[] { "08", "12" }, Column(board, "F_STATUS").OrderBy(s => s));
+                Assert.Equal("간선2", Find<Button>(board, "cmd4").Text);
+            }
+            finally
+            {
+                main.Close();
+                main.Dispose();
+            }
+        }
     }
 }
