@@ -185,5 +185,23 @@ namespace Hidden_Note.Tests
                 main.Dispose();
             }
         }
+
+        [Fact]
+        public void RecentThreeDaysMenuPicksTheThreeDaysBeforeToday()
+        {
+            SUBPRJ main;
+            frmOrder board = OpenBoard(out main);
+            try
+            {
+                Find<PictureBox>(board, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "최근3일").PerformClick();
+                Assert.Equal(DateTime.Today.AddDays(-3), Find<DateTimePicker>(board, "T_REGDTE").Value.Date);
+                Assert.Equal(DateTime.Today.AddDays(-1), Find<DateTimePicker>(board, "T_REGDTE1").Value.Date);
+            }
+            finally
+            {
+                main.Close();
+                main.Dispose();
+            }
+        }
     }
 }
