@@ -213,7 +213,7 @@ namespace Hidden_Note
                     T_REGDTEKB1.Text = m_QueryDay.ToShortDateString();
                     break;
                 case "최근3일":
-                    DateTime m_Day = m_ToDay.AddDays(-4);
+                    DateTime m_Day = m_ToDay.AddDays(-3);
 
                     this.T_REGDTE.Text = m_Day.ToShortDateString();
                     this.T_REGDTE1.Text = m_QueryDay.ToShortDateString();
