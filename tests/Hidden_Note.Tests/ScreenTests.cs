@@ -33,6 +33,27 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void AdjustGivesACallCentreBranchOneAllEntry()
+        {
+            LogIn();
+            frmlogin.global.v_BRAN_CALLGB = "1";
+            try
+            {
+                using (FrmAdjust adjust = new FrmAdjust())
+                {
+                    adjust.Show();
+                    ComboBox branch = Find<ComboBox>(adjust, "s_company");
+                    Assert.Equal("전체", branch.GetItemText(branch.Items[0]));
+                    Assert.Equal("00001", branch.SelectedValue);
+                }
+            }
+            finally
+            {
+                LogIn();
+            }
+        }
+
+        [Fact]
         public void AreaListsAddressesByDongAndSavesTheTickedOnes()
         {
             using (FrmArea area = new FrmArea { p_Brancd = "00001", p_Text = "역삼" })
@@ -44,7 +65,8 @@ namespace Hidden_Note.Tests
                 AnsweringOk(() => Find<Button>(area, "button1").PerformClick());
                 Assert.Equal(true, grid.Rows[0].Cells["v_chk"].Value);
             }
-            Assert.Equal("116801010010001", Scalar("select F_ADDR_CODE from N_COMPANY_AREA where F_BRAN_CD = '00001'"));
+            Assert.Equal("116801010010001", Scalar("select F_ADDR_CODE from N_COMPANY_AREA where F_BRAN_CD = '00001' and F_ADDR_CODE <> '1168010100'"));
+            Assert.Equal("역삼동", Scalar("select F_DONG_NAME from N_COMPANY_AREA where F_BRAN_CD = '00001' and F_ADDR_CODE = '1168010100'"));
         }
     }
 }
