@@ -212,6 +212,18 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void CouponWithADecimalPointIsRoundedToWholeWon()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = Open(main);
+                Find<TextBox>(form, "T_CUST_COUPON").Text = "1,234.6";
+                Raise(Find<TextBox>(form, "T_CUST_COUPON"), "OnLeave", EventArgs.Empty);
+                Assert.Equal("1,235", Text(form, "T_CUST_COUPON"));
+            }
+        }
+
+        [Fact]
         public void VirtualAccountIsGivenOnceToTheChosenCustomer()
         {
             string seq = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB) values ('00001', '', '', '가상계좌상사', '1', '1', '01', '01'); select max(F_SEQ) from N_CUSTOMER");
