@@ -96,6 +96,19 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void RecentThreeDaysRunFromThreeDaysAgoToYesterday()
+        {
+            LogIn();
+            using (FrmAcc acc = new FrmAcc())
+            {
+                acc.Show();
+                Find<PictureBox>(acc, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "최근3일").PerformClick();
+                Assert.Equal(DateTime.Today.AddDays(-3), Find<DateTimePicker>(acc, "T_REGDTE").Value.Date);
+                Assert.Equal(DateTime.Today.AddDays(-1), Find<DateTimePicker>(acc, "T_REGDTE1").Value.Date);
+            }
+        }
+
+        [Fact]
         public void CallCentreBranchesGetOneAllEntryAndTheirOwnBranchChosen()
         {
             LogIn();
