@@ -55,6 +55,39 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void RecentThreeDaysRunFromThreeDaysAgoToYesterday()
+        {
+            using (FrmAmt amt = Open(0))
+            {
+                Find<PictureBox>(amt, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "최근3일").PerformClick();
+                Assert.Equal(DateTime.Today.AddDays(-3), Find<DateTimePicker>(amt, "T_REGDTE").Value.Date);
+                Assert.Equal(DateTime.Today.AddDays(-1), Find<DateTimePicker>(amt, "T_REGDTE1").Value.Date);
+            }
+        }
+
+        [Fact]
+        public void CustomerWithoutMileageOrdersShowsANoughtTotal()
+        {
+            Scalar("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_COMPNM, F_CUST_AMT) values ('00002', '합계고객1', 1000), ('00002', '합계고객2', 2000)");
+            Scalar("insert into N_ORDER (F_BRAN_CD, F_ORDER_DTE, F_STATUS, F_CUSTOMER_SEQ, F_CUST_COMPNM, F_CUST_MILEAGE)" +
+                " select '00002', '20320120', '16', F_SEQ, F_CUST_COMPNM, 500 from N_CUSTOMER where F_CUST_COMPNM = '합계고객1'");
+            using (FrmAmt amt = Open(0))
+            {
+                Find<ComboBox>(amt, "s_company").SelectedIndex = 0;
+                Find<TextBox>(amt, "s_comp_nm").Text = "합계고객";
+                Find<DateTimePicker>(amt, "T_REGDTE").Value = Find<DateTimePicker>(amt, "T_REGDTE1").Value = new DateTime(2032, 1, 20);
+                Find<Button>(amt, "cmdInq").PerformClick();
+                DataGridView customers = Find<DataGridView>(amt, "dataGridView1");
+                foreach (string name in new[] { "합계고객1", "합계고객2" })
+                {
+                    customers.CurrentCell = customers.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["f_cust1_compnm"].Value.ToString() == name).Cells[1];
+                    FrmAccTests.Raise(customers, "OnClick", EventArgs.Empty);
+                }
+                Assert.Equal("0", Find<TextBox>(amt, "txttotamt").Text);
+            }
+        }
+
+        [Fact]
         public void DriverBalancesListTheChosenBranchsDriversWithABalance()
         {
             using (FrmAmt amt = Open(1))
