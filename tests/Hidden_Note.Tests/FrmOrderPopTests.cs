@@ -258,6 +258,22 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void GridMenuTellsThatAReservedOrderIsReservedAlready()
+        {
+            OnOrder("1", (pop, seq, main) =>
+            {
+                DataGridView grid = Find<DataGridView>(pop, "dataGridView1");
+                MenuItem reserve = grid.ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "예약");
+                Action select = () => grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["F_ORDER_SEQ"].Value.ToString() == seq).Cells["F_ORDER_DTE"];
+                select();
+                Messages(() => reserve.PerformClick());
+                Assert.Equal("17", Scalar("select F_STATUS from N_ORDER where F_SEQ = " + seq));
+                select();
+                Assert.Equal(new[] { "현재 예약 상태입니다" }, Messages(() => reserve.PerformClick()));
+            });
+        }
+
+        [Fact]
         public void AnEmptyDestinationIsRefusedWithTheFormsMessage()
         {
             OnOrder("1", (pop, seq, main) =>
