@@ -1078,7 +1078,7 @@ BEGIN
   FROM dbo.N_CUSTOMER a JOIN dbo.N_COMPANY b ON b.F_BRAN_CD = a.F_BRAN_CD
   WHERE a.F_REQYN = '0' AND a.F_REQYNDTE BETWEEN @sdte AND @edte
     AND (isnull(@bran_cd, '') = '' OR a.F_BRAN_CD = @bran_cd)
-    AND (@gbn <> '1' OR b.F_BRAN_CARDGB IN ('4', '5', '6') OR b.F_IDLOGIN = 'Y')
+    AND (@gbn <> '1' OR b.F_BRAN_CARDGB IN ('4', '5', '6') OR (b.F_IDLOGIN = 'Y' AND b.F_BRAN_CARDGB NOT IN ('7', '8')))
 END
 GO
 -- pr_kisa_cac_j: driver settlement of today's completed orders (N_KISA_CAC), run again it replaces today's rows
