@@ -144,7 +144,7 @@ namespace Hidden_Note
             {
                 case "오늘": from.Value = today; to.Value = today; break;
                 case "어제": from.Value = yesterday; to.Value = yesterday; break;
-                case "최근3일": from.Value = today.AddDays(-4); to.Value = yesterday; break;
+                case "최근3일": from.Value = today.AddDays(-3); to.Value = yesterday; break;
                 case "최근1주일": from.Value = today.AddDays(-7); to.Value = yesterday; break;
                 case "최근3개월": from.Value = today.AddMonths(-3); to.Value = yesterday; break;
                 case "지난달": from.Value = today.AddDays(1 - today.Day).AddMonths(-1); to.Value = today.AddDays(-today.Day); break;
