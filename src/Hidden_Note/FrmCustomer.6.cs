@@ -212,7 +212,6 @@ namespace Hidden_Note {
                     dataGridView4.Rows[idx].Cells["a_CUST_DEPNO11"].Value = ds40.Tables[0].Rows[f_idx]["F_CUST_DEPNO1"].ToString();
                     dataGridView4.Rows[idx].Cells["a_CUST_DEPNO_NAME11"].Value = ds40.Tables[0].Rows[f_idx]["F_CUST_DEPNO_NAME1"].ToString();
                     dataGridView4.Rows[idx].Cells["a_CUST_AMT1"].Value = string.Format("{0:#,###}", Convert.ToInt32(ds40.Tables[0].Rows[f_idx]["F_CUST_AMT"].ToString()));
-                    dataGridView4.Rows[idx].Cells["a_CUST_ADDRDONGNM11"].Value = ds40.Tables[0].Rows[f_idx]["F_CUST_ADDRDONGNM1"].ToString();
                     dataGridView4.Rows[idx].Cells["a_CUST_ADDR_DETAIL1"].Value = ds40.Tables[0].Rows[f_idx]["F_CUST_ADDR_DETAIL"].ToString();
                     dataGridView4.Rows[idx].Cells["a_CUST_OUTREQ1"].Value = ds40.Tables[0].Rows[f_idx]["F_CUST_OUTREQ"].ToString();
                 }
