@@ -701,5 +701,73 @@ namespace Hidden_Note.Tests
                 Assert.StartsWith("요금상점", Text(form, "T_CUST_COMPNM"));
             }
         }
+        [Fact]
+        public void ACallCentreOperatorOpensTheFormWithOneWholeBranchItem()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                LogIn();
+                frmlogin.global.v_BRAN_CALLGB = "1";
+                main.Show();
+                try { main.menuStrip.Items["mnuCustomer"].PerformClick(); }
+                finally { LogIn(); }
+                ComboBox company = Find<ComboBox>(main.MdiChildren.OfType<FrmCustomer>().Single(), "s_company");
+                Assert.Equal(new[] { "전체" }, company.Items.Cast<object>().Select(i => company.GetItemText(i)).Where(t => t == "전체"));
+            }
+        }
+
+        [Fact]
+        public void RecentThreeDaysEndsYesterdayAndStartsThreeDaysAgo()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 3);
+                Find<PictureBox>(form, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "최근3일").PerformClick();
+                Assert.Equal(DateTime.Today.AddDays(-3).ToShortDateString(), Text(form, "T_REGDTE2"));
+            }
+        }
+
+        [Fact]
+        public void MonthPickTakesTheYearOfThePeriodsEnd()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 7);
+                ComboBox month = Find<ComboBox>(form, "s_month1");
+                month.SelectedIndex = 5;
+                Find<DateTimePicker>(form, "T_DTE").Value = DateTime.Today.AddYears(-1);
+                month.SelectedIndex = 1;
+                Assert.Equal(Text(form, "T_DTE1").Substring(0, 4) + "-02-01", Text(form, "T_DTE"));
+            }
+        }
+
+        [Fact]
+        public void TaxAndAreaListsShowTheCustomersDong()
+        {
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = OpenTab(main, 5);
+                Click(form, "cmdInq1");
+                Assert.Equal("역삼동", Find<DataGridView>(form, "dataGridView2").Rows.Cast<DataGridViewRow>()
+                    .Single(r => r.Cells["F_CUST_COMPNM1"].Value.ToString() == "세금상사").Cells["F_CUST_ADDRDONGNM11"].Value);
+                Find<TabControl>(form, "tabControl1").SelectedIndex = 4;
+                TreeView tree = Find<TreeView>(form, "treeView1");
+                tree.SelectedNode = tree.Nodes[0];
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "역삼동");
+                Assert.Equal(new[] { "역삼동" }, Column(form, "dataGridView3", "s_CUST_ADDRDONGNM11"));
+            }
+        }
+
+        [Fact]
+        public void CustomerWithoutASaleMethodIsListedAsCashTrade()
+        {
+            string seq = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB) values ('00001', '', '', '현금상사', '1', '1', '01', '01'); select max(F_SEQ) from N_CUSTOMER");
+            using (SUBPRJ main = new SUBPRJ())
+            {
+                FrmCustomer form = Open(main);
+                Search(form, "현금상사");
+                Assert.Equal(new[] { "현금거래" }, Column(form, "dataGridView1", "R_SALE_METHODNM"));
+            }
+        }
     }
 }
