@@ -93,6 +93,24 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void CustInfoListsACustomerWithTwoMatchingPhonesOnce()
+        {
+            LogIn();
+            Scalar("insert into N_CUSTOMER_TELNO (F_PHONE, F_SEQ) values ('02-913-4821', '1'), ('02-913-4822', '1')");
+            try
+            {
+                FrmCustInfo info = new FrmCustInfo { Order_cust_seq = "", Order_cust = "", Order_custnm = "913-482" };
+                string[] listed = null;
+                ShowDialog(info, () => { listed = Column(info, "dataGridView1", "F_SEQ"); info.Close(); });
+                Assert.Equal(new[] { "1" }, listed);
+            }
+            finally
+            {
+                Scalar("delete N_CUSTOMER_TELNO where F_PHONE like '02-913-482%'");
+            }
+        }
+
+        [Fact]
         public void SignShowsTheOrdersSignatureImage()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
