@@ -636,9 +636,9 @@ namespace Hidden_Note
 
         /// <summary>
         /// Writes a DataTable to fileName as a single worksheet named Sheet1: one header row, then
-        /// one row per data row. Each cell value is handed to ExcelWriter for styling, and the
-        /// finished file is launched through the shell. Any exception offers Retry, which restarts
-        /// the whole write from the beginning.
+        /// one row per data row. Each cell value is handed to ExcelWriter for styling, and when
+        /// openAfter is set the finished file is launched through the shell. Any exception offers
+        /// Retry, which restarts the whole write from the beginning.
         /// </summary>
         public static void ExcelExport(DataTable data, string fileName, bool openAfter)
         {
@@ -683,18 +683,18 @@ namespace Hidden_Note
                         writer.WriteEndDocument();
                         writer.Close();
 
-                        // openAfter only controls this message; the process below is started
-                        // whether it is true or false.
                         if (openAfter)
                         {
                             MessageBox.Show(fileName + " 파일이 생성되었습니다");
-                        }
 
-                        // Starting a process with the file path as FileName opens it through the
-                        // shell's association for .xls files.
-                        System.Diagnostics.Process proc = new System.Diagnostics.Process();
-                        proc.StartInfo.FileName = fileName;
-                        proc.Start();
+                            // Starting a process with the file path as FileName opens it through the
+                            // shell's association for .xls files.
+                            using (System.Diagnostics.Process proc = new System.Diagnostics.Process())
+                            {
+                                proc.StartInfo.FileName = fileName;
+                                proc.Start();
+                            }
+                        }
 
                         // Cancel ends the retry loop after a successful write and launch.
                         result = DialogResult.Cancel;
