@@ -29,6 +29,9 @@ namespace Hidden_Note.Tests
         // Logs in as the seeded head-office operator (admin / 1234), which fills frmlogin.global.
         public static void LogIn()
         {
+            // A board whose main window a test disposed without closing it never left FrmOrderPop.toform1; each login
+            // starts without such boards, so a saved order reloads only the boards still open.
+            typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
             using (frmlogin login = new frmlogin())
             {
                 login.Show();
