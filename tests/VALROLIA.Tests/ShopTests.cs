@@ -185,6 +185,28 @@ namespace VALROLIA.Tests
         }
 
         [Fact]
+        public void AVisitorNotLoggedInIsSentHomeFromTheWishlist()
+        {
+            Assert.Equal("/", new Browser(shop).Go("GET", "/Account/Wishlist")[2]);
+        }
+
+        [Fact]
+        public void EveryPageOfTheHomeListOffersAddToCartToACustomer()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            string data = (string)JObject.Parse(b.Go("POST", "/Home/PageData", "type=all&id=&min=&max=&pageNo=1")[1])["data"];
+            Assert.Equal(Regex.Matches(data, "<p>").Count, Regex.Matches(data, "Add to Cart").Count);
+        }
+
+        [Fact]
+        public void EditingAProductKeepsTheDateItWasAdded()
+        {
+            LoggedIn("admin@valrolia.com", "admin").Go("POST", "/Admin/UpdateProduct",
+                "product_id=5&product_name=Kids+Sneakers&product_price=3100&product_description=Running+shoes+for+kids.&product_off=0&chk_CAT3=on");
+            Assert.Equal("1/7/2024", new UserClass().getProductById("5")[0].product_date_added);
+        }
+
+        [Fact]
         public void AdminManagesCategoriesProductsUsersAndTheSlider()
         {
             Browser anon = new Browser(shop);
@@ -245,6 +267,18 @@ namespace VALROLIA.Tests
             Assert.Equal("Watering Can", (string)JArray.Parse(shop.Get("/api/API/GetAll?type=garden").Item2).Single()["Product_name"]);
             Assert.Equal(200, shop.Get("/api/API/GetProducts/Watering").Item1);
             b.Go("GET", "/Admin/DeletePro?id=" + new UserClass().getProducts("CAT5", "", "", "").Single().product_id);
+        }
+
+        [Fact]
+        public void TheApiListsAProductWhoseLikesAndSalesAreEmpty()
+        {
+            Browser b = LoggedIn("admin@valrolia.com", "admin");
+            b.Go("POST", "/Admin/AddCatagory", "cat_id=CAT6&cat_name=Pets&cat_tag=pets");
+            AddProduct(b, "Dog Bowl", "400", "CAT6");
+            int id = new UserClass().getProducts("CAT6", "", "", "").Single().product_id;
+            using (var de = new MyDataEntities()) { product p = de.products.Find(id); p.likes_no = p.sales = null; de.SaveChanges(); }
+            Assert.Equal(0, (int)JArray.Parse(shop.Get("/api/API/GetAll?type=pets").Item2).Single()["Likes_no"]);
+            b.Go("GET", "/Admin/DeletePro?id=" + id);
         }
 
         [Fact]
