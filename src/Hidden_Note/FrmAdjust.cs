@@ -135,27 +135,27 @@ namespace Hidden_Note
 			string text = v_mm;
 			if (text != null)
 			{
-				if (!(text == "01"))
+				if (text != "01")
 				{
-					if (!(text == "02"))
+					if (text != "02")
 					{
-						if (!(text == "03"))
+						if (text != "03")
 						{
-							if (!(text == "04"))
+							if (text != "04")
 							{
-								if (!(text == "05"))
+								if (text != "05")
 								{
-									if (!(text == "06"))
+									if (text != "06")
 									{
-										if (!(text == "07"))
+										if (text != "07")
 										{
-											if (!(text == "08"))
+											if (text != "08")
 											{
-												if (!(text == "09"))
+												if (text != "09")
 												{
-													if (!(text == "10"))
+													if (text != "10")
 													{
-														if (!(text == "11"))
+														if (text != "11")
 														{
 															if (text == "12")
 															{
@@ -240,17 +240,17 @@ namespace Hidden_Note
 			string text2 = text;
 			if (text2 != null)
 			{
-				if (!(text2 == "오늘"))
+				if (text2 != "오늘")
 				{
-					if (!(text2 == "어제"))
+					if (text2 != "어제")
 					{
-						if (!(text2 == "최근3일"))
+						if (text2 != "최근3일")
 						{
-							if (!(text2 == "최근1주일"))
+							if (text2 != "최근1주일")
 							{
-								if (!(text2 == "최근3개월"))
+								if (text2 != "최근3개월")
 								{
-									if (!(text2 == "지난달"))
+									if (text2 != "지난달")
 									{
 										if (text2 == "이번달")
 										{
@@ -430,27 +430,27 @@ namespace Hidden_Note
 				// Each branch writes year + "-MM-01" as the start and year + "-MM-" + the day
 				// count from Common.GetLastDayOfMonth as the end, both as picker text. For
 				// example, choosing 4월 gives "-04-01" to "-04-" plus that count.
-				if (!(text5 == "1월"))
+				if (text5 != "1월")
 				{
-					if (!(text5 == "2월"))
+					if (text5 != "2월")
 					{
-						if (!(text5 == "3월"))
+						if (text5 != "3월")
 						{
-							if (!(text5 == "4월"))
+							if (text5 != "4월")
 							{
-								if (!(text5 == "5월"))
+								if (text5 != "5월")
 								{
-									if (!(text5 == "6월"))
+									if (text5 != "6월")
 									{
-										if (!(text5 == "7월"))
+										if (text5 != "7월")
 										{
-											if (!(text5 == "8월"))
+											if (text5 != "8월")
 											{
-												if (!(text5 == "9월"))
+												if (text5 != "9월")
 												{
-													if (!(text5 == "10월"))
+													if (text5 != "10월")
 													{
-														if (!(text5 == "11월"))
+														if (text5 != "11월")
 														{
 															if (text5 == "12월")
 															{
