@@ -235,7 +235,7 @@ namespace Hidden_Note
 			// now is used by the today-based ranges. dateTime is yesterday, the end date for the
 			// recent-N ranges.
 			DateTime now = DateTime.Now;
-			DateTime dateTime = now.AddDays(-1.0);
+			DateTime dateTime = now.AddDays(-1);
 			string text = (sender as MenuItem).Text;
 			string text2 = text;
 			if (text2 != null)
@@ -257,10 +257,10 @@ namespace Hidden_Note
 											// Subtracting Day − 1 days gives the 1st of this
 											// month; on the 10th it subtracts 9. The end is one
 											// day before the 1st of next month.
-											DateTime dateTime2 = now.AddDays((double)(1 - now.Day));
+											DateTime dateTime2 = now.AddDays(1 - now.Day);
 											this.T_REGDTE.Text = dateTime2.ToShortDateString();
 											DateTime dateTime3 = dateTime2.AddMonths(1);
-											DateTime dateTime4 = dateTime3.AddDays(-1.0);
+											DateTime dateTime4 = dateTime3.AddDays(-1);
 											this.T_REGDTE1.Text = dateTime4.ToShortDateString();
 										}
 									}
@@ -271,10 +271,10 @@ namespace Hidden_Note
 										// day of last month. Because the day is reset to 1, the
 										// day clamping done by AddMonths has no effect here.
 										DateTime dateTime2 = now.AddMonths(-1);
-										DateTime dateTime3 = dateTime2.AddDays((double)(1 - dateTime2.Day));
+										DateTime dateTime3 = dateTime2.AddDays(1 - dateTime2.Day);
 										this.T_REGDTE.Text = dateTime3.ToShortDateString();
 										DateTime dateTime4 = dateTime3.AddMonths(1);
-										DateTime dateTime5 = dateTime4.AddDays(-1.0);
+										DateTime dateTime5 = dateTime4.AddDays(-1);
 										this.T_REGDTE1.Text = dateTime5.ToShortDateString();
 									}
 								}
@@ -292,7 +292,7 @@ namespace Hidden_Note
 							{
 								// Seven days back to yesterday: on the 10th this gives the 3rd to
 								// the 9th.
-								DateTime dateTime2 = now.AddDays(-7.0);
+								DateTime dateTime2 = now.AddDays(-7);
 								this.T_REGDTE.Text = dateTime2.ToShortDateString();
 								this.T_REGDTE1.Text = dateTime.ToShortDateString();
 							}
@@ -301,7 +301,7 @@ namespace Hidden_Note
 						{
 							// Three days back to yesterday: on the 10th this gives the 7th to the
 							// 9th.
-							DateTime dateTime2 = now.AddDays(-3.0);
+							DateTime dateTime2 = now.AddDays(-3);
 							this.T_REGDTE.Text = dateTime2.ToShortDateString();
 							this.T_REGDTE1.Text = dateTime.ToShortDateString();
 						}
