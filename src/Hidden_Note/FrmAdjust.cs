@@ -132,32 +132,31 @@ namespace Hidden_Note
 			// null, leaves the month unselected. Setting the index fires
 			// s_month_SelectedIndexChanged, which rewrites both pickers to that whole month.
 			string v_mm = frmlogin.global.v_mm;
-			string text = v_mm;
-			if (text != null)
+			if (v_mm != null)
 			{
-				if (text != "01")
+				if (v_mm != "01")
 				{
-					if (text != "02")
+					if (v_mm != "02")
 					{
-						if (text != "03")
+						if (v_mm != "03")
 						{
-							if (text != "04")
+							if (v_mm != "04")
 							{
-								if (text != "05")
+								if (v_mm != "05")
 								{
-									if (text != "06")
+									if (v_mm != "06")
 									{
-										if (text != "07")
+										if (v_mm != "07")
 										{
-											if (text != "08")
+											if (v_mm != "08")
 											{
-												if (text != "09")
+												if (v_mm != "09")
 												{
-													if (text != "10")
+													if (v_mm != "10")
 													{
-														if (text != "11")
+														if (v_mm != "11")
 														{
-															if (text == "12")
+															if (v_mm == "12")
 															{
 																this.s_month.SelectedIndex = 11;
 															}
@@ -237,22 +236,21 @@ namespace Hidden_Note
 			DateTime now = DateTime.Now;
 			DateTime dateTime = now.AddDays(-1);
 			string text = (sender as MenuItem).Text;
-			string text2 = text;
-			if (text2 != null)
+			if (text != null)
 			{
-				if (text2 != "오늘")
+				if (text != "오늘")
 				{
-					if (text2 != "어제")
+					if (text != "어제")
 					{
-						if (text2 != "최근3일")
+						if (text != "최근3일")
 						{
-							if (text2 != "최근1주일")
+							if (text != "최근1주일")
 							{
-								if (text2 != "최근3개월")
+								if (text != "최근3개월")
 								{
-									if (text2 != "지난달")
+									if (text != "지난달")
 									{
-										if (text2 == "이번달")
+										if (text == "이번달")
 										{
 											// Subtracting Day − 1 days gives the 1st of this
 											// month; on the 10th it subtracts 9. The end is one
@@ -378,7 +376,6 @@ namespace Hidden_Note
 			// cid_inq.
 			DataSet dataSet = dBCONN.GetDataSet(cmdText);
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			dictionary.Clear();
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
 				// For codes 01–03, an empty-key entry is added ahead of the branches to mean all
@@ -424,35 +421,34 @@ namespace Hidden_Note
 			string text2 = "";
 			string text3 = "";
 			string text4 = this.s_month.Text;
-			string text5 = text4;
-			if (text5 != null)
+			if (text4 != null)
 			{
 				// Each branch writes year + "-MM-01" as the start and year + "-MM-" + the day
 				// count from Common.GetLastDayOfMonth as the end, both as picker text. For
 				// example, choosing 4월 gives "-04-01" to "-04-" plus that count.
-				if (text5 != "1월")
+				if (text4 != "1월")
 				{
-					if (text5 != "2월")
+					if (text4 != "2월")
 					{
-						if (text5 != "3월")
+						if (text4 != "3월")
 						{
-							if (text5 != "4월")
+							if (text4 != "4월")
 							{
-								if (text5 != "5월")
+								if (text4 != "5월")
 								{
-									if (text5 != "6월")
+									if (text4 != "6월")
 									{
-										if (text5 != "7월")
+										if (text4 != "7월")
 										{
-											if (text5 != "8월")
+											if (text4 != "8월")
 											{
-												if (text5 != "9월")
+												if (text4 != "9월")
 												{
-													if (text5 != "10월")
+													if (text4 != "10월")
 													{
-														if (text5 != "11월")
+														if (text4 != "11월")
 														{
-															if (text5 == "12월")
+															if (text4 == "12월")
 															{
 																this.s_month.SelectedIndex = 11;
 																text3 = Common.GetLastDayOfMonth(year, 12).ToString();
@@ -658,13 +654,7 @@ namespace Hidden_Note
 					// f_status is written with the same '16' the query filters on, so the order
 					// stays in that status under its new branch.
 					text = " update n_order set f_bran_cd = '" + SqlQuote(text3) + "', f_status='16' ";
-					text = string.Concat(new string[]
-					{
-						text,
-						" where f_seq = '",
-						SqlQuote(text2),
-						"' "
-					});
+					text += " where f_seq = '" + SqlQuote(text2) + "' ";
 					// Each statement runs on its own. If one throws, rows updated before it stay
 					// changed, and neither the Close nor the refresh below runs.
 					dBCONN.ExecuteSQL(text);
