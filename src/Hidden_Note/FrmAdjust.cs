@@ -231,10 +231,10 @@ namespace Hidden_Note
 
 		private void imgClickEventHandler(object sender, EventArgs e)
 		{
-			// now is used by the today-based ranges. dateTime is yesterday, the end date for the
-			// recent-N ranges.
+			// now is used by the today-based ranges. yesterday is the end date for the recent-N
+			// ranges.
 			DateTime now = DateTime.Now;
-			DateTime dateTime = now.AddDays(-1);
+			DateTime yesterday = now.AddDays(-1);
 			string text = (sender as MenuItem).Text;
 			if (text != null)
 			{
@@ -255,11 +255,11 @@ namespace Hidden_Note
 											// Subtracting Day − 1 days gives the 1st of this
 											// month; on the 10th it subtracts 9. The end is one
 											// day before the 1st of next month.
-											DateTime dateTime2 = now.AddDays(1 - now.Day);
-											this.T_REGDTE.Text = dateTime2.ToShortDateString();
-											DateTime dateTime3 = dateTime2.AddMonths(1);
-											DateTime dateTime4 = dateTime3.AddDays(-1);
-											this.T_REGDTE1.Text = dateTime4.ToShortDateString();
+											DateTime start = now.AddDays(1 - now.Day);
+											this.T_REGDTE.Text = start.ToShortDateString();
+											DateTime nextStart = start.AddMonths(1);
+											DateTime end = nextStart.AddDays(-1);
+											this.T_REGDTE1.Text = end.ToShortDateString();
 										}
 									}
 									else
@@ -268,12 +268,12 @@ namespace Hidden_Note
 										// that 1st plus one month minus one day, which is the last
 										// day of last month. Because the day is reset to 1, the
 										// day clamping done by AddMonths has no effect here.
-										DateTime dateTime2 = now.AddMonths(-1);
-										DateTime dateTime3 = dateTime2.AddDays(1 - dateTime2.Day);
-										this.T_REGDTE.Text = dateTime3.ToShortDateString();
-										DateTime dateTime4 = dateTime3.AddMonths(1);
-										DateTime dateTime5 = dateTime4.AddDays(-1);
-										this.T_REGDTE1.Text = dateTime5.ToShortDateString();
+										DateTime monthAgo = now.AddMonths(-1);
+										DateTime start = monthAgo.AddDays(1 - monthAgo.Day);
+										this.T_REGDTE.Text = start.ToShortDateString();
+										DateTime nextStart = start.AddMonths(1);
+										DateTime end = nextStart.AddDays(-1);
+										this.T_REGDTE1.Text = end.ToShortDateString();
 									}
 								}
 								else
@@ -281,33 +281,33 @@ namespace Hidden_Note
 									// AddMonths keeps the day of month and clamps it to the target
 									// month's length, so three months back from the 31st lands on
 									// that month's last day.
-									DateTime dateTime2 = now.AddMonths(-3);
-									this.T_REGDTE.Text = dateTime2.ToShortDateString();
-									this.T_REGDTE1.Text = dateTime.ToShortDateString();
+									DateTime start = now.AddMonths(-3);
+									this.T_REGDTE.Text = start.ToShortDateString();
+									this.T_REGDTE1.Text = yesterday.ToShortDateString();
 								}
 							}
 							else
 							{
 								// Seven days back to yesterday: on the 10th this gives the 3rd to
 								// the 9th.
-								DateTime dateTime2 = now.AddDays(-7);
-								this.T_REGDTE.Text = dateTime2.ToShortDateString();
-								this.T_REGDTE1.Text = dateTime.ToShortDateString();
+								DateTime start = now.AddDays(-7);
+								this.T_REGDTE.Text = start.ToShortDateString();
+								this.T_REGDTE1.Text = yesterday.ToShortDateString();
 							}
 						}
 						else
 						{
 							// Three days back to yesterday: on the 10th this gives the 7th to the
 							// 9th.
-							DateTime dateTime2 = now.AddDays(-3);
-							this.T_REGDTE.Text = dateTime2.ToShortDateString();
-							this.T_REGDTE1.Text = dateTime.ToShortDateString();
+							DateTime start = now.AddDays(-3);
+							this.T_REGDTE.Text = start.ToShortDateString();
+							this.T_REGDTE1.Text = yesterday.ToShortDateString();
 						}
 					}
 					else
 					{
-						this.T_REGDTE.Text = dateTime.ToShortDateString();
-						this.T_REGDTE1.Text = dateTime.ToShortDateString();
+						this.T_REGDTE.Text = yesterday.ToShortDateString();
+						this.T_REGDTE1.Text = yesterday.ToShortDateString();
 					}
 				}
 				else
@@ -417,155 +417,155 @@ namespace Hidden_Note
 		private void s_month_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int year = Convert.ToInt32(this.T_REGDTE.Text.Substring(0, 4));
-			string text = "";
-			string text2 = "";
-			string text3 = "";
-			string text4 = this.s_month.Text;
-			if (text4 != null)
+			string start = "";
+			string end = "";
+			string lastDay = "";
+			string month = this.s_month.Text;
+			if (month != null)
 			{
 				// Each branch writes year + "-MM-01" as the start and year + "-MM-" + the day
 				// count from Common.GetLastDayOfMonth as the end, both as picker text. For
 				// example, choosing 4월 gives "-04-01" to "-04-" plus that count.
-				if (text4 != "1월")
+				if (month != "1월")
 				{
-					if (text4 != "2월")
+					if (month != "2월")
 					{
-						if (text4 != "3월")
+						if (month != "3월")
 						{
-							if (text4 != "4월")
+							if (month != "4월")
 							{
-								if (text4 != "5월")
+								if (month != "5월")
 								{
-									if (text4 != "6월")
+									if (month != "6월")
 									{
-										if (text4 != "7월")
+										if (month != "7월")
 										{
-											if (text4 != "8월")
+											if (month != "8월")
 											{
-												if (text4 != "9월")
+												if (month != "9월")
 												{
-													if (text4 != "10월")
+													if (month != "10월")
 													{
-														if (text4 != "11월")
+														if (month != "11월")
 														{
-															if (text4 == "12월")
+															if (month == "12월")
 															{
 																this.s_month.SelectedIndex = 11;
-																text3 = Common.GetLastDayOfMonth(year, 12).ToString();
-																text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01";
-																text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + text3;
-																this.T_REGDTE.Text = text;
-																this.T_REGDTE1.Text = text2;
+																lastDay = Common.GetLastDayOfMonth(year, 12).ToString();
+																start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-01";
+																end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-12-" + lastDay;
+																this.T_REGDTE.Text = start;
+																this.T_REGDTE1.Text = end;
 															}
 														}
 														else
 														{
 															this.s_month.SelectedIndex = 10;
-															text3 = Common.GetLastDayOfMonth(year, 11).ToString();
-															text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01";
-															text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + text3;
-															this.T_REGDTE.Text = text;
-															this.T_REGDTE1.Text = text2;
+															lastDay = Common.GetLastDayOfMonth(year, 11).ToString();
+															start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-01";
+															end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-11-" + lastDay;
+															this.T_REGDTE.Text = start;
+															this.T_REGDTE1.Text = end;
 														}
 													}
 													else
 													{
 														this.s_month.SelectedIndex = 9;
-														text3 = Common.GetLastDayOfMonth(year, 10).ToString();
-														text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01";
-														text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + text3;
-														this.T_REGDTE.Text = text;
-														this.T_REGDTE1.Text = text2;
+														lastDay = Common.GetLastDayOfMonth(year, 10).ToString();
+														start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-01";
+														end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-10-" + lastDay;
+														this.T_REGDTE.Text = start;
+														this.T_REGDTE1.Text = end;
 													}
 												}
 												else
 												{
 													this.s_month.SelectedIndex = 8;
-													text3 = Common.GetLastDayOfMonth(year, 9).ToString();
-													text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01";
-													text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + text3;
-													this.T_REGDTE.Text = text;
-													this.T_REGDTE1.Text = text2;
+													lastDay = Common.GetLastDayOfMonth(year, 9).ToString();
+													start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-01";
+													end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-09-" + lastDay;
+													this.T_REGDTE.Text = start;
+													this.T_REGDTE1.Text = end;
 												}
 											}
 											else
 											{
 												this.s_month.SelectedIndex = 7;
-												text3 = Common.GetLastDayOfMonth(year, 8).ToString();
-												text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01";
-												text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + text3;
-												this.T_REGDTE.Text = text;
-												this.T_REGDTE1.Text = text2;
+												lastDay = Common.GetLastDayOfMonth(year, 8).ToString();
+												start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-01";
+												end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-08-" + lastDay;
+												this.T_REGDTE.Text = start;
+												this.T_REGDTE1.Text = end;
 											}
 										}
 										else
 										{
 											this.s_month.SelectedIndex = 6;
-											text3 = Common.GetLastDayOfMonth(year, 7).ToString();
-											text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01";
-											text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + text3;
-											this.T_REGDTE.Text = text;
-											this.T_REGDTE1.Text = text2;
+											lastDay = Common.GetLastDayOfMonth(year, 7).ToString();
+											start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-01";
+											end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-07-" + lastDay;
+											this.T_REGDTE.Text = start;
+											this.T_REGDTE1.Text = end;
 										}
 									}
 									else
 									{
 										this.s_month.SelectedIndex = 5;
-										text3 = Common.GetLastDayOfMonth(year, 6).ToString();
-										text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01";
-										text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + text3;
-										this.T_REGDTE.Text = text;
-										this.T_REGDTE1.Text = text2;
+										lastDay = Common.GetLastDayOfMonth(year, 6).ToString();
+										start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-01";
+										end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-06-" + lastDay;
+										this.T_REGDTE.Text = start;
+										this.T_REGDTE1.Text = end;
 									}
 								}
 								else
 								{
 									this.s_month.SelectedIndex = 4;
-									text3 = Common.GetLastDayOfMonth(year, 5).ToString();
-									text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01";
-									text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + text3;
-									this.T_REGDTE.Text = text;
-									this.T_REGDTE1.Text = text2;
+									lastDay = Common.GetLastDayOfMonth(year, 5).ToString();
+									start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-01";
+									end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-05-" + lastDay;
+									this.T_REGDTE.Text = start;
+									this.T_REGDTE1.Text = end;
 								}
 							}
 							else
 							{
 								this.s_month.SelectedIndex = 3;
-								text3 = Common.GetLastDayOfMonth(year, 4).ToString();
-								text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01";
-								text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + text3;
-								this.T_REGDTE.Text = text;
-								this.T_REGDTE1.Text = text2;
+								lastDay = Common.GetLastDayOfMonth(year, 4).ToString();
+								start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-01";
+								end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-04-" + lastDay;
+								this.T_REGDTE.Text = start;
+								this.T_REGDTE1.Text = end;
 							}
 						}
 						else
 						{
 							this.s_month.SelectedIndex = 2;
-							text3 = Common.GetLastDayOfMonth(year, 3).ToString();
-							text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
-							text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + text3;
-							this.T_REGDTE.Text = text;
-							this.T_REGDTE1.Text = text2;
+							lastDay = Common.GetLastDayOfMonth(year, 3).ToString();
+							start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-01";
+							end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-03-" + lastDay;
+							this.T_REGDTE.Text = start;
+							this.T_REGDTE1.Text = end;
 						}
 					}
 					else
 					{
 						this.s_month.SelectedIndex = 1;
-						text3 = Common.GetLastDayOfMonth(year, 2).ToString();
-						text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
-						text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + text3;
-						this.T_REGDTE.Text = text;
-						this.T_REGDTE1.Text = text2;
+						lastDay = Common.GetLastDayOfMonth(year, 2).ToString();
+						start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-01";
+						end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-02-" + lastDay;
+						this.T_REGDTE.Text = start;
+						this.T_REGDTE1.Text = end;
 					}
 				}
 				else
 				{
 					this.s_month.SelectedIndex = 0;
-					text3 = Common.GetLastDayOfMonth(year, 1).ToString();
-					text = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
-					text2 = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + text3;
-					this.T_REGDTE.Text = text;
-					this.T_REGDTE1.Text = text2;
+					lastDay = Common.GetLastDayOfMonth(year, 1).ToString();
+					start = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-01";
+					end = this.T_REGDTE.Value.ToString("yyyyMMdd").Substring(0, 4) + "-01-" + lastDay;
+					this.T_REGDTE.Text = start;
+					this.T_REGDTE1.Text = end;
 				}
 			}
 		}
@@ -602,26 +602,26 @@ namespace Hidden_Note
 			}
 			cmdText += "  order by a.f_seq desc ";
 			DataSet dataSet = dBCONN.GetDataSet(cmdText);
-			int num = 0;
+			int n = 0;
 			if (dataSet.Tables[0].Rows.Count > 0)
 			{
 				for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
 				{
 					// Rows.Add returns the new row's index, which is used to fill each cell by
 					// column name. f_chk arrives as '0', so every loaded row starts unticked.
-					num = this.dataGridView3.Rows.Add();
-					this.dataGridView3.Rows[num].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_seq"].Value = dataSet.Tables[0].Rows[i]["f_seq"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_order_dte"].Value = dataSet.Tables[0].Rows[i]["f_order_dte"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_bran_cd"].Value = dataSet.Tables[0].Rows[i]["f_bran_cd"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_bran_nm"].Value = dataSet.Tables[0].Rows[i]["f_bran_nm"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_cust_compnm"].Value = dataSet.Tables[0].Rows[i]["f_cust_compnm"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_cust_addrdongnm1"].Value = dataSet.Tables[0].Rows[i]["f_cust_addrdongnm1"].ToString();
-					this.dataGridView3.Rows[num].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_order_totfee"].Value = dataSet.Tables[0].Rows[i]["f_order_totfee"].ToString();
-					this.dataGridView3.Rows[num].Cells["f_order_rate"].Value = dataSet.Tables[0].Rows[i]["f_order_rate"].ToString();
-					this.dataGridView3.Rows[num].Cells["b_bran_cd"].Value = dataSet.Tables[0].Rows[i]["b_bran_cd"].ToString();
-					this.dataGridView3.Rows[num].Cells["b_bran_nm"].Value = dataSet.Tables[0].Rows[i]["b_bran_nm"].ToString();
+					n = this.dataGridView3.Rows.Add();
+					this.dataGridView3.Rows[n].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_seq"].Value = dataSet.Tables[0].Rows[i]["f_seq"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_order_dte"].Value = dataSet.Tables[0].Rows[i]["f_order_dte"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_bran_cd"].Value = dataSet.Tables[0].Rows[i]["f_bran_cd"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_bran_nm"].Value = dataSet.Tables[0].Rows[i]["f_bran_nm"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_cust_compnm"].Value = dataSet.Tables[0].Rows[i]["f_cust_compnm"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_cust_addrdongnm1"].Value = dataSet.Tables[0].Rows[i]["f_cust_addrdongnm1"].ToString();
+					this.dataGridView3.Rows[n].Cells["F_CUST_ADDRDONGNM2"].Value = dataSet.Tables[0].Rows[i]["F_CUST_ADDRDONGNM2"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_order_totfee"].Value = dataSet.Tables[0].Rows[i]["f_order_totfee"].ToString();
+					this.dataGridView3.Rows[n].Cells["f_order_rate"].Value = dataSet.Tables[0].Rows[i]["f_order_rate"].ToString();
+					this.dataGridView3.Rows[n].Cells["b_bran_cd"].Value = dataSet.Tables[0].Rows[i]["b_bran_cd"].ToString();
+					this.dataGridView3.Rows[n].Cells["b_bran_nm"].Value = dataSet.Tables[0].Rows[i]["b_bran_nm"].ToString();
 				}
 			}
 			dBCONN.Close();
@@ -637,27 +637,27 @@ namespace Hidden_Note
 			{
 				return;
 			}
-			string text = "";
-			string text2 = "";
-			string text3 = "";
+			string sql = "";
+			string seq = "";
+			string branCd = "";
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
 			foreach (DataGridViewRow row in this.dataGridView3.Rows)
 			{
 				// Column 0 is f_chk, holding '0' from loading; a ticked box holds its TrueValue "1",
 				// or true where the check box cell ignores TrueValue (Mono).
-				string text4 = this.dataGridView3.Rows[row.Index].Cells[0].Value.ToString();
-				text2 = this.dataGridView3.Rows[row.Index].Cells["f_seq"].Value.ToString();
-				text3 = this.dataGridView3.Rows[row.Index].Cells["b_bran_cd"].Value.ToString();
-				if (text4 == "1" || text4 == "True")
+				string chk = this.dataGridView3.Rows[row.Index].Cells[0].Value.ToString();
+				seq = this.dataGridView3.Rows[row.Index].Cells["f_seq"].Value.ToString();
+				branCd = this.dataGridView3.Rows[row.Index].Cells["b_bran_cd"].Value.ToString();
+				if (chk == "1" || chk == "True")
 				{
 					// f_status is written with the same '16' the query filters on, so the order
 					// stays in that status under its new branch.
-					text = " update n_order set f_bran_cd = '" + SqlQuote(text3) + "', f_status='16' ";
-					text += " where f_seq = '" + SqlQuote(text2) + "' ";
+					sql = " update n_order set f_bran_cd = '" + SqlQuote(branCd) + "', f_status='16' ";
+					sql += " where f_seq = '" + SqlQuote(seq) + "' ";
 					// Each statement runs on its own. If one throws, rows updated before it stay
 					// changed, and neither the Close nor the refresh below runs.
-					dBCONN.ExecuteSQL(text);
+					dBCONN.ExecuteSQL(sql);
 				}
 			}
 			dBCONN.Close();
@@ -693,9 +693,9 @@ namespace Hidden_Note
 			{
 				for (int i = 0; i < this.s_company.Items.Count; i++)
 				{
-					string text = this.s_company.Items[i].ToString();
-					string text2 = this.s_company.Text;
-					if (text.IndexOf(text2) != -1)
+					string item = this.s_company.Items[i].ToString();
+					string text = this.s_company.Text;
+					if (item.IndexOf(text) != -1)
 					{
 						this.s_company.DropDownStyle = ComboBoxStyle.DropDownList;
 						this.s_company.SelectedIndex = i;
