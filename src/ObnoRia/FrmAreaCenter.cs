@@ -65,18 +65,12 @@ namespace Hidden_Note
 			dBCONN.Open();
 			string str = " Select distinct ";
 			str = str + " F_CALLCENTERCD as f_bran_cd ";
-			string str1 = str;
-			str = string.Concat(str1, " ,[dbo].[FN_BRANNM](F_CALLCENTERCD) AS F_BRAN_COMPNM ");
-			string str2 = str;
-			str = string.Concat(str2, " ,'' as F_BRAN_DEPNM ");
-			string str3 = str;
-			str = string.Concat(str3, " ,'' as  F_BRAN_HPNONEW");
-			string str4 = str;
-			str = string.Concat(str4, " from N_COMPANY WITH(NOLOCK)");
-			string str5 = str;
-			str = string.Concat(str5, " where isnull(F_CALLCENTERCD,'') != '' ");
-			string str6 = str;
-			DataSet dataSet = dBCONN.GetDataSet(string.Concat(str6, " order by F_CALLCENTERCD asc"));
+			str = str + " ,[dbo].[FN_BRANNM](F_CALLCENTERCD) AS F_BRAN_COMPNM ";
+			str = str + " ,'' as F_BRAN_DEPNM ";
+			str = str + " ,'' as  F_BRAN_HPNONEW";
+			str = str + " from N_COMPANY WITH(NOLOCK)";
+			str = str + " where isnull(F_CALLCENTERCD,'') != '' ";
+			DataSet dataSet = dBCONN.GetDataSet(str + " order by F_CALLCENTERCD asc");
 			this.dataGridView1.DataSource = dataSet.Tables[0];
 			// After binding, the first row is current, so the right grid fills for the first
 			// centre. This is skipped when there are no rows, because CurrentRow would be null.
@@ -104,15 +98,11 @@ namespace Hidden_Note
 			// A left join keeps companies that have no rate row; their F_RATE comes back as DBNull
 			// and shows as an empty cell.
 			str1 = str1 + "    left join N_AREABRAN_CD b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
-			string str2 = str1;
-			string str3 = str2;
-			string str4 = str3;
 			// Single quotes are doubled so the code stays inside the SQL string literal.
-			str1 = str4 + "   where a.F_CALLCENTERCD = '" + str.Replace("'", "''") + "'";
+			str1 = str1 + "   where a.F_CALLCENTERCD = '" + str.Replace("'", "''") + "'";
 			str1 = str1 + " order by a.F_BRAN_CD asc";
 			DataSet dataSet = dBCONN.GetDataSet(str1);
 			this.dataGridView2.DataSource = dataSet.Tables[0];
-			int rowCount = dataSet.Tables[0].Rows.Count;
 			dBCONN.Close();
 		}
 
@@ -136,8 +126,7 @@ namespace Hidden_Note
 			dBCONN.Open();
 			string str1 = " set xact_abort on; begin tran; delete N_AREABRAN_CD where f_bran_cd =  '" + str.Replace("'", "''") + "';";
 			str1 = str1 + " insert into N_AREABRAN_CD (f_bran_cd,f_rate) values ";
-			string str2 = str1;
-			str1 = string.Concat(str2, " ('", str.Replace("'", "''"), "','", this.s_comp_nm.Text.Replace("'", "''"), "'); commit tran;");
+			str1 = str1 + " ('" + str.Replace("'", "''") + "','" + this.s_comp_nm.Text.Replace("'", "''") + "'); commit tran;";
 			dBCONN.ExecuteSQL(str1);
 			dBCONN.Close();
 			MessageBox.Show("저장되었습니다");
