@@ -63,14 +63,14 @@ namespace Hidden_Note
 		{
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string str = " Select distinct ";
-			str = str + " F_CALLCENTERCD as f_bran_cd ";
-			str = str + " ,[dbo].[FN_BRANNM](F_CALLCENTERCD) AS F_BRAN_COMPNM ";
-			str = str + " ,'' as F_BRAN_DEPNM ";
-			str = str + " ,'' as  F_BRAN_HPNONEW";
-			str = str + " from N_COMPANY WITH(NOLOCK)";
-			str = str + " where isnull(F_CALLCENTERCD,'') != '' ";
-			DataSet dataSet = dBCONN.GetDataSet(str + " order by F_CALLCENTERCD asc");
+			string sql = " Select distinct ";
+			sql = sql + " F_CALLCENTERCD as f_bran_cd ";
+			sql = sql + " ,[dbo].[FN_BRANNM](F_CALLCENTERCD) AS F_BRAN_COMPNM ";
+			sql = sql + " ,'' as F_BRAN_DEPNM ";
+			sql = sql + " ,'' as  F_BRAN_HPNONEW";
+			sql = sql + " from N_COMPANY WITH(NOLOCK)";
+			sql = sql + " where isnull(F_CALLCENTERCD,'') != '' ";
+			DataSet dataSet = dBCONN.GetDataSet(sql + " order by F_CALLCENTERCD asc");
 			this.dataGridView1.DataSource = dataSet.Tables[0];
 			// After binding, the first row is current, so the right grid fills for the first
 			// centre. This is skipped when there are no rows, because CurrentRow would be null.
@@ -89,19 +89,19 @@ namespace Hidden_Note
 		{
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string str = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
-			string str1 = " Select  ";
-			str1 = str1 + " a.F_BRAN_CD as F_BRAN_CD1";
-			str1 = str1 + " ,a.F_BRAN_COMPNM as F_BRAN_COMPNM1";
-			str1 = str1 + " ,b.F_RATE as F_RATE";
-			str1 = str1 + " from N_COMPANY a with(nolock)   ";
+			string centerCd = this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
+			string sql = " Select  ";
+			sql = sql + " a.F_BRAN_CD as F_BRAN_CD1";
+			sql = sql + " ,a.F_BRAN_COMPNM as F_BRAN_COMPNM1";
+			sql = sql + " ,b.F_RATE as F_RATE";
+			sql = sql + " from N_COMPANY a with(nolock)   ";
 			// A left join keeps companies that have no rate row; their F_RATE comes back as DBNull
 			// and shows as an empty cell.
-			str1 = str1 + "    left join N_AREABRAN_CD b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
+			sql = sql + "    left join N_AREABRAN_CD b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
 			// Single quotes are doubled so the code stays inside the SQL string literal.
-			str1 = str1 + "   where a.F_CALLCENTERCD = '" + str.Replace("'", "''") + "'";
-			str1 = str1 + " order by a.F_BRAN_CD asc";
-			DataSet dataSet = dBCONN.GetDataSet(str1);
+			sql = sql + "   where a.F_CALLCENTERCD = '" + centerCd.Replace("'", "''") + "'";
+			sql = sql + " order by a.F_BRAN_CD asc";
+			DataSet dataSet = dBCONN.GetDataSet(sql);
 			this.dataGridView2.DataSource = dataSet.Tables[0];
 			dBCONN.Close();
 		}
@@ -121,13 +121,13 @@ namespace Hidden_Note
 				this.s_comp_nm.Text = "0";
 			}
 			this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
-			string str = this.dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
+			string branCd = this.dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string str1 = " set xact_abort on; begin tran; delete N_AREABRAN_CD where f_bran_cd =  '" + str.Replace("'", "''") + "';";
-			str1 = str1 + " insert into N_AREABRAN_CD (f_bran_cd,f_rate) values ";
-			str1 = str1 + " ('" + str.Replace("'", "''") + "','" + this.s_comp_nm.Text.Replace("'", "''") + "'); commit tran;";
-			dBCONN.ExecuteSQL(str1);
+			string sql = " set xact_abort on; begin tran; delete N_AREABRAN_CD where f_bran_cd =  '" + branCd.Replace("'", "''") + "';";
+			sql = sql + " insert into N_AREABRAN_CD (f_bran_cd,f_rate) values ";
+			sql = sql + " ('" + branCd.Replace("'", "''") + "','" + this.s_comp_nm.Text.Replace("'", "''") + "'); commit tran;";
+			dBCONN.ExecuteSQL(sql);
 			dBCONN.Close();
 			MessageBox.Show("저장되었습니다");
 			this.dataGridView1_CellClick(null, null);
@@ -143,11 +143,11 @@ namespace Hidden_Note
 				return;
 			}
 			this.dataGridView1.CurrentRow.Cells["F_BRAN_CD"].Value.ToString();
-			string str = this.dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
+			string branCd = this.dataGridView2.CurrentRow.Cells["F_BRAN_CD1"].Value.ToString();
 			DBCONN dBCONN = new DBCONN();
 			dBCONN.Open();
-			string str1 = " delete N_AREABRAN_CD where f_bran_cd =  '" + str.Replace("'", "''") + "'";
-			dBCONN.ExecuteSQL(str1);
+			string sql = " delete N_AREABRAN_CD where f_bran_cd =  '" + branCd.Replace("'", "''") + "'";
+			dBCONN.ExecuteSQL(sql);
 			dBCONN.Close();
 			MessageBox.Show("삭제되었습니다");
 			this.dataGridView1_CellClick(null, null);
