@@ -508,43 +508,43 @@ namespace Hidden_Note
                 commandText += " order by a.f_reg_dte";
             }
             DataSet dataSet = dBCONN.GetDataSet(commandText);
-            int num = 0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
+            int n = 0;
+            double outSum = 0.0;
+            double cashSum = 0.0;
+            double feeSum = 0.0;
             if (dataSet.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                 {
-                    num = this.dataGridView6.Rows.Add();
-                    this.dataGridView6.Rows[num].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString() == "1";
-                    this.dataGridView6.Rows[num].Cells["f_yn"].Value = dataSet.Tables[0].Rows[i]["f_yn"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_gbn"].Value = dataSet.Tables[0].Rows[i]["o_gbn"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_seq"].Value = dataSet.Tables[0].Rows[i]["o_seq"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_bran_nm"].Value = dataSet.Tables[0].Rows[i]["o_bran_nm"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_cust_compnm"].Value = dataSet.Tables[0].Rows[i]["o_cust_compnm"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_out_dte"].Value = dataSet.Tables[0].Rows[i]["o_out_dte"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_name"].Value = dataSet.Tables[0].Rows[i]["o_name"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_hpno"].Value = dataSet.Tables[0].Rows[i]["o_hpno"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_telno"].Value = dataSet.Tables[0].Rows[i]["o_telno"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_cash"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_cash"].ToString()));
-                    this.dataGridView6.Rows[num].Cells["o_outamt"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString()));
-                    this.dataGridView6.Rows[num].Cells["o_addr"].Value = dataSet.Tables[0].Rows[i]["o_addr"].ToString();
-                    this.dataGridView6.Rows[num].Cells["c_banknm"].Value = dataSet.Tables[0].Rows[i]["c_banknm"].ToString();
-                    this.dataGridView6.Rows[num].Cells["c_depno"].Value = dataSet.Tables[0].Rows[i]["c_depno"].ToString();
-                    this.dataGridView6.Rows[num].Cells["o_depnonm"].Value = dataSet.Tables[0].Rows[i]["o_depnonm"].ToString();
-                    this.dataGridView6.Rows[num].Cells["bigo1"].Value = dataSet.Tables[0].Rows[i]["bigo1"].ToString();
-                    this.dataGridView6.Rows[num].Cells["f_reg_dte"].Value = dataSet.Tables[0].Rows[i]["f_reg_dte"].ToString();
+                    n = this.dataGridView6.Rows.Add();
+                    this.dataGridView6.Rows[n].Cells["f_chk"].Value = dataSet.Tables[0].Rows[i]["f_chk"].ToString() == "1";
+                    this.dataGridView6.Rows[n].Cells["f_yn"].Value = dataSet.Tables[0].Rows[i]["f_yn"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_gbn"].Value = dataSet.Tables[0].Rows[i]["o_gbn"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_seq"].Value = dataSet.Tables[0].Rows[i]["o_seq"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_bran_nm"].Value = dataSet.Tables[0].Rows[i]["o_bran_nm"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_cust_compnm"].Value = dataSet.Tables[0].Rows[i]["o_cust_compnm"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_out_dte"].Value = dataSet.Tables[0].Rows[i]["o_out_dte"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_name"].Value = dataSet.Tables[0].Rows[i]["o_name"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_hpno"].Value = dataSet.Tables[0].Rows[i]["o_hpno"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_telno"].Value = dataSet.Tables[0].Rows[i]["o_telno"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_cash"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_cash"].ToString()));
+                    this.dataGridView6.Rows[n].Cells["o_outamt"].Value = string.Format("{0:#,###}", Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString()));
+                    this.dataGridView6.Rows[n].Cells["o_addr"].Value = dataSet.Tables[0].Rows[i]["o_addr"].ToString();
+                    this.dataGridView6.Rows[n].Cells["c_banknm"].Value = dataSet.Tables[0].Rows[i]["c_banknm"].ToString();
+                    this.dataGridView6.Rows[n].Cells["c_depno"].Value = dataSet.Tables[0].Rows[i]["c_depno"].ToString();
+                    this.dataGridView6.Rows[n].Cells["o_depnonm"].Value = dataSet.Tables[0].Rows[i]["o_depnonm"].ToString();
+                    this.dataGridView6.Rows[n].Cells["bigo1"].Value = dataSet.Tables[0].Rows[i]["bigo1"].ToString();
+                    this.dataGridView6.Rows[n].Cells["f_reg_dte"].Value = dataSet.Tables[0].Rows[i]["f_reg_dte"].ToString();
                     if (dataSet.Tables[0].Rows[i]["o_outamt"].ToString() == "300" || dataSet.Tables[0].Rows[i]["o_outamt"].ToString() == "500")
                     {
-                        num4 += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString());
+                        feeSum += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString());
                     }
-                    num2 += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString());
-                    num3 += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_cash"].ToString());
+                    outSum += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_outamt"].ToString());
+                    cashSum += Convert.ToInt32(dataSet.Tables[0].Rows[i]["o_cash"].ToString());
                 }
-                this.textBox2.Text = string.Format("{0:#,###}", num4);
-                this.totcash.Text = string.Format("{0:#,###}", num3);
-                this.totout.Text = string.Format("{0:#,###}", num2);
+                this.textBox2.Text = string.Format("{0:#,###}", feeSum);
+                this.totcash.Text = string.Format("{0:#,###}", cashSum);
+                this.totout.Text = string.Format("{0:#,###}", outSum);
                 this.dataGridView6.Focus();
             }
             }
