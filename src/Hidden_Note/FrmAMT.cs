@@ -40,16 +40,16 @@ namespace Hidden_Note
                     depdte2.Text = regdte2.ToShortDateString();
                     break;
                 case "최근3일":
-                    DateTime reg1d = regdte.AddDays(-3);
-                    T_REGDTE.Text = reg1d.ToShortDateString();
+                    DateTime reg3d = regdte.AddDays(-3);
+                    T_REGDTE.Text = reg3d.ToShortDateString();
                     T_REGDTE1.Text = regdte2.ToShortDateString();
-                    T_REGDTEK.Text = reg1d.ToShortDateString();
+                    T_REGDTEK.Text = reg3d.ToShortDateString();
                     T_REGDTEK1.Text = regdte2.ToShortDateString();
-                    T_REGDTEKB.Text = reg1d.ToShortDateString();
+                    T_REGDTEKB.Text = reg3d.ToShortDateString();
                     T_REGDTEKB1.Text = regdte2.ToShortDateString();
-                    t_outdte1.Text = reg1d.ToShortDateString();
+                    t_outdte1.Text = reg3d.ToShortDateString();
                     t_outdte2.Text = regdte2.ToShortDateString();
-                    depdte1.Text = reg1d.ToShortDateString();
+                    depdte1.Text = reg3d.ToShortDateString();
                     depdte2.Text = regdte2.ToShortDateString();
                     break;
                 case "최근1주일":
@@ -66,16 +66,16 @@ namespace Hidden_Note
                     depdte2.Text = regdte2.ToShortDateString();
                     break;
                 case "최근3개월":
-                    DateTime reg3d = regdte.AddMonths(-3);
-                    T_REGDTE.Text = reg3d.ToShortDateString();
+                    DateTime reg3m = regdte.AddMonths(-3);
+                    T_REGDTE.Text = reg3m.ToShortDateString();
                     T_REGDTE1.Text = regdte2.ToShortDateString();
-                    T_REGDTEK.Text = reg3d.ToShortDateString();
+                    T_REGDTEK.Text = reg3m.ToShortDateString();
                     T_REGDTEK1.Text = regdte2.ToShortDateString();
-                    T_REGDTEKB.Text = reg3d.ToShortDateString();
+                    T_REGDTEKB.Text = reg3m.ToShortDateString();
                     T_REGDTEKB1.Text = regdte2.ToShortDateString();
-                    t_outdte1.Text = reg3d.ToShortDateString();
+                    t_outdte1.Text = reg3m.ToShortDateString();
                     t_outdte2.Text = regdte2.ToShortDateString();
-                    depdte1.Text = reg3d.ToShortDateString();
+                    depdte1.Text = reg3m.ToShortDateString();
                     depdte2.Text = regdte2.ToShortDateString();
                     break;
                 case "지난달":
@@ -97,21 +97,21 @@ namespace Hidden_Note
                     depdte2.Text = prevDate3.ToShortDateString();
                     break;
                 case "이번달":
-                    DateTime gd1 = regdte.AddDays(-regdte.Day + 1);
-                    T_REGDTE.Text = gd1.ToShortDateString();
-                    T_REGDTEK.Text = gd1.ToShortDateString();
-                    T_REGDTEKB.Text = gd1.ToShortDateString();
+                    DateTime curDate1 = regdte.AddDays(-regdte.Day + 1);
+                    T_REGDTE.Text = curDate1.ToShortDateString();
+                    T_REGDTEK.Text = curDate1.ToShortDateString();
+                    T_REGDTEKB.Text = curDate1.ToShortDateString();
 
-                    DateTime prevgd1 = gd1.AddMonths(1);
-                    DateTime prevgd2 = prevgd1.AddDays(-1);
-                    T_REGDTE1.Text = prevgd2.ToShortDateString();
-                    T_REGDTEK1.Text = prevgd2.ToShortDateString();
-                    T_REGDTEKB1.Text = prevgd2.ToShortDateString();
+                    DateTime curDate2 = curDate1.AddMonths(1);
+                    DateTime curDate3 = curDate2.AddDays(-1);
+                    T_REGDTE1.Text = curDate3.ToShortDateString();
+                    T_REGDTEK1.Text = curDate3.ToShortDateString();
+                    T_REGDTEKB1.Text = curDate3.ToShortDateString();
 
-                    t_outdte1.Text = gd1.ToShortDateString();
-                    t_outdte2.Text = prevgd2.ToShortDateString();
-                    depdte1.Text = gd1.ToShortDateString();
-                    depdte2.Text = prevgd2.ToShortDateString();
+                    t_outdte1.Text = curDate1.ToShortDateString();
+                    t_outdte2.Text = curDate3.ToShortDateString();
+                    depdte1.Text = curDate1.ToShortDateString();
+                    depdte2.Text = curDate3.ToShortDateString();
                     break;
             }
         }

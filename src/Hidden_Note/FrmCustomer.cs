@@ -555,29 +555,29 @@ namespace Hidden_Note
                     T_DTE5.Text = date4.ToShortDateString();
 					break;
 				case "지난달":
-					DateTime LastMonth_Lastday = date.AddMonths(-1);
-                    DateTime LastMonth_Firstday = LastMonth_Lastday.AddDays((1 - LastMonth_Lastday.Day));
+					DateTime LastMonth_Sameday = date.AddMonths(-1);
+                    DateTime LastMonth_Firstday = LastMonth_Sameday.AddDays((1 - LastMonth_Sameday.Day));
 					T_REGDTE2.Text = LastMonth_Firstday.ToShortDateString();
 					T_DTE.Text = LastMonth_Firstday.ToShortDateString();
 
                     T_DTE5.Text = LastMonth_Firstday.ToShortDateString();
-                    DateTime LastMonth_Lastday1 = LastMonth_Firstday.AddMonths(1);
-                    DateTime LastMonth_Lastday2 = LastMonth_Lastday1.AddDays(-1);
-                    T_REGDTE1.Text = LastMonth_Lastday2.ToShortDateString();
-					T_DTE1.Text = LastMonth_Lastday2.ToShortDateString();
-                    T_DTE6.Text = LastMonth_Lastday2.ToShortDateString();
+                    DateTime LastMonth_Firstday1 = LastMonth_Firstday.AddMonths(1);
+                    DateTime LastMonth_Lastday = LastMonth_Firstday1.AddDays(-1);
+                    T_REGDTE1.Text = LastMonth_Lastday.ToShortDateString();
+					T_DTE1.Text = LastMonth_Lastday.ToShortDateString();
+                    T_DTE6.Text = LastMonth_Lastday.ToShortDateString();
 					break;
 				case "이번달":
-					DateTime ThisMonth_Lastday = date.AddDays((1 - date.Day));
-					T_REGDTE2.Text = ThisMonth_Lastday.ToShortDateString();
-					T_DTE.Text = ThisMonth_Lastday.ToShortDateString();
+					DateTime ThisMonth_Firstday = date.AddDays((1 - date.Day));
+					T_REGDTE2.Text = ThisMonth_Firstday.ToShortDateString();
+					T_DTE.Text = ThisMonth_Firstday.ToShortDateString();
 
-                    T_DTE5.Text = ThisMonth_Lastday.ToShortDateString();
-                    DateTime ThisMonth_Lastday1 = ThisMonth_Lastday.AddMonths(1);
-                    DateTime ThisMonth_Lastday2 = ThisMonth_Lastday1.AddDays(-1);
-                    T_REGDTE1.Text = ThisMonth_Lastday2.ToShortDateString();
-					T_DTE1.Text = ThisMonth_Lastday2.ToShortDateString();
-                    T_DTE6.Text = ThisMonth_Lastday2.ToShortDateString();
+                    T_DTE5.Text = ThisMonth_Firstday.ToShortDateString();
+                    DateTime ThisMonth_Firstday1 = ThisMonth_Firstday.AddMonths(1);
+                    DateTime ThisMonth_Lastday = ThisMonth_Firstday1.AddDays(-1);
+                    T_REGDTE1.Text = ThisMonth_Lastday.ToShortDateString();
+					T_DTE1.Text = ThisMonth_Lastday.ToShortDateString();
+                    T_DTE6.Text = ThisMonth_Lastday.ToShortDateString();
 					break;
 			}
 		}
