@@ -55,11 +55,11 @@ namespace Hidden_Note
             conn.ExecuteSQL(sql);
             sql = " select F_BRAN_AMT from N_COMPANY with(nolock)";
             sql = sql + " where F_BRAN_CD = '" + bran_cd + "' ";
-            DataSet dsxx = conn.GetDataSet(sql);
-            if (dsxx.Tables[0].Rows.Count > 0)
+            DataSet ds = conn.GetDataSet(sql);
+            if (ds.Tables[0].Rows.Count > 0)
             {
                 int row = Convert.ToInt32(dataGridView1.CurrentRow.Index.ToString());
-                dataGridView1.Rows[row].Cells["F_BRAN_AMT"].Value = dsxx.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
+                dataGridView1.Rows[row].Cells["F_BRAN_AMT"].Value = ds.Tables[0].Rows[0]["F_BRAN_AMT"].ToString();
             }
             conn.Close();
             MessageBox.Show("출금요청 되었습니다");
@@ -126,9 +126,9 @@ namespace Hidden_Note
             {
                 for (int i = 0; i < s_company.Items.Count; i++)
                 {
-                    string sss = s_company.Items[i].ToString();
-                    string ssx = s_company.Text;
-                    if (sss.IndexOf(ssx) != -1)
+                    string item = s_company.Items[i].ToString();
+                    string text = s_company.Text;
+                    if (item.IndexOf(text) != -1)
                     {
                         s_company.DropDownStyle = ComboBoxStyle.DropDownList;
                         s_company.SelectedIndex = i;
