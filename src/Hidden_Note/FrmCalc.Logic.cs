@@ -251,7 +251,7 @@ namespace Hidden_Note
             DBCONN server = new DBCONN();
             server.Open();
             string strSQL = "";
-            string dswork = S_CUST_GB.SelectedValue.ToString();
+            string kisaStatus = S_CUST_GB.SelectedValue.ToString();
             string kisaName = SqlLiteral(s_kisa_nm.Text);
             string companyCd1 = SqlLiteral(s_company1.SelectedValue.ToString());
             string branCd1 = SqlLiteral(Convert.ToString(frmlogin.global.o_bran_cd));
@@ -308,9 +308,9 @@ namespace Hidden_Note
                 strSQL = strSQL + " and a.F_KISA_CARGB = '" + carGb + "' ";
             }
 
-            if (dswork != "")
+            if (kisaStatus != "")
             {
-                strSQL = strSQL + " and a.F_KISA_STATUS = '" + SqlLiteral(dswork) + "'";
+                strSQL = strSQL + " and a.F_KISA_STATUS = '" + SqlLiteral(kisaStatus) + "'";
             }
 
             strSQL += " order by a.F_KISA_STATUS asc,convert(numeric,a.f_kisa_bun) asc";
