@@ -41,7 +41,6 @@ namespace Hidden_Note
             DataSet m_ds = m_dbConn.GetDataSet(m_str);
             BindCompany(m_ds.Tables[0], s_company, s_company1, s_company2);
             Dictionary<string, string> m_com = new Dictionary<string, string>();
-            m_com.Clear();
             if (m_ds.Tables[1].Rows.Count > 0)
             {
                 m_com.Add("", "전체");
