@@ -504,9 +504,9 @@ namespace Hidden_Note
         {
             if (this.T_CUST_COUPON_STD.Text != "")
             {
-                string aa = T_CUST_COUPON_STD.Text.Replace(",", "");
+                string plain = T_CUST_COUPON_STD.Text.Replace(",", "");
                 decimal amt;
-                decimal.TryParse(aa, out amt);
+                decimal.TryParse(plain, out amt);
                 this.T_CUST_COUPON_STD.Text = string.Format("{0:#,###}", amt);
                 // Clears the selection, such as the one SelectAll leaves after a click.
                 this.T_CUST_COUPON_STD.SelectionLength = 0;
@@ -540,9 +540,9 @@ namespace Hidden_Note
             // and for text with a decimal point.
             if (this.T_CUST_COUPON.Text != "")
             {
-                string aa = T_CUST_COUPON.Text.Replace(",", "");
+                string plain = T_CUST_COUPON.Text.Replace(",", "");
                 decimal amt;
-                decimal.TryParse(aa, out amt);
+                decimal.TryParse(plain, out amt);
                 this.T_CUST_COUPON.Text = string.Format("{0:#,###}", amt);
                 this.T_CUST_COUPON.SelectionLength = 0;
                 this.T_CUST_COUPON.Text = this.T_CUST_COUPON.Text;

@@ -27,31 +27,31 @@ namespace Hidden_Note
             }
             
             string strSQL = "";
-            string mm = "";
-            string ss = "";
-            string aa = "";
-            string ar = "";
+            string F_ADMIN_SEQ = "";
+            string F_SAWON_SEQ = "";
+            string name = "";
+            string names = "";
 
-            mm = dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString().Replace("'", "''");
+            F_ADMIN_SEQ = dataGridadmin.CurrentRow.Cells["f_adminseq"].Value.ToString().Replace("'", "''");
             foreach (DataGridViewRow drow in this.dataGridsawon1.Rows)
             {
                 if (System.Convert.ToBoolean(dataGridsawon1.Rows[drow.Index].Cells[0].Value) == true)
                 {
-                    ss = dataGridsawon1.Rows[drow.Index].Cells[1].Value.ToString().Replace("'", "''");
-                    aa = dataGridsawon1.Rows[drow.Index].Cells[4].Value.ToString();
+                    F_SAWON_SEQ = dataGridsawon1.Rows[drow.Index].Cells[1].Value.ToString().Replace("'", "''");
+                    name = dataGridsawon1.Rows[drow.Index].Cells[4].Value.ToString();
 
                     if (dataGridsawon1.Rows[drow.Index].Cells[7].Value.ToString() == "0")
                     {
-                        strSQL += " delete N_CUSTOMER_DEPT where F_ADMIN_SEQ = '" + mm + "' and  F_SAWON_SEQ = '" + ss + "' ";
+                        strSQL += " delete N_CUSTOMER_DEPT where F_ADMIN_SEQ = '" + F_ADMIN_SEQ + "' and  F_SAWON_SEQ = '" + F_SAWON_SEQ + "' ";
                     }
                     else
                     {
-                        ar += aa + " ";
+                        names += name + " ";
                     }
                 }
             }
 
-            if (ar != "") { MessageBox.Show(ar + "적립금이 0원 이상이어서 삭제가 불가능합니다."); }
+            if (names != "") { MessageBox.Show(names + "적립금이 0원 이상이어서 삭제가 불가능합니다."); }
 
             if (strSQL != "")
             {
