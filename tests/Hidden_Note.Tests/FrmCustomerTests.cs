@@ -391,7 +391,7 @@ namespace Hidden_Note.Tests
         }
     
 
-        // ---- issue 18: the other tabs ----
+        // ---- the other tabs ----
 
         static FrmCustomer OpenTab(SUBPRJ main, int tab)
         {
