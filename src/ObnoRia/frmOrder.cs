@@ -34,34 +34,34 @@ namespace Hidden_Note
                     T_REGDTE1.Text = tomorrow.ToShortDateString();
                     break;
                 case "최근3일":
-                    DateTime sunday3 = now.AddDays(-3);
-                    T_REGDTE.Text = sunday3.ToShortDateString();
+                    DateTime threeDaysAgo = now.AddDays(-3);
+                    T_REGDTE.Text = threeDaysAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
                     break;
                 case "최근1주일":
-                    DateTime sunday7 = now.AddDays(-7);
-                    T_REGDTE.Text = sunday7.ToShortDateString();
+                    DateTime weekAgo = now.AddDays(-7);
+                    T_REGDTE.Text = weekAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
                     break;
                 case "최근3개월":
-                    DateTime sfhiral = now.AddMonths(-3);
-                    T_REGDTE.Text = sfhiral.ToShortDateString();
+                    DateTime threeMonthsAgo = now.AddMonths(-3);
+                    T_REGDTE.Text = threeMonthsAgo.ToShortDateString();
                     T_REGDTE1.Text = yesterday.ToShortDateString();
                     break;
                 case "지난달":
-                    DateTime firal = now.AddMonths(-1);
-                    DateTime firday = firal.AddDays(1 - firal.Day);
-                    T_REGDTE.Text = firday.ToShortDateString();
-                    DateTime lesm =  firday.AddMonths(1);
-                    DateTime lesday = lesm.AddDays(-1);
-                    T_REGDTE1.Text = lesday.ToShortDateString();
+                    DateTime lastMonth = now.AddMonths(-1);
+                    DateTime lastMonthFirst = lastMonth.AddDays(1 - lastMonth.Day);
+                    T_REGDTE.Text = lastMonthFirst.ToShortDateString();
+                    DateTime afterLastMonth =  lastMonthFirst.AddMonths(1);
+                    DateTime lastMonthLast = afterLastMonth.AddDays(-1);
+                    T_REGDTE1.Text = lastMonthLast.ToShortDateString();
                     break;
                 case "이번달":
-                    DateTime thfr = now.AddDays(1 - now.Day);
-                    T_REGDTE.Text = thfr.ToShortDateString();
-                    DateTime thtem = thfr.AddMonths(1);
-                    DateTime thlast = thtem.AddDays(-1);
-                    T_REGDTE1.Text = thlast.ToShortDateString();
+                    DateTime thisMonthFirst = now.AddDays(1 - now.Day);
+                    T_REGDTE.Text = thisMonthFirst.ToShortDateString();
+                    DateTime nextMonthFirst = thisMonthFirst.AddMonths(1);
+                    DateTime thisMonthLast = nextMonthFirst.AddDays(-1);
+                    T_REGDTE1.Text = thisMonthLast.ToShortDateString();
                     break; 
 
             }
