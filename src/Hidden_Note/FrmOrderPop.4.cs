@@ -40,19 +40,19 @@ namespace Hidden_Note
                 DBCONN DBCN = new DBCONN(); DBCN.Open();
                 String sqlCommand;
                 
-                String rgm1 = T_CUST_ADDRDONGNM2.Text;
-                String qweqwe = T_CUST_ADDRDONGNM2.Text;
+                String addrText = T_CUST_ADDRDONGNM2.Text;
+                String searchText = T_CUST_ADDRDONGNM2.Text;
               
-                if (qweqwe.IndexOf("/") > 0)
+                if (searchText.IndexOf("/") > 0)
                 {
-                    qweqwe = qweqwe.Substring(0, (rgm1.IndexOf("/")));
+                    searchText = searchText.Substring(0, (addrText.IndexOf("/")));
                 }
                 else
                 {
-                    qweqwe = qweqwe.Substring(rgm1.Length - 1, 1);
+                    searchText = searchText.Substring(addrText.Length - 1, 1);
                 }
 
-                if (!rgm1.EndsWith("로") && !rgm1.EndsWith("길"))
+                if (!addrText.EndsWith("로") && !addrText.EndsWith("길"))
                 {
                     if (frmlogin.global.v_ADDR_GBN == "1")// 도로명 주소
                     {
@@ -68,7 +68,7 @@ namespace Hidden_Note
 
                         if (T_CUST_ADDRDONGNM2.Text.Replace(" ", "").IndexOf("/") > 0)
                         {
-                            sqlCommand = sqlCommand + " where (a.f_dong_name like '%" + SqlText(qweqwe) + "%' or replace(a.f_addr_name_2,' ','') like '%" + SqlText(qweqwe) + "' + '%')";
+                            sqlCommand = sqlCommand + " where (a.f_dong_name like '%" + SqlText(searchText) + "%' or replace(a.f_addr_name_2,' ','') like '%" + SqlText(searchText) + "' + '%')";
 
 
                         }
@@ -107,7 +107,7 @@ namespace Hidden_Note
               
                     if (T_CUST_ADDRDONGNM2.Text.Replace(" ", "").IndexOf("/") > 0)
                     {
-                        sqlCommand = sqlCommand + " where a.f_gbn in ('1','2','3','4') and (a.f_bupjungupdong like '" + SqlText(qweqwe) + "' + '%' or a.f_roadnm like '" + SqlText(qweqwe) + "' + '%')";
+                        sqlCommand = sqlCommand + " where a.f_gbn in ('1','2','3','4') and (a.f_bupjungupdong like '" + SqlText(searchText) + "' + '%' or a.f_roadnm like '" + SqlText(searchText) + "' + '%')";
                     }
                     else
                     {
@@ -187,8 +187,8 @@ namespace Hidden_Note
                     fp.p_custseq = T_CUSTOMER_SEQ.Text;
                     if (T_CUST_ADDRDONGNM2.Text.Trim().IndexOf("/") > 0)
                     {
-                        qweqwe = T_CUST_ADDRDONGNM2.Text.Trim().Substring(0, T_CUST_ADDRDONGNM2.Text.Trim().IndexOf("/"));
-                        fp.p_Text = qweqwe;
+                        searchText = T_CUST_ADDRDONGNM2.Text.Trim().Substring(0, T_CUST_ADDRDONGNM2.Text.Trim().IndexOf("/"));
+                        fp.p_Text = searchText;
                     }
                     else
                     {
@@ -297,18 +297,18 @@ namespace Hidden_Note
                 DBCONN DBCN = new DBCONN(); DBCN.Open();
                 String sqlCommand;
 
-                String rgm = T_CUST_ADDRDONGNM1.Text;
-                String qweqwe=T_CUST_ADDRDONGNM1.Text;
-                if (qweqwe.IndexOf("/") > 0)
+                String addrText = T_CUST_ADDRDONGNM1.Text;
+                String searchText=T_CUST_ADDRDONGNM1.Text;
+                if (searchText.IndexOf("/") > 0)
                 {
-                    qweqwe = qweqwe.Substring(0,( rgm.IndexOf("/")));
+                    searchText = searchText.Substring(0,( addrText.IndexOf("/")));
                 }
                 else
                 {
-                    qweqwe = qweqwe.Substring(rgm.Length - 1, 1);
+                    searchText = searchText.Substring(addrText.Length - 1, 1);
                 }
 
-                if (!rgm.EndsWith("로") && !rgm.EndsWith("길"))
+                if (!addrText.EndsWith("로") && !addrText.EndsWith("길"))
                 {
                     sqlCommand = "Select a.f_buildingbun as f_addr_code ";
                     sqlCommand = sqlCommand + " ,a.f_dong_name ";
@@ -321,7 +321,7 @@ namespace Hidden_Note
                     sqlCommand = sqlCommand + " join n_area_code b with(nolock) on b.f_bran_cd = '" + SqlText(frmlogin.global.o_bran_cd) + "' and a.f_area_cd = b.f_area_cd ";
                     if (T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0)
                     {
-                        sqlCommand = sqlCommand + " where (a.f_dong_name like '%" + SqlText(qweqwe) + "%' or replace(a.f_addr_name_2,' ','') like '%" + SqlText(qweqwe) + "' + '%')";
+                        sqlCommand = sqlCommand + " where (a.f_dong_name like '%" + SqlText(searchText) + "%' or replace(a.f_addr_name_2,' ','') like '%" + SqlText(searchText) + "' + '%')";
 
 
                     }
@@ -344,7 +344,7 @@ namespace Hidden_Note
                     sqlCommand = sqlCommand + " join n_area_code b with(nolock) on b.f_bran_cd = '" + SqlText(frmlogin.global.o_bran_cd) + "' and a.f_area_cd = b.f_area_cd ";
                     if (T_CUST_ADDRDONGNM1.Text.Replace(" ", "").IndexOf("/") > 0)
                     {
-                        sqlCommand = sqlCommand + " where a.f_gbn in ('1','2','3','4') and (a.f_bupjungupdong like '" + SqlText(qweqwe) + "' + '%' or a.f_roadnm like '" + SqlText(qweqwe) + "' + '%')";
+                        sqlCommand = sqlCommand + " where a.f_gbn in ('1','2','3','4') and (a.f_bupjungupdong like '" + SqlText(searchText) + "' + '%' or a.f_roadnm like '" + SqlText(searchText) + "' + '%')";
                     }
                     else
                     {
@@ -423,8 +423,8 @@ namespace Hidden_Note
                     fp.p_custseq = T_CUSTOMER_SEQ.Text;
                     if (T_CUST_ADDRDONGNM1.Text.Trim().IndexOf("/") > 0)
                     {
-                        qweqwe = T_CUST_ADDRDONGNM1.Text.Trim().Substring(0, T_CUST_ADDRDONGNM1.Text.Trim().IndexOf("/"));
-                        fp.p_Text = qweqwe;
+                        searchText = T_CUST_ADDRDONGNM1.Text.Trim().Substring(0, T_CUST_ADDRDONGNM1.Text.Trim().IndexOf("/"));
+                        fp.p_Text = searchText;
                     }
                     else
                     {
