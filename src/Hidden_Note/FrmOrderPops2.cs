@@ -22,12 +22,12 @@ namespace Hidden_Note
             dbcomm.Open();
             string vsql;
 
-            string xxxx = dataGridView6.CurrentRow.Cells["F_SEQ1"].Value.ToString(); //고유번호
+            string f_seq = dataGridView6.CurrentRow.Cells["F_SEQ1"].Value.ToString(); //고유번호
 
             vsql = " select [dbo].[FN_HANDPH](isnull(a.f_cust_telno,'')) as f_cust_telno,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno1,'')) as f_cust_hpno1,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno2,'')) as f_cust_hpno2,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno3,'')) as f_cust_hpno3,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno4,'')) as f_cust_hpno4, ";
             vsql += " [dbo].[FN_HANDPH](isnull(a.f_cust_hpno5,'')) as f_cust_hpno5,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno6,'')) as f_cust_hpno6,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno7,'')) as f_cust_hpno7,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno8,'')) as f_cust_hpno8,[dbo].[FN_HANDPH](isnull(a.f_cust_hpno9,'')) as f_cust_hpno9 ";
             vsql += " from N_CUSTOMER_CUST a with(nolock)  ";
-            vsql = vsql + " where a.seq = '" + xxxx.Replace("'", "''") + "'";
+            vsql = vsql + " where a.seq = '" + f_seq.Replace("'", "''") + "'";
 
             DataSet rs = dbcomm.GetDataSet(vsql);
             dbcomm.Close();
@@ -123,8 +123,8 @@ namespace Hidden_Note
                 return;
             }
 
-            string xa = "";
-            string xa2 = "O";
+            string vsql = "";
+            string f_gbn = "O";
             DBCONN dbcomm = new DBCONN();
             dbcomm.Open();
 
@@ -134,20 +134,20 @@ namespace Hidden_Note
 
             if (s_gbn.Text == "지번")
             {
-                xa2 = "O";
+                f_gbn = "O";
                 textBox1.Text = f_sigu + " " + f_addrdong + " " + textBox7.Text + " " + textBox6.Text + " " + textBox5.Text;
             }
             else
             {
-                xa2 = "Y";
+                f_gbn = "Y";
                 textBox1.Text = f_sigu + " " + f_addrdong + " " + textBox6.Text + " " + textBox7.Text + " " + textBox5.Text;
             }
 
-            xa = " update N_CUSTOMER_CUST set F_GBN = '" + xa2 + "',f_cust_addr = '" + textBox1.Text.Replace("'", "''") + "',F_CUST_BLD = '" + textBox6.Text.Replace("'", "''") + "',F_BUNGI = '" + textBox7.Text.Replace("'", "''") + "',F_CUST_DONGHO = '" + textBox5.Text.Replace("'", "''") + "' where seq =  '" + f_seq.Replace("'", "''") + "'   ";
-            dbcomm.ExecuteSQL(xa);
+            vsql = " update N_CUSTOMER_CUST set F_GBN = '" + f_gbn + "',f_cust_addr = '" + textBox1.Text.Replace("'", "''") + "',F_CUST_BLD = '" + textBox6.Text.Replace("'", "''") + "',F_BUNGI = '" + textBox7.Text.Replace("'", "''") + "',F_CUST_DONGHO = '" + textBox5.Text.Replace("'", "''") + "' where seq =  '" + f_seq.Replace("'", "''") + "'   ";
+            dbcomm.ExecuteSQL(vsql);
 
             MessageBox.Show("주소구분이 변경되었습니다");
-            dataGridView6.CurrentRow.Cells["F_GBN1"].Value = xa2;
+            dataGridView6.CurrentRow.Cells["F_GBN1"].Value = f_gbn;
             dataGridView6.CurrentRow.Cells["f_addr1"].Value = textBox1.Text;
             dataGridView6.CurrentRow.Cells["F_CUST_BLD2"].Value = textBox6.Text;
             dataGridView6.CurrentRow.Cells["F_BUNGI2"].Value = textBox7.Text;
