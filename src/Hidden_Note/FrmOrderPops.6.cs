@@ -26,10 +26,10 @@ namespace Hidden_Note
                 string strsqli = "";
                 strsqli = " exec pr_cust_amt1 '" + SqlValue(frmlogin.globals.v_SEQ) + "' ";
 
-                DataSet snni = i.GetDataSet(strsqli);
-                if (snni.Tables[0].Rows.Count > 0)
+                DataSet amtDs = i.GetDataSet(strsqli);
+                if (amtDs.Tables[0].Rows.Count > 0)
                 {
-                    frmlogin.globals.v_cust_amt = snni.Tables[0].Rows[0]["f_cust_amt"].ToString();
+                    frmlogin.globals.v_cust_amt = amtDs.Tables[0].Rows[0]["f_cust_amt"].ToString();
                 }
                 i.Close();
 
@@ -678,7 +678,7 @@ namespace Hidden_Note
 
                 string strnsql1 = "";
                 string v_status22 = "";
-                string v_mysql22 = "";
+                string v_kisa_seq22 = "";
                 strnsql1 = " select isnull(f_status,0) as   f_status,isnull(F_KISA_SEQ,0) as F_KISA_SEQ ";
                 strnsql1 += " from N_ORDER with(nolock)";
                 strnsql1 = strnsql1 + " where f_seq = '" + SqlValue(T_SEQ.Text) + "' ";
@@ -687,7 +687,7 @@ namespace Hidden_Note
                 if (s11.Tables[0].Rows.Count > 0)
                 {
                     v_status22 = s11.Tables[0].Rows[0]["f_status"].ToString();
-                    v_mysql22 = s11.Tables[0].Rows[0]["F_KISA_SEQ"].ToString();
+                    v_kisa_seq22 = s11.Tables[0].Rows[0]["F_KISA_SEQ"].ToString();
                 }
 
                 if (v_status22 == "04")
