@@ -575,7 +575,7 @@ namespace Hidden_Note
             }
 
             string v_strFee = "";
-            string ssr;
+            string distance;
 
             if (frmlogin.global.v_F_LATYN == "Y" && s_lat1 != "0" && s_lng1 != "0" && s_lat1 != "" && s_lng1 != "")
             {
@@ -590,12 +590,12 @@ namespace Hidden_Note
 
             if (s_lat1 != "")
             {
-                ssr = Convert.ToString(Distance(Convert.ToDouble(v_lat), Convert.ToDouble(v_lng), Convert.ToDouble(s_lat1), Convert.ToDouble(s_lng1)) + Convert.ToDouble(r_basic_distancem) / 1000);
-                T_DISTANCE.Text = ssr;
+                distance = Convert.ToString(Distance(Convert.ToDouble(v_lat), Convert.ToDouble(v_lng), Convert.ToDouble(s_lat1), Convert.ToDouble(s_lng1)) + Convert.ToDouble(r_basic_distancem) / 1000);
+                T_DISTANCE.Text = distance;
 
                 if (r_fee_yn == "1" || (r_fee_yn == "3" && p_delv_AMT == "0") || (r_fee_yn == "4" && p_delv_AMT == "0") || (r_fee_yn == "5" && p_delv_AMT == "0"))
                 {
-                    if (Convert.ToDouble(r_basic_distance) > Convert.ToDouble(ssr))
+                    if (Convert.ToDouble(r_basic_distance) > Convert.ToDouble(distance))
                     {
                         v_strFee = r_basic_amt;
                         if (r_hal_snow == "1")
@@ -660,7 +660,7 @@ namespace Hidden_Note
                         double v_dongamt;
                         double v_yuso;
 
-                        v_yuso = (Convert.ToDouble(ssr) - Convert.ToDouble(r_basic_distance)) * 1000;
+                        v_yuso = (Convert.ToDouble(distance) - Convert.ToDouble(r_basic_distance)) * 1000;
                         v_dongamt = 0;
                         v_dong = 0;
 
@@ -770,7 +770,7 @@ namespace Hidden_Note
                     {
 
                     string strSelect9;
-                    strSelect9 = "  exec [dbo].[pr_cust_condition1] '" + SqlText(T_CUSTOMER_SEQ.Text) + "','" + ssr + "'";
+                    strSelect9 = "  exec [dbo].[pr_cust_condition1] '" + SqlText(T_CUSTOMER_SEQ.Text) + "','" + distance + "'";
                     DataSet ds10 = dbconn9.GetDataSet(strSelect9);
 
                     if (ds10.Tables[0].Rows.Count > 0)
