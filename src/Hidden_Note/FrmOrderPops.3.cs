@@ -357,27 +357,27 @@ namespace Hidden_Note
                     {
                         string[] good_nm = frmlogin.globals.vF_FOOD_NM.Split('^');
                         string[] p = frmlogin.globals.vF_FOOD_PRICE.Split('^');
-                        int odb = 0;
+                        int rowIndex = 0;
                         int pidx = 0;
-                        foreach (string gg in good_nm)
+                        foreach (string goods in good_nm)
                         {
-                            if (gg != "")
+                            if (goods != "")
                             {
                                 int n = dataGridView13.Rows.Add();
 
-                                dataGridView13.Rows[n].Cells["v_goodsnm"].Value = gg;
+                                dataGridView13.Rows[n].Cells["v_goodsnm"].Value = goods;
                                 dataGridView13.Rows[n].Cells["vbun"].Value = n + 1;
                             }
                         }
 
-                        foreach (string ll in p)
+                        foreach (string price in p)
                         {
                             if (pidx < good_nm.Length && good_nm[pidx] != "")
                             {
-                                dataGridView13.Rows[odb].Cells["v_amt"].Value = ll;
-                                dataGridView13.Rows[odb].Cells["v_price"].Value = ll;
+                                dataGridView13.Rows[rowIndex].Cells["v_amt"].Value = price;
+                                dataGridView13.Rows[rowIndex].Cells["v_price"].Value = price;
 
-                                odb++;
+                                rowIndex++;
                             }
                             pidx++;
                         }
