@@ -435,7 +435,7 @@ namespace Hidden_Note
 				{
 					dictionary.Add("", "전체");
 				}
-				for (int i = 0; i < dataSet.Tables[8].Rows.Count; i = checked(i + 1))
+				for (int i = 0; i < dataSet.Tables[8].Rows.Count; i++)
 				{
 					dictionary[dataSet.Tables[8].Rows[i]["F_BRAN_CD"].ToString()] = dataSet.Tables[8].Rows[i]["F_BRAN_COMPNM"].ToString();
 				}
