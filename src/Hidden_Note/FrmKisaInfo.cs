@@ -428,7 +428,6 @@ namespace Hidden_Note
 			}
 
 			Dictionary<string, string> dictionary = new Dictionary<string, string>();
-			dictionary.Clear();
 			if (dataSet.Tables[8].Rows.Count > 0)
 			{
 				if (frmlogin.global.o_bran_cd == "00001")
