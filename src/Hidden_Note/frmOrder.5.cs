@@ -27,9 +27,9 @@ namespace Hidden_Note
                 if (this.getReg2("fontsize") != "")
                 {
                     if (this.getReg2("bold") == "Y")
-                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Bold);
+                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Bold);
                     else
-                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, (float)Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Regular);
+                        this.dataGridView1.DefaultCellStyle.Font = new Font(this.dataGridView1.Font.FontFamily, Convert.ToInt16(this.getReg2("fontsize")), FontStyle.Regular);
                 }
                 if (this.dsmaingrid.Tables[0].Rows.Count > 0)
                 {
@@ -39,174 +39,174 @@ namespace Hidden_Note
                         this.index = this.dataGridView1.Rows.Add();
                         if (this.getReg2("fontsize") != "")
                             this.dataGridView1.Rows[this.index].Height = Convert.ToInt16(this.getReg2("fontsize")) + 10;
-                        this.dataGridView1.Rows[this.index].Cells["f_chk"].Value = (object)false;
-                        this.dataGridView1.Rows[this.index].Cells["F_SEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_SEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["gbn"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["gbn"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_SIGN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_SIGN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_STATUS"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_STATUS"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_CD"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_CD"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DTE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DTE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TIME"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_PICK_TIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_PICK_TIME"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_END_TIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_END_TIME"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_SELECT_TIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_SELECT_TIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_chk"].Value = false;
+                        this.dataGridView1.Rows[this.index].Cells["F_SEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_SEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["gbn"].Value = this.dsmaingrid.Tables[0].Rows[index]["gbn"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_SIGN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_SIGN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_STATUS"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_STATUS"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_CD"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_CD"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DTE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DTE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_PICK_TIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_PICK_TIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_END_TIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_END_TIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_SELECT_TIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_SELECT_TIME"].ToString();
                         if (this.dsmaingrid.Tables[0].Rows[index]["F_STATUSNM"].ToString() == "접수" && this.dsmaingrid.Tables[0].Rows[index]["F_KISA_NM"].ToString() != "")
-                            this.dataGridView1.Rows[this.index].Cells["F_STATUSNM"].Value = (object)"직권";
+                            this.dataGridView1.Rows[this.index].Cells["F_STATUSNM"].Value = "직권";
                         else
-                            this.dataGridView1.Rows[this.index].Cells["F_STATUSNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_STATUSNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC2NM"].Value = (object)frmlogin.global.Fn_condenm("024", this.dsmaingrid.Tables[0].Rows[index]["F_ETC2"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC4NM"].Value = (object)frmlogin.global.Fn_condenm("008", this.dsmaingrid.Tables[0].Rows[index]["F_ETC4"].ToString());
+                            this.dataGridView1.Rows[this.index].Cells["F_STATUSNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_STATUSNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC2NM"].Value = frmlogin.global.Fn_condenm("024", this.dsmaingrid.Tables[0].Rows[index]["F_ETC2"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC4NM"].Value = frmlogin.global.Fn_condenm("008", this.dsmaingrid.Tables[0].Rows[index]["F_ETC4"].ToString());
                         if (this.dsmaingrid.Tables[0].Rows[index]["gbn"].ToString() == "1")
-                            this.dataGridView1.Rows[this.index].Cells["F_DAY_SEQ"].Value = (object)"xx";
+                            this.dataGridView1.Rows[this.index].Cells["F_DAY_SEQ"].Value = "xx";
                         else
-                            this.dataGridView1.Rows[this.index].Cells["F_DAY_SEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DAY_SEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TOTFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TOTFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_PNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_PNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_NM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_NM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BIGO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BIGO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_RECV_SEQNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_RECV_SEQNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TONGB"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TONGB"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DELV"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DELV"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEETYPE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEETYPE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_ADDFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_ADDFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RATE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RATE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DISFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DISFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_CARDFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_CARDFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_HALFEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_HALFEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_SEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_SEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_GROUPCD"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_GROUPCD"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_PSEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_PSEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BARCODE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BARCODE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_REGDTE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_REGDTE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_CARGB"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_CARGB"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_PAY_GBN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_PAY_GBN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_CDNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_CDNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_FEE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_KISA_FEE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVCHK"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVCHK"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVDTE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVDTE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVTIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVTIME"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVMINUTE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVMINUTE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DELVNM"].Value = (object)frmlogin.global.Fn_condenm("020", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DELV"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TONGBNM"].Value = (object)frmlogin.global.Fn_condenm("019", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TONGB"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEETYPENM"].Value = (object)frmlogin.global.Fn_condenm("018", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEETYPE"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ETC1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ETC2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC3"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ETC3"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC4"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ETC4"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_RECV_SEQ"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_RECV_SEQ"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_GROUPCDNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_GROUPCDNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_JOBGBNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_JOBGBNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC1NM"].Value = (object)frmlogin.global.Fn_condenm("023", this.dsmaingrid.Tables[0].Rows[index]["F_ETC1"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ETC3NM"].Value = (object)frmlogin.global.Fn_condenm("025", this.dsmaingrid.Tables[0].Rows[index]["F_ETC3"].ToString());
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O1"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O1"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O2"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O2"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_GBN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_GBN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["CUSTOMER_AMT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["CUSTOMER_AMT"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR_DETAIL"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR_DETAIL"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR1_DETAIL"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR1_DETAIL"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR2_DETAIL"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR2_DETAIL"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_MILEAGE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_CUST_MILEAGE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["O_BRAN_CD"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["O_BRAN_CD"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_FARE"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_CUST_FARE"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_KNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_KNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_KISA_CARGBNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_KISA_CARGBNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_bran_telno"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_bran_telno"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_bran_ktelno"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_bran_ktelno"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_kisa_hpno"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_kisa_hpno"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_SUBWAY_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_SUBWAY_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_AUTO_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_AUTO_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_DAMAS_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_DAMAS_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_VAN_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_VAN_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_STON_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_STON_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_LTON_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_LTON_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_QUICK_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_QUICK_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DEPART_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DEPART_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DAERI_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DAERI_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CYCLE_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CYCLE_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_PROV_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_PROV_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DOCU_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DOCU_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DAYDELV_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DAYDELV_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_HANG_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_HANG_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FOREGIN_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_FOREGIN_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_MOVE_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_MOVE_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FLOWER_FEE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_FLOWER_FEE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CREDIT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CREDIT"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["K_BRAN_CDNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["K_BRAN_CDNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_B_GBN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_B_GBN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_CUST_E_GBN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_CUST_E_GBN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["O_BRAN_NM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["O_BRAN_NM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["f_durtime"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["f_durtime"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DISTANCE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DISTANCE"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DISTANCEK"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DISTANCEK"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_AMT"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_AMT"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_REQ_TIME"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_REQ_TIME"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_REQ_TIMENM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_REQ_TIMENM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DELV_GBN"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DELV_GBN"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DELV_GBNNM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DELV_GBNNM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_NM"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_NM"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_PRICE"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_PRICE"].ToString();
+                            this.dataGridView1.Rows[this.index].Cells["F_DAY_SEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DAY_SEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TOTFEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TOTFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_PNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_PNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_NM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_NM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BIGO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BIGO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_RECV_SEQNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_RECV_SEQNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TONGB"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TONGB"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DELV"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DELV"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEETYPE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEETYPE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_ADDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_ADDFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RATE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RATE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DISFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DISFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_CARDFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_CARDFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_HALFEE"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_HALFEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_SEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_SEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_GROUPCD"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_GROUPCD"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_PSEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_PSEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BARCODE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BARCODE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_REGDTE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_REGDTE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_CARGB"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_CARGB"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_PAY_GBN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_PAY_GBN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_CDNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_CDNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUSTOMER_SEQ2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUSTOMER_SEQ2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_COMPNM2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_COMPNM2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_PRS2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_PRS2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_HPNO2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_HPNO2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_DEPT2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_DEPT2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_TELNO2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_TELNO2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONG2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONG2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_POSTNO2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_POSTNO2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_YAKDO2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_YAKDO2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_FEE"].Value = string.Format("{0:#,###}", Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_KISA_FEE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVCHK"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVCHK"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVDTE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVDTE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVTIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVTIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_RSVMINUTE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_RSVMINUTE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_DELVNM"].Value = frmlogin.global.Fn_condenm("020", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_DELV"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_TONGBNM"].Value = frmlogin.global.Fn_condenm("019", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_TONGB"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_FEETYPENM"].Value = frmlogin.global.Fn_condenm("018", this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_FEETYPE"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ETC1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ETC2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC3"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ETC3"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC4"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ETC4"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_RECV_SEQ"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_RECV_SEQ"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_GROUPCDNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_GROUPCDNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_JOBGBNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_JOBGBNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC1NM"].Value = frmlogin.global.Fn_condenm("023", this.dsmaingrid.Tables[0].Rows[index]["F_ETC1"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ETC3NM"].Value = frmlogin.global.Fn_condenm("025", this.dsmaingrid.Tables[0].Rows[index]["F_ETC3"].ToString());
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_BUNGI2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_BUNGI2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O1"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O1"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDRDONGNM_O2"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDRDONGNM_O2"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_ORDER_GBN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_ORDER_GBN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["CUSTOMER_AMT"].Value = this.dsmaingrid.Tables[0].Rows[index]["CUSTOMER_AMT"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR_DETAIL"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR_DETAIL"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR1_DETAIL"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR1_DETAIL"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_ADDR2_DETAIL"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_ADDR2_DETAIL"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_MILEAGE"].Value = string.Format("{0:#,###}", Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_CUST_MILEAGE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["O_BRAN_CD"].Value = this.dsmaingrid.Tables[0].Rows[index]["O_BRAN_CD"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_FARE"].Value = string.Format("{0:#,###}", Convert.ToInt32(this.dsmaingrid.Tables[0].Rows[index]["F_CUST_FARE"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_BRAN_KNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_BRAN_KNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_KISA_CARGBNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_KISA_CARGBNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_bran_telno"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_bran_telno"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_bran_ktelno"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_bran_ktelno"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_kisa_hpno"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_kisa_hpno"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_SUBWAY_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_SUBWAY_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_AUTO_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_AUTO_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_DAMAS_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_DAMAS_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_VAN_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_VAN_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_STON_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_STON_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_LTON_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_LTON_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_QUICK_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_QUICK_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DEPART_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DEPART_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DAERI_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DAERI_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CYCLE_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CYCLE_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_PROV_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_PROV_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DOCU_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DOCU_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DAYDELV_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DAYDELV_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_HANG_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_HANG_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FOREGIN_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_FOREGIN_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_MOVE_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_MOVE_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FLOWER_FEE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_FLOWER_FEE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CREDIT"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CREDIT"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["K_BRAN_CDNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["K_BRAN_CDNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_B_GBN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_B_GBN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_CUST_E_GBN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_CUST_E_GBN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["O_BRAN_NM"].Value = this.dsmaingrid.Tables[0].Rows[index]["O_BRAN_NM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["f_durtime"].Value = this.dsmaingrid.Tables[0].Rows[index]["f_durtime"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DISTANCE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DISTANCE"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DISTANCEK"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DISTANCEK"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_AMT"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_AMT"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_REQ_TIME"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_REQ_TIME"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_REQ_TIMENM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_REQ_TIMENM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DELV_GBN"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DELV_GBN"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DELV_GBNNM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DELV_GBNNM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_NM"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_NM"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_FOOD_PRICE"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_FOOD_PRICE"].ToString();
                         if (this.dsmaingrid.Tables[0].Rows[index]["F_CARD_AMT"].ToString() == "")
-                            this.dsmaingrid.Tables[0].Rows[index]["F_CARD_AMT"] = (object)"0";
-                        this.dataGridView1.Rows[this.index].Cells["F_CARD_AMT"].Value = (object)string.Format("{0:#,###}", (object)Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_CARD_AMT"].ToString()));
-                        this.dataGridView1.Rows[this.index].Cells["F_ADDR_AMT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_APPR_NO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_LAT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_LAT"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_LNG"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_LNG"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["G_LAT"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["G_LAT"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["G_LNG"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["G_LNG"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_BUNGI"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_BUNGI"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_DONGHO"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_DONGHO"].ToString();
-                        this.dataGridView1.Rows[this.index].Cells["F_BLD"].Value = (object)this.dsmaingrid.Tables[0].Rows[index]["F_BLD"].ToString();
+                            this.dsmaingrid.Tables[0].Rows[index]["F_CARD_AMT"] = "0";
+                        this.dataGridView1.Rows[this.index].Cells["F_CARD_AMT"].Value = string.Format("{0:#,###}", Convert.ToDouble(this.dsmaingrid.Tables[0].Rows[index]["F_CARD_AMT"].ToString()));
+                        this.dataGridView1.Rows[this.index].Cells["F_ADDR_AMT"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_APPR_NO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_LAT"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_LAT"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_LNG"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_LNG"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["G_LAT"].Value = this.dsmaingrid.Tables[0].Rows[index]["G_LAT"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["G_LNG"].Value = this.dsmaingrid.Tables[0].Rows[index]["G_LNG"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_BUNGI"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_BUNGI"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_DONGHO"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_DONGHO"].ToString();
+                        this.dataGridView1.Rows[this.index].Cells["F_BLD"].Value = this.dsmaingrid.Tables[0].Rows[index]["F_BLD"].ToString();
                     }
                     for (int index = 1; index <= this.dataGridView1.ColumnCount - 1; ++index)
                         this.dataGridView1.Columns[index].ReadOnly = true;
-                    this.V_STATUS = (string)null;
-                    this.V_ETC4NM = (string)null;
-                    this.V_amt = (string)null;
-                    this.V_gbn = (string)null;
-                    this.v_STATUSNM = (string)null;
-                    this.v_F_BRAN_CDNM = (string)null;
-                    this.v_K_BRAN_CDNM = (string)null;
-                    this.v_ORDER_GBN = (string)null;
+                    this.V_STATUS = null;
+                    this.V_ETC4NM = null;
+                    this.V_amt = null;
+                    this.V_gbn = null;
+                    this.v_STATUSNM = null;
+                    this.v_F_BRAN_CDNM = null;
+                    this.v_K_BRAN_CDNM = null;
+                    this.v_ORDER_GBN = null;
                     this.v_cnt1g = 0.0;
                     this.v_cnt2g = 0.0;
                     this.v_cnt3g = 0.0;
@@ -240,7 +240,7 @@ namespace Hidden_Note
                         if (this.V_gbn != "")
                         {
                             for (int index2 = 0; index2 < this.dataGridView1.ColumnCount; ++index2)
-                                this.dataGridView1[index2, index1].Style.BackColor = Color.FromArgb(189, (int)byte.MaxValue, 18);
+                                this.dataGridView1[index2, index1].Style.BackColor = Color.FromArgb(189, byte.MaxValue, 18);
                         }
                         switch (this.v_ORDER_GBN)
                         {
@@ -261,7 +261,7 @@ namespace Hidden_Note
                                     break;
                                 }
                                 for (int index3 = 0; index3 < this.dataGridView1.ColumnCount; ++index3)
-                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, (int)byte.MaxValue);
+                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, byte.MaxValue);
                                 break;
                             case "01":
                                 if (this.getReg2("bt2") != "")
@@ -271,7 +271,7 @@ namespace Hidden_Note
                                     break;
                                 }
                                 for (int index3 = 0; index3 < this.dataGridView1.ColumnCount; ++index3)
-                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb((int)byte.MaxValue, (int)byte.MaxValue, 198);
+                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(byte.MaxValue, byte.MaxValue, 198);
                                 break;
                             case "02":
                                 if (this.getReg2("bt3") != "")
@@ -281,7 +281,7 @@ namespace Hidden_Note
                                     break;
                                 }
                                 for (int index3 = 0; index3 < this.dataGridView1.ColumnCount; ++index3)
-                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(225, (int)byte.MaxValue, 54);
+                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(225, byte.MaxValue, 54);
                                 break;
                             case "03":
                                 if (this.getReg2("bt4") != "")
@@ -291,7 +291,7 @@ namespace Hidden_Note
                                     break;
                                 }
                                 for (int index3 = 0; index3 < this.dataGridView1.ColumnCount; ++index3)
-                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(198, (int)byte.MaxValue, (int)byte.MaxValue);
+                                    this.dataGridView1[index3, index1].Style.BackColor = Color.FromArgb(198, byte.MaxValue, byte.MaxValue);
                                 break;
                             case "04":
                                 if (this.getReg2("bt5") != "")
@@ -385,11 +385,11 @@ namespace Hidden_Note
                     }
                     this.v_cnt3g = this.v_cnt1g + this.v_cnt2g + this.v_cntcg + this.v_cntsg;
                     this.v_amt3g = this.v_amt1g + this.v_amt2g + this.v_amtcg + this.v_amtsg;
-                    string str1 = "  현금:" + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_cnt1g.ToString())) + " 건 " + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_amt1g.ToString())) + " 원";
-                    string str2 = str1 + "  /신용:" + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_cnt2g.ToString())) + " 건 " + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_amt2g.ToString())) + " 원";
-                    string str3 = str2 + "  /카드:" + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_cntcg.ToString())) + " 건 " + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_amtcg.ToString())) + " 원";
-                    string str4 = str3 + "  /선결제:" + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_cntsg.ToString())) + " 건 " + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_amtsg.ToString())) + " 원";
-                    string str5 = str4 + "  /합계:" + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_cnt3g.ToString())) + " 건 " + string.Format("{0:#,###}", (object)Convert.ToInt32(this.v_amt3g.ToString())) + " 원";
+                    string str1 = "  현금:" + string.Format("{0:#,###}", Convert.ToInt32(this.v_cnt1g.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(this.v_amt1g.ToString())) + " 원";
+                    string str2 = str1 + "  /신용:" + string.Format("{0:#,###}", Convert.ToInt32(this.v_cnt2g.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(this.v_amt2g.ToString())) + " 원";
+                    string str3 = str2 + "  /카드:" + string.Format("{0:#,###}", Convert.ToInt32(this.v_cntcg.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(this.v_amtcg.ToString())) + " 원";
+                    string str4 = str3 + "  /선결제:" + string.Format("{0:#,###}", Convert.ToInt32(this.v_cntsg.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(this.v_amtsg.ToString())) + " 원";
+                    string str5 = str4 + "  /합계:" + string.Format("{0:#,###}", Convert.ToInt32(this.v_cnt3g.ToString())) + " 건 " + string.Format("{0:#,###}", Convert.ToInt32(this.v_amt3g.ToString())) + " 원";
                     this.button34.Text = str5;
                     this.textBox1.Text = "";
                     this.textBox1.Visible = false;
@@ -459,11 +459,11 @@ namespace Hidden_Note
                         p_k_seq = this.k_seq
                     }.Show((IWin32Window)this);
                 }
-                this.k_gubun = (string)null;
-                this.k_seq = (string)null;
-                this.vf_title = (string)null;
-                this.vf_bigo = (string)null;
-                this.vf_custseq = (string)null;
+                this.k_gubun = null;
+                this.k_seq = null;
+                this.vf_title = null;
+                this.vf_bigo = null;
+                this.vf_custseq = null;
                 this.orderbell();
                 GC.Collect();
             }
