@@ -31,7 +31,7 @@ namespace Hidden_Note
                 }
                 else if (Convert.ToDouble(this.p_KISA_JFEE) != 0.0)
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(this.p_KISA_JFEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(this.p_KISA_JFEE));
                     if (this.p_f_one == "1")
                     {
                         this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(this.p_KISA_JFEE) * 100.0);
@@ -42,7 +42,7 @@ namespace Hidden_Note
                     }
                     else
                     {
-                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble((double) (num - num2)) * Convert.ToDouble(this.p_KISA_JFEE));
+                        this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(num - num2) * Convert.ToDouble(this.p_KISA_JFEE));
                     }
                 }
             }
@@ -50,51 +50,51 @@ namespace Hidden_Note
             {
                 if (this.cmddelv2a.BackColor == Color.Yellow)
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_SUBWAY_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_SUBWAY_FEE));
                 }
                 if (this.cmddelv2b.BackColor == Color.Yellow)
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_AUTO_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_AUTO_FEE));
                 }
                 if (this.cmddelv2c.BackColor == Color.Yellow)
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAMAS_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAMAS_FEE));
                 }
                 if (this.cmddelv2d.BackColor == Color.Yellow)
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAMAS_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAMAS_FEE));
                 }
                 if ((this.T_ORDER_TONGB.Text == "3밴") || (this.T_ORDER_TONGB.Text == "6밴"))
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_VAN_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_VAN_FEE));
                 }
                 if ((this.T_ORDER_TONGB.Text == "1톤") || (this.T_ORDER_TONGB.Text == "1.4톤"))
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_STON_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_STON_FEE));
                 }
                 if ((((this.T_ORDER_TONGB.Text == "2.5톤") || (this.T_ORDER_TONGB.Text == "3.5톤")) || ((this.T_ORDER_TONGB.Text == "5톤") || (this.T_ORDER_TONGB.Text == "8톤"))) || (this.T_ORDER_TONGB.Text == "11톤"))
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_LTON_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_LTON_FEE));
                 }
                 if (this.T_ORDER_TONGB.Text == "백화점")
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DEPART_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DEPART_FEE));
                 }
                 if (this.T_ORDER_TONGB.Text == "심부름")
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_QUICK_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_QUICK_FEE));
                 }
                 if (this.T_ORDER_TONGB.Text == "대리")
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAERI_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_DAERI_FEE));
                 }
                 if (this.T_ORDER_TONGB.Text == "승용차")
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_HANG_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_HANG_FEE));
                 }
                 if (this.T_ORDER_TONGB.Text == "배달대행")
                 {
-                    str2 = Convert.ToString((double) (Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_FOOD_FEE)));
+                    str2 = Convert.ToString(Convert.ToDouble(str) * Convert.ToDouble(frmlogin.global.v_FOOD_FEE));
                 }
                 this.T_ORDER_RATE.Text = string.Format("{0:#,###}", Convert.ToDouble(str2));
             }
