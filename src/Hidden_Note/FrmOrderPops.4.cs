@@ -337,12 +337,12 @@ namespace Hidden_Note
         // DEGREE 를 RADIAN 값으로 변환한다.
         private static double deg2rad(double deg)
         {
-            return (double)((deg * Math.PI) / 180.0f);
+            return (deg * Math.PI) / 180.0f;
         }
         // RADIAN 를 DEGREE 값으로 변환한다.
         private static double rad2deg(double rad)
         {
-            return (double)((rad * 180) / Math.PI);
+            return (rad * 180) / Math.PI;
         }
 
 
