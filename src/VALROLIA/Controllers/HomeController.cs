@@ -109,13 +109,13 @@ namespace VALROLIA.Controllers
             
             if (list.Count() > 6)
             {
-                double rem = (list.Count() / 6.0);
-                double rem1 = Math.Round(rem);
-                if (rem1 < rem)
-                    rem1 = rem1 + 1;
-                int rem2 = (int)rem1;
+                double exactPages = (list.Count() / 6.0);
+                double roundedPages = Math.Round(exactPages);
+                if (roundedPages < exactPages)
+                    roundedPages = roundedPages + 1;
+                int pageCount = (int)roundedPages;
                 page += "<ul class=\"pagination\">";
-                for (int i = 1; i <= rem2; i++)
+                for (int i = 1; i <= pageCount; i++)
                 {
                     page += "<li><a onclick=\"pageData(" + i + ")\">" + i + "</a></li>";
                 }
