@@ -25,17 +25,17 @@ namespace VALROLIA.Controllers
             {
                 return RedirectToAction("Index","Home");
             }
-            int c = de.customers.Count();
-            int i = de.products.Count();
-            int t = de.catagories.Count();
-            int x = de.reviews.Count();
+            int customerCount = de.customers.Count();
+            int productCount = de.products.Count();
+            int categoryCount = de.catagories.Count();
+            int reviewCount = de.reviews.Count();
             List<product> topLiked = obj.getTopLike(5);
             List<product> topSell = obj.getTop(5);
             List<customer> topUser = obj.getTopUser(5);
-            ViewBag.tm = c;
-            ViewBag.tp = i;
-            ViewBag.tc = t;
-            ViewBag.cm = x;
+            ViewBag.tm = customerCount;
+            ViewBag.tp = productCount;
+            ViewBag.tc = categoryCount;
+            ViewBag.cm = reviewCount;
             ViewBag.topSell = topSell;
             ViewBag.topLiked = topLiked;
             ViewBag.topUser = topUser;
