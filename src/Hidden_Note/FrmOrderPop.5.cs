@@ -360,7 +360,7 @@ namespace Hidden_Note
 					string cust_fare = this.T_CUST_FARE.Text.Replace(",", "");
 					string food_amt = this.T_FOOD_AMT.Text.Replace(",", "");
 					string credit_yn = "";
-					string laundry1 = "";
+					string cust_b_gbn = "";
 					string indelv = "";
 					string distance = this.T_DISTANCE.Text.Replace(",", "");
 					string distancek = this.T_DISTANCEK.Text.Replace(",", "");
@@ -697,11 +697,11 @@ namespace Hidden_Note
 						}
 						if (this.checkBox1.Checked)
 						{
-							laundry1 = "1";
+							cust_b_gbn = "1";
 						}
 						else
 						{
-							laundry1 = "0";
+							cust_b_gbn = "0";
 						}
 						if (this.checkBox2.Checked)
 						{
@@ -723,7 +723,7 @@ namespace Hidden_Note
 						string dong_f = this.T_CUST_DONGHO.Text;
 						string bld_f = this.T_CUST_BLD.Text;
 						orderConn.Open();
-						orderConn.RegisterOrder(order_seq, bran_cd, order_date, o_from_seq, statusgbn, cust_seq, cust_compnm, cust_prs, cust_hpno, cust_dept, cust_telno, cust_addrdong, cust_addrdongnm, cust_postno, cust_addr, cust_yakdo, cust_seq_f, cust_comp_f, cust_prs_f, hp_no_f, dept_f, tel_no_f, area_cd_f, area_nm_f, postno_f, addr_f, yakdo_f, cust_seq_t, cust_comp_t, cust_prs_t, hp_no_t, dept_t, tel_no_t, area_cd_t, area_nm_t, postno_t, addr_t, yakdo_t, tongbi_cd, delv_cd, feetype_cd, fee, kisa_fee, order_rate, addfee, tfee, disfee, cardfee, halfee, totfee, comment, kisa_seq, kisa_nm, kisa_group_cd, barcode, reserve_flag, reserve_date, reserve_time, reserve_min, etc1, etc2, etc3, etc4, frmlogin.global.v_recv_seq, pay_yn, bungi, bungi_f, bungi_t, message_f, message_f2, message_t, mileage, this.v_o_brancd, cust_fare, credit_yn, laundry1, indelv, distance, distancek, food_amt, req_time_cd, this.v_lat, this.v_lng, this.d_lat, this.d_lng, floor_f, dong_f, bld_f);
+						orderConn.RegisterOrder(order_seq, bran_cd, order_date, o_from_seq, statusgbn, cust_seq, cust_compnm, cust_prs, cust_hpno, cust_dept, cust_telno, cust_addrdong, cust_addrdongnm, cust_postno, cust_addr, cust_yakdo, cust_seq_f, cust_comp_f, cust_prs_f, hp_no_f, dept_f, tel_no_f, area_cd_f, area_nm_f, postno_f, addr_f, yakdo_f, cust_seq_t, cust_comp_t, cust_prs_t, hp_no_t, dept_t, tel_no_t, area_cd_t, area_nm_t, postno_t, addr_t, yakdo_t, tongbi_cd, delv_cd, feetype_cd, fee, kisa_fee, order_rate, addfee, tfee, disfee, cardfee, halfee, totfee, comment, kisa_seq, kisa_nm, kisa_group_cd, barcode, reserve_flag, reserve_date, reserve_time, reserve_min, etc1, etc2, etc3, etc4, frmlogin.global.v_recv_seq, pay_yn, bungi, bungi_f, bungi_t, message_f, message_f2, message_t, mileage, this.v_o_brancd, cust_fare, credit_yn, cust_b_gbn, indelv, distance, distancek, food_amt, req_time_cd, this.v_lat, this.v_lng, this.d_lat, this.d_lng, floor_f, dong_f, bld_f);
 						orderConn.Close();
 						this.v_o_brancd = "";
 						frmOrder frmOrder = new frmOrder();
