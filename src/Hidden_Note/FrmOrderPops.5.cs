@@ -480,7 +480,7 @@ namespace Hidden_Note
                 if ((frmlogin.globals.v_R_FEE_YN == "3") || (frmlogin.globals.v_R_FEE_YN == "4") || (frmlogin.globals.v_R_FEE_YN == "7"))
                 {
                     {
-                        String a1 = "";
+                        String noDongFee = "";
                         DBCONN db15 = new DBCONN();
                         db15.Open();
                         string strSql15 = "";
@@ -506,7 +506,7 @@ namespace Hidden_Note
                                 if (Ds_work15.Tables[0].Rows[0]["f_amt1"].ToString() != "" && Ds_work15.Tables[0].Rows[0]["f_amt1"].ToString() != "0")
                                     p_ORDER_DELVFEE = Ds_work15.Tables[0].Rows[0]["f_amt1"].ToString();
                                 else
-                                    a1 = "1";
+                                    noDongFee = "1";
                             }
 
 
@@ -534,7 +534,7 @@ namespace Hidden_Note
                         if (p_ORDER_DELVFEE == "")
                             p_ORDER_DELVFEE = "0";
 
-                        if (a1 == "" && p_ORDER_DELVFEE != "0")
+                        if (noDongFee == "" && p_ORDER_DELVFEE != "0")
                         {
                             if (R_HAL_SNOW == "1")
                             {
