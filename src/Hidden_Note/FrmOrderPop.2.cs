@@ -247,23 +247,23 @@ namespace Hidden_Note
                     string _comp = "";
                     string _BRAN_CD = "";
 
-                    DBCONN TestDb = new DBCONN();
-                    TestDb.Open();
+                    DBCONN db = new DBCONN();
+                    db.Open();
 
                     string myQuery = "";
                     myQuery = " Select b.f_bran_cd,b.f_bran_compnm from n_kisa a with(nolock) ";
                     myQuery += " join n_company b with(nolock) on a.f_bran_cd = b.f_bran_cd ";
                     myQuery = myQuery + " where a.f_seq = '" + _kisaseq.Replace("'", "''") + "'";
-                    DataSet TestDs = TestDb.GetDataSet(myQuery);
-                    if (TestDs.Tables[0].Rows.Count > 0)
+                    DataSet ds = db.GetDataSet(myQuery);
+                    if (ds.Tables[0].Rows.Count > 0)
                     {
-                        _comp = TestDs.Tables[0].Rows[0]["f_bran_compnm"].ToString();
-                        _BRAN_CD = TestDs.Tables[0].Rows[0]["f_bran_cd"].ToString();
-                        TestDb.Close();
+                        _comp = ds.Tables[0].Rows[0]["f_bran_compnm"].ToString();
+                        _BRAN_CD = ds.Tables[0].Rows[0]["f_bran_cd"].ToString();
+                        db.Close();
                     }
                     else
                     {
-                        TestDb.Close();
+                        db.Close();
                     }
 
                     _KisaSms.p_kisaseq = _kisaseq;
@@ -318,16 +318,16 @@ namespace Hidden_Note
         private void Order_copy(string Seq)
         {
             string myQuery;
-            DBCONN TestDb = new DBCONN();
-            TestDb.Open();
+            DBCONN db = new DBCONN();
+            db.Open();
 
             myQuery = " exec [dbo].[pr_ordercopy_proc] '" + Seq.Replace("'", "''") + "','" + Convert.ToString(frmlogin.global.v_recv_seq).Replace("'", "''") + "'";
 
-            TestDb.ExecuteSQL(myQuery);
+            db.ExecuteSQL(myQuery);
 
 
 
-            TestDb.Close();
+            db.Close();
             databottom("1", T_CUSTOMER_SEQ.Text);
         }
 
@@ -357,21 +357,21 @@ namespace Hidden_Note
             Double f_bran_amt = 0, f_charge_amt = 0;
 
             string myQuery;
-            DBCONN TestDb = new DBCONN();
+            DBCONN db = new DBCONN();
 
-            TestDb.Open();
+            db.Open();
 
             myQuery = "Select f_bran_amt from n_company with(nolock) where f_bran_cd = '" + bran_cd.Replace("'", "''") + "'";
 
-            DataSet TestDs = TestDb.GetDataSet(myQuery);
-            if (TestDs.Tables[0].Rows.Count > 0)
+            DataSet ds = db.GetDataSet(myQuery);
+            if (ds.Tables[0].Rows.Count > 0)
             {
-                f_bran_amt = Convert.ToDouble(TestDs.Tables[0].Rows[0]["f_bran_amt"].ToString());
-                TestDb.Close();
+                f_bran_amt = Convert.ToDouble(ds.Tables[0].Rows[0]["f_bran_amt"].ToString());
+                db.Close();
             }
             else
             {
-                TestDb.Close();
+                db.Close();
             }
 
             if (f_bran_amt == 0)
@@ -386,9 +386,9 @@ namespace Hidden_Note
         private void Status_chg(string Seq, string Status)
         {
             string myQuery;
-            DBCONN TestDb = new DBCONN();
+            DBCONN db = new DBCONN();
 
-            TestDb.Open();
+            db.Open();
             Point pos = dataGridView1.CurrentCellAddress;
             int scanRecord;
 
@@ -402,9 +402,9 @@ namespace Hidden_Note
             string f_cust_mileage = dataGridView1.Rows[scanRecord].Cells["F_CUST_MILEAGE"].Value.ToString().Replace(",", "");
 
 
-            DBCONN TestDb1 = new DBCONN();
+            DBCONN db1 = new DBCONN();
 
-            TestDb1.Open();
+            db1.Open();
             string myQuery1;
             //상점적립금
             string f_cust_amt = "0";
@@ -412,20 +412,20 @@ namespace Hidden_Note
             if (f_kisa_fee == "") f_kisa_fee = "0";
             myQuery1 = "Select case when R_SALE_METHOD = '1' then isnull(F_CUST_AMT1,0) else 0 end as F_CUST_AMT1,R_SALE_METHOD,M_AMT_YN\t";
             myQuery1 = myQuery1 + " from n_customer with(nolock) where f_bran_cd = '" + s_company.SelectedValue.ToString().Replace("'", "''") + "'  and F_SEQ = '" + f_customer_seq.Replace("'", "''") + "'";
-            DataSet TestDs1 = TestDb1.GetDataSet(myQuery1);
-            if (TestDs1.Tables[0].Rows.Count > 0)
+            DataSet ds1 = db1.GetDataSet(myQuery1);
+            if (ds1.Tables[0].Rows.Count > 0)
             {
-                if (TestDs1.Tables[0].Rows[0]["M_AMT_YN"].ToString() != "1")
+                if (ds1.Tables[0].Rows[0]["M_AMT_YN"].ToString() != "1")
                 {
-                    f_cust_amt = TestDs1.Tables[0].Rows[0]["F_CUST_AMT1"].ToString();
-                    if (TestDs1.Tables[0].Rows[0]["R_SALE_METHOD"].ToString() == "1")
+                    f_cust_amt = ds1.Tables[0].Rows[0]["F_CUST_AMT1"].ToString();
+                    if (ds1.Tables[0].Rows[0]["R_SALE_METHOD"].ToString() == "1")
                     {
                         if (f_cust_amt == "") f_cust_amt = "0";
                         if (Convert.ToDouble(f_cust_amt) < Convert.ToDouble(f_kisa_fee))
                         {
                             MessageBox.Show("상점적립금이 부족합니다");
-                            TestDb1.Close();
-                            TestDb.Close();
+                            db1.Close();
+                            db.Close();
                             return;
                         }
                     }
@@ -435,7 +435,7 @@ namespace Hidden_Note
             {
                 f_cust_amt = "0";
             }
-            TestDb1.Close();
+            db1.Close();
             if (f_cust_mileage == "") f_cust_mileage = "0";
             myQuery = " UPDATE N_ORDER set f_status = '" + Status.Replace("'", "''") + "',F_MYSQL_DELV='2' , f_regdte = getdate()";
 
@@ -462,8 +462,8 @@ namespace Hidden_Note
            
             myQuery = myQuery + " where f_seq = '" + Seq.Replace("'", "''") + "'";
 
-            TestDb.ExecuteSQL(myQuery);
-            TestDb.Close();
+            db.ExecuteSQL(myQuery);
+            db.Close();
 
 
             cmdInq_Click(null, null);
