@@ -1,5 +1,5 @@
 /*
- * 엑셀 저장: Excel 2003 XML(SpreadsheetML) 파일을 쓴다. ExcelExport (frmOrder.8.cs, FrmCalc.3.cs) 가 부르는 멤버만 있다.
+ * 엑셀 저장: Excel 2003 XML(SpreadsheetML) 파일을 쓴다. ExcelExport (frmOrder.ExcelExport.cs, FrmCalc.LedgerExport.cs) 가 부르는 멤버만 있다.
  */
 using System;
 using System.Globalization;
