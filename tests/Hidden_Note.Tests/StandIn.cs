@@ -80,6 +80,7 @@ namespace Hidden_Note.Tests
     {
         public FreshDatabase()
         {
+            Ui.StopLeftBoards();
             StandIn.Restart();
         }
     }

@@ -26,12 +26,24 @@ namespace Hidden_Note.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        // A board whose main window a test disposed without closing it stays on FrmOrderPop.toform1 with its timed refresh
+        // running, against a database that a later test class has restarted; stop such boards.
+        public static void StopLeftBoards()
+        {
+            Delegate boards = (Delegate)typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            foreach (toForm1 reload in boards == null ? new Delegate[0] : boards.GetInvocationList())
+            {
+                frmOrder board = reload.Target as frmOrder;
+                if (board == null || (!board.IsDisposed && board.MdiParent != null && !board.MdiParent.IsDisposed)) continue;
+                ((Timer)typeof(frmOrder).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(board)).Enabled = false;
+                FrmOrderPop.toform1 -= reload;
+            }
+        }
+
         // Logs in as the seeded head-office operator (admin / 1234), which fills frmlogin.global.
         public static void LogIn()
         {
-            // A board whose main window a test disposed without closing it never left FrmOrderPop.toform1; each login
-            // starts without such boards, so a saved order reloads only the boards still open.
-            typeof(FrmOrderPop).GetField("toform1", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            StopLeftBoards();
             using (frmlogin login = new frmlogin())
             {
                 login.Show();
