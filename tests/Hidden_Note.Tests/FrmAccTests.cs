@@ -66,7 +66,7 @@ namespace Hidden_Note.Tests
         public void MenuOpensTheSettlementWindows()
         {
             LogIn();
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 foreach (ToolStripItem item in ((ToolStripMenuItem)main.menuStrip.Items["mnuAcc"]).DropDownItems)
                 {

@@ -110,7 +110,7 @@ namespace Hidden_Note.Tests
         public void MenuOpensTheSettlementScreenWithEveryTabLaidOut()
         {
             LogIn();
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 main.Show();
                 main.menuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "정산관리").PerformClick();

@@ -82,7 +82,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void MenuOpensTheFormWithCodesBranchesAreasAndEveryTabLaidOut()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Assert.Equal(new[] { "고객/상점관리", "직원관리", "전체고객", "기간별이용고객", "지역별고객", "세금계산서고객", "내고객관리", "상점적립금관리", "상점적립금지급현황", "상점관리비입금현황" },
@@ -110,7 +110,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void SearchByNameListsSeededCustomersAndClickingOneShowsItsFieldsAndFeeTables()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Search(form, "맛나");
@@ -138,7 +138,7 @@ namespace Hidden_Note.Tests
         public void NewCustomerIsSavedFoundAgainAndEditedButNotSavedWithoutAName()
         {
             string name = "신규상사" + DateTime.Now.Ticks % 100000;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Click(form, "cmdNew");
@@ -183,7 +183,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void DoubleClickOpensOneCustomerWindowForTheRow()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Search(form, "맛나");
@@ -199,7 +199,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void CouponBoxesTakeDigitsAndShowThousands()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 KeyPressEventArgs letter = new KeyPressEventArgs('a');
@@ -214,7 +214,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void CouponWithADecimalPointIsRoundedToWholeWon()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Find<TextBox>(form, "T_CUST_COUPON").Text = "1,234.6";
@@ -227,7 +227,7 @@ namespace Hidden_Note.Tests
         public void VirtualAccountIsGivenOnceToTheChosenCustomer()
         {
             string seq = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB) values ('00001', '', '', '가상계좌상사', '1', '1', '01', '01'); select max(F_SEQ) from N_CUSTOMER");
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Search(form, "가상계좌상사");
@@ -247,7 +247,7 @@ namespace Hidden_Note.Tests
             DataTable before = Table("select * from N_DELV_DONGDETAILCUST");
             try
             {
-                using (SUBPRJ main = new SUBPRJ())
+                using (SUBPRJ main = new MainWindow())
                 {
                     FrmCustomer form = Open(main);
                     Search(form, "맛나");
@@ -290,7 +290,7 @@ namespace Hidden_Note.Tests
         public void FeeCopyWindowCopiesDistanceAndDongFeesToTheTickedStores()
         {
             string other = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB) values ('00001', '', '', '요금복사상점', '1', '4', '01', '19'); select max(F_SEQ) from N_CUSTOMER");
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Click(form, "cmdTax");
@@ -324,7 +324,7 @@ namespace Hidden_Note.Tests
                 w.WriteEndWorksheet();
                 w.WriteEndDocument();
             }
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Click(form, "button9");
@@ -341,7 +341,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void StaffAreAssignedToAnAdminAndRemovedOnlyWithoutPoints()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
@@ -412,7 +412,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void CustomerListTabsFilterByTheirOwnBoxesAndGoToExcel()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 5);   // 세금계산서고객
                 Click(form, "cmdInq1");
@@ -458,7 +458,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void MyCustomerListsAddStaffToTheAdminsBookAndDeleteTheTickedOnes()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 6);
                 Click(form, "button15");
@@ -483,7 +483,7 @@ namespace Hidden_Note.Tests
         public void StorePointsArePaidListedWithTheBalanceAndReportedWithTotals()
         {
             string store = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB, F_CUST_AMT1) values ('00001', '', '', '적립상점', '1', '4', '01', '19', 0); select max(F_SEQ) from N_CUSTOMER");
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 7);
                 Find<ComboBox>(form, "s_company7").SelectedValue = "00001";
@@ -517,7 +517,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void ManagementFeesAreListedInTheirColumnsWithTotals()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 9);
                 Find<TextBox>(form, "textBox9").Text = "맛나";
@@ -545,7 +545,7 @@ namespace Hidden_Note.Tests
         public void DistanceFeesAreAddedEditedDeletedAndBuiltFromTheSettingPanel()
         {
             string seq;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenStore(main, out seq);
                 Find<TextBox>(form, "T_S_KM").Text = "0";
@@ -577,7 +577,7 @@ namespace Hidden_Note.Tests
         public void DongVolumeAndContractFeesAreSavedOncePerKeyAndDeleted()
         {
             string seq;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenStore(main, out seq);
                 Find<TabControl>(form, "tabControl2").SelectedIndex = 1;
@@ -626,7 +626,7 @@ namespace Hidden_Note.Tests
         public void ApplyAllSetsTheBranchesStoresOnlyWhenConfirmed()
         {
             string seq;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenStore(main, out seq);
                 Find<TextBox>(form, "TR_OPEN_TIMEF").Text = "0830";
@@ -643,7 +643,7 @@ namespace Hidden_Note.Tests
         public void MileageAndPointsDepositsAddToTheCustomersBalances()
         {
             string seq;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenStore(main, out seq);
                 Click(form, "button3");
@@ -664,7 +664,7 @@ namespace Hidden_Note.Tests
         public void StoreDetailButtonsCheckTheIdCopyLocateAndRegisterADriver()
         {
             string seq;
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenStore(main, out seq);
                 Find<TextBox>(form, "T_CUST_ID").Text = "chicken";
@@ -704,7 +704,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void ACallCentreOperatorOpensTheFormWithOneWholeBranchItem()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 LogIn();
                 frmlogin.global.v_BRAN_CALLGB = "1";
@@ -719,7 +719,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void RecentThreeDaysEndsYesterdayAndStartsThreeDaysAgo()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 3);
                 Find<PictureBox>(form, "imgCalendar").ContextMenu.MenuItems.Cast<MenuItem>().Single(m => m.Text == "최근3일").PerformClick();
@@ -730,7 +730,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void MonthPickTakesTheYearOfThePeriodsEnd()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 7);
                 ComboBox month = Find<ComboBox>(form, "s_month1");
@@ -744,7 +744,7 @@ namespace Hidden_Note.Tests
         [Fact]
         public void TaxAndAreaListsShowTheCustomersDong()
         {
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = OpenTab(main, 5);
                 Click(form, "cmdInq1");
@@ -762,7 +762,7 @@ namespace Hidden_Note.Tests
         public void CustomerWithoutASaleMethodIsListedAsCashTrade()
         {
             string seq = Db("insert into N_CUSTOMER (F_BRAN_CD, F_CUST_DEPT, F_CUST_PRS, F_CUST_COMPNM, F_CUST_GB, F_CUST_CLASS, F_CUST_AUTH, F_CUST_CARGB) values ('00001', '', '', '현금상사', '1', '1', '01', '01'); select max(F_SEQ) from N_CUSTOMER");
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 FrmCustomer form = Open(main);
                 Search(form, "현금상사");

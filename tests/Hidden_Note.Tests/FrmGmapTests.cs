@@ -33,7 +33,7 @@ namespace Hidden_Note.Tests
         public void MenuOpensTheMapWithTheDriversAndTheStoresWhenTheBranchShowsThem()
         {
             LogIn();
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 main.Show();
                 FrmGmap map = OpenMap(main);
@@ -53,7 +53,7 @@ namespace Hidden_Note.Tests
         public void TickedAutoRefreshReloadsTheDriversEveryFiveSeconds()
         {
             LogIn();
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 main.Show();
                 FrmGmap map = OpenMap(main);

@@ -23,7 +23,7 @@ namespace Hidden_Note.Tests
             Assert.Equal(DialogResult.OK, login.DialogResult);
             Assert.Equal("00001", frmlogin.global.o_bran_cd);
             Assert.NotEqual("", frmlogin.global.v_recv_seq);
-            using (SUBPRJ main = new SUBPRJ())
+            using (SUBPRJ main = new MainWindow())
             {
                 main.Show();
                 Application.DoEvents();

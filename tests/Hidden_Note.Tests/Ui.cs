@@ -10,6 +10,24 @@ using System.Windows.Forms;
 
 namespace Hidden_Note.Tests
 {
+    // The main window as the tests open it: disposing it closes it first, as the program's own close does, so its board
+    // stops its timed refresh and leaves FrmOrderPop.toform1.
+    internal sealed class MainWindow : SUBPRJ
+    {
+        bool closed;
+
+        protected override void Dispose(bool disposing)
+        {
+            // Mono's Close disposes the window again, so it is closed once.
+            if (disposing && Visible && !closed)
+            {
+                closed = true;
+                Close();
+            }
+            base.Dispose(disposing);
+        }
+    }
+
     internal static class Ui
     {
         public static object Scalar(string sql)
