@@ -9,6 +9,8 @@ namespace Hidden_Note
     {
         private void worker_RunWorkerCompleted4(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            // 창이 닫힌 뒤 끝난 조회: 그리드의 열이 없어져 채울 수 없고 알릴 곳도 없다
+            if (IsDisposed) return;
             try
             {
                 textBox1.Visible = false;

@@ -14,6 +14,8 @@ namespace Hidden_Note
     {
         private void worker_RunWorkerCompleted5(object sender, RunWorkerCompletedEventArgs e)
         {
+            // 창이 닫힌 뒤 끝난 조회: 그리드의 열이 없어져 채울 수 없고 알릴 곳도 없다
+            if (IsDisposed) return;
             try
             {
                 this.textBox1.Visible = false;

@@ -109,6 +109,22 @@ namespace Hidden_Note.Tests
         }
 
         [Fact]
+        public void ClosingTheMainWindowDuringARefreshShowsNoError()
+        {
+            SUBPRJ main;
+            frmOrder board = OpenBoard(out main);
+            var shown = Messages(() =>
+            {
+                Find<Button>(board, "cmdInq").PerformClick();
+                main.Close();
+                main.Dispose();
+                DateTime end = DateTime.Now.AddSeconds(2);
+                while (DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+            });
+            Assert.Empty(shown);
+        }
+
+        [Fact]
         public void DateRangeStatusButtonsAndTextSearchesFilterTheBoard()
         {
             AddOrder("20310303", "01", "필터상사", "서초동", "급송");
