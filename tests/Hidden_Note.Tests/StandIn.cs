@@ -18,6 +18,10 @@ namespace Hidden_Note.Tests
 
         public StandIn()
         {
+            // A test machine has no sound card, and Mono's SoundPlayer (the board's order bell) then loops for ever on
+            // ALSA's missing default device, one busy thread a bell; the bell plays to ALSA's null device instead.
+            File.WriteAllText(data + ".asoundrc", "pcm.!default { type null }\n");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", data + ".asoundrc");
             Start();
             Configuration config = ConfigurationManager.OpenMappedExeConfiguration(
                 new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
@@ -68,6 +72,7 @@ namespace Hidden_Note.Tests
             Stop();
             running = null;
             try { Directory.Delete(data, true); } catch (IOException) { }
+            File.Delete(data + ".asoundrc");
         }
     }
 
