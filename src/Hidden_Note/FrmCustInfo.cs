@@ -353,7 +353,7 @@ namespace Hidden_Note
             }
             else if (gbn != "1" && s_company.SelectedValue.ToString() == "")
             {
-                sql = " Select  top 10 ";
+                sql = " select top 20 * from ( Select ";
                 sql = sql + "  a.F_SEQ  ";
                 sql = sql + " , a.F_BRAN_CD ";
                 sql = sql + " , a.F_CUST_CD ";
@@ -444,7 +444,7 @@ namespace Hidden_Note
                     if (frmlogin.global.o_bran_cd != stringArray[i].ToString())
                     {
                         sql += " union all ";
-                        sql = sql + " Select  top 10 ";
+                        sql = sql + " Select ";
                         sql = sql + "  a.F_SEQ  ";
                         sql = sql + " , a.F_BRAN_CD ";
                         sql = sql + " , a.F_CUST_CD ";
@@ -532,7 +532,7 @@ namespace Hidden_Note
                         }
                     }
                 }
-                sql += " order by a.F_CUST_CD asc";
+                sql += " ) a order by a.F_CUST_CD asc";
             }
             DataSet ds1 = d1.GetDataSet(sql);
             if (ds1.Tables[0].Rows.Count > 0)

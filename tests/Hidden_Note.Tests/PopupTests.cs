@@ -110,6 +110,27 @@ namespace Hidden_Note.Tests
             }
         }
 
+        // 전체 for a call centre: its own customers past the tenth and the other branch's, in code order, none left out.
+        [Fact]
+        public void CustInfoListsTheCustomersOfAllBranchesInCodeOrder()
+        {
+            LogIn();
+            Scalar("insert into N_COMPANY_CALL (F_BRAN_DPCD, F_BRAN_BDCD) values ('00001', '00002');" +
+                " insert into N_CUSTOMER (F_BRAN_CD, F_CUST_CD, F_CUST_COMPNM) values " +
+                string.Join(", ", Enumerable.Range(1, 11).Select(i => "('00001', 'P" + i.ToString("00") + "', '쪽수상사')")) + ", ('00002', 'P20', '쪽수상사')");
+            try
+            {
+                FrmCustInfo info = new FrmCustInfo { Order_cust_seq = "", Order_cust = "", Order_custnm = "쪽수상사" };
+                string[] listed = null;
+                ShowDialog(info, () => { listed = Column(info, "dataGridView1", "F_CUST_CD"); info.Close(); });
+                Assert.Equal(Enumerable.Range(1, 11).Select(i => "P" + i.ToString("00")).Concat(new[] { "P20" }), listed);
+            }
+            finally
+            {
+                Scalar("delete N_CUSTOMER where F_CUST_COMPNM = '쪽수상사'; delete N_COMPANY_CALL");
+            }
+        }
+
         [Fact]
         public void SignShowsTheOrdersSignatureImage()
         {
