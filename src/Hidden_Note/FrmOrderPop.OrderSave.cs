@@ -626,12 +626,16 @@ namespace Hidden_Note
 								reserve_min = "02";
 							}
 							double parsedMin;
-							if (!double.TryParse(reserve_min, out parsedMin))
+							if (!double.TryParse(reserve_time, out parsedMin))
 							{
 								MessageBox.Show("예약시간을 숫자로 입력하세요 예)1210");
 								this.T_ORDER_RSVTIME.Text = "";
 								this.T_ORDER_RSVTIME.Focus();
 								return;
+							}
+							if (!double.TryParse(reserve_min, out parsedMin))
+							{
+								reserve_min = "02";
 							}
 						}
 						else

@@ -514,8 +514,7 @@ namespace Hidden_Note
             }
 
             // A reservation needs exactly four characters once the colon is removed, so "12:10"
-            // becomes "1210". The minute field defaults to "02" when empty and must parse as a
-            // number.
+            // becomes "1210", and they must parse as a number. The minute field falls back to "02" when empty or not a number.
             if (T_ORDER_RSVCHK.Checked)
             {
                 v_rsvchk = "Y";
@@ -527,13 +526,12 @@ namespace Hidden_Note
                 }
                 if (v_rsvminute == "") { v_rsvminute = "02"; }
                 double v_result;
-                if (double.TryParse(v_rsvminute, out v_result) == false)
+                if (double.TryParse(v_rsvtime, out v_result) == false)
                 {
                     MessageBox.Show("예약시간을 숫자로 입력하세요 예)1210"); T_ORDER_RSVTIME.Text = ""; T_ORDER_RSVTIME.Focus();
                     return;
                 }
 
-                // At this point the minute text has already passed the same TryParse above.
                 if (double.TryParse(v_rsvminute, out v_result) == false) { v_rsvminute = "02"; }
 
             }

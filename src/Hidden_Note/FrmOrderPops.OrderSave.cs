@@ -273,7 +273,7 @@ namespace Hidden_Note
                     strREQDTE = "02";
                 }
                 double result;
-                if (!Double.TryParse(strREQDTE, out result))
+                if (!Double.TryParse(strPAYETC, out result))
                 {
                     MessageBox.Show("예약시간을 숫자로 입력하세요 예)1210");
                     T_ORDER_RSVTIME.Text = "";

@@ -210,6 +210,8 @@ namespace Hidden_Note.Tests
             {
                 Find<CheckBox>(pop, "T_ORDER_RSVCHK").Checked = true;
                 Find<DateTimePicker>(pop, "T_ORDER_RSVDTE").Value = DateTime.Today.AddDays(1);
+                Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "ab:30";
+                Assert.Equal(new[] { "예약시간을 숫자로 입력하세요 예)1210" }, Messages(() => Find<Button>(pop, "button22").PerformClick()));
                 Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
                 Assert.Empty(Messages(() => Find<Button>(pop, "button22").PerformClick()));
                 Assert.Equal("17|Y|" + DateTime.Today.AddDays(1).ToString("yyyyMMdd") + "|1530|02", Scalar("select F_STATUS + '|' + F_ORDER_RSVCHK + '|' +" +
@@ -219,7 +221,7 @@ namespace Hidden_Note.Tests
             });
         }
 
-        // A reservation refused for its time, then saved: the time goes once after "예약" in the destination.
+        // A reservation refused for its time, then saved (a minute that is no number falls back to 02): the time goes once after "예약" in the destination.
         [Fact]
         public void AReservationSavedAfterARefusedTimeNamesItsTimeOnceInTheDestination()
         {
@@ -229,7 +231,10 @@ namespace Hidden_Note.Tests
                 Find<CheckBox>(pop, "T_ORDER_RSVCHK").Checked = true;
                 Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:3";
                 Assert.Equal(new[] { "예약시간을 입력하세요 예)1210" }, Messages(() => Find<Button>(pop, "button22").PerformClick()));
+                Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "ab:30";
+                Assert.Equal(new[] { "예약시간을 숫자로 입력하세요 예)1210" }, Messages(() => Find<Button>(pop, "cmdOrder").PerformClick()));
                 Find<TextBox>(pop, "T_ORDER_RSVTIME").Text = "15:30";
+                Find<TextBox>(pop, "T_ORDER_RSVMINUTE").Text = "x";
                 Assert.Empty(Messages(() => Find<Button>(pop, "button22").PerformClick()));
                 Assert.Equal("서초동 예약15:30", Scalar("select F_CUST_ADDRDONGNM2 from N_ORDER where F_SEQ = " + seq));
             });

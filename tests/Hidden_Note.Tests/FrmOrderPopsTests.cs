@@ -51,6 +51,10 @@ namespace Hidden_Note.Tests
                 Click(Find<DataGridView>(pops, "dataGridView4"), "f_dong_name1", "서초동");
                 Assert.Equal(new[] { "5,000", "5,000", "2.38" }, new[] { "T_ORDER_DELVFEE", "T_ORDER_DELVFEES", "T_ORDER_DISTANCE" }.Select(b => Find<TextBox>(pops, b).Text));
                 Find<TextBox>(pops, "T_CUST_HPNO").Text = "010-7777-8888";
+                Find<CheckBox>(pops, "T_ORDER_RSVCHK").Checked = true;
+                Find<TextBox>(pops, "T_ORDER_RSVTIME").Text = "ab:30";
+                Assert.Equal(new[] { "예약시간을 숫자로 입력하세요 예)1210" }, Messages(() => Find<Button>(pops, "button116").PerformClick()));
+                Find<CheckBox>(pops, "T_ORDER_RSVCHK").Checked = false;
                 Assert.Empty(Messages(() => Find<Button>(pops, "button116").PerformClick()));
             });
             string order = frmlogin.globals.G_ORDER_SEQ;
