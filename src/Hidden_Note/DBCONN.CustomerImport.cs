@@ -167,7 +167,7 @@ namespace Hidden_Note
             myParm = new SqlParameter("@v_tel1", SqlDbType.VarChar, 20); myParm.Value = v_tel1; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@v_deptnm", SqlDbType.VarChar, 50); myParm.Value = v_deptnm; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@v_addrdetail", SqlDbType.VarChar, 100); myParm.Value = v_addrdetail; Sp.Parameters.Add(myParm);
-            myParm = new SqlParameter("@v_email", SqlDbType.VarChar, 20); myParm.Value = v_email; Sp.Parameters.Add(myParm);
+            myParm = new SqlParameter("@v_email", SqlDbType.VarChar, 50); myParm.Value = v_email; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@v_bld", SqlDbType.VarChar, 50); myParm.Value = v_bld; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@v_bungi", SqlDbType.VarChar, 50); myParm.Value = v_bungi; Sp.Parameters.Add(myParm);
             myParm = new SqlParameter("@v_dongho", SqlDbType.VarChar, 50); myParm.Value = v_dongho; Sp.Parameters.Add(myParm);

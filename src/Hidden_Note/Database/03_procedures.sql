@@ -1355,7 +1355,7 @@ GO
 -- pr_customerexl_proc1: adds an imported contact to a customer's address book; returns its SEQ
 CREATE PROCEDURE dbo.pr_customerexl_proc1 @p_seq varchar(100), @v_compnm varchar(50), @v_name varchar(50), @v_hpno varchar(20),
   @v_addrcd varchar(50), @v_addr varchar(100), @v_tel1 varchar(20), @v_deptnm varchar(50), @v_addrdetail varchar(100),
-  @v_email varchar(20), @v_bld varchar(50), @v_bungi varchar(50), @v_dongho varchar(50), @v_sigun varchar(50),
+  @v_email varchar(50), @v_bld varchar(50), @v_bungi varchar(50), @v_dongho varchar(50), @v_sigun varchar(50),
   @F_SUCCCESS varchar(100) OUTPUT
 AS
 BEGIN
