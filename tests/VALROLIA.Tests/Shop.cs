@@ -5,6 +5,7 @@ using System;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Web.Hosting;
@@ -51,7 +52,7 @@ namespace VALROLIA.Tests
         }
 
         // A request as a browser sends it: the method, a body of the given content type (form fields by default) and the
-        // session cookie. Answers the status, the body, the Location header and the session cookie the site set.
+        // cookies. Answers the status, the body, the Location header and the cookies to send next.
         public string[] Send(string method, string pathAndQuery, string body, string cookie, string contentType = "application/x-www-form-urlencoded")
         {
             return host.Send(method, pathAndQuery, body, contentType, cookie);
@@ -90,11 +91,11 @@ namespace VALROLIA.Tests
             StringWriter output = new StringWriter();
             Request request = new Request(parts[0], parts.Length > 1 ? parts[1] : "", output)
             {
-                Verb = method, Body = System.Text.Encoding.UTF8.GetBytes(body ?? ""), ContentType = contentType, Cookie = cookie
+                Verb = method, Body = System.Text.Encoding.UTF8.GetBytes(body ?? ""), ContentType = contentType, Cookie = cookie, SetCookie = cookie
             };
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne(TimeSpan.FromMinutes(2));
-            return new[] { request.Status.ToString(), output.ToString(), request.Location, request.SetCookie ?? cookie };
+            return new[] { request.Status.ToString(), output.ToString(), request.Location, request.SetCookie };
         }
 
         public override object InitializeLifetimeService() { return null; }
@@ -123,11 +124,17 @@ namespace VALROLIA.Tests
             public override void SendKnownResponseHeader(int index, string value)
             {
                 if (index == HeaderLocation) Location = value;
-                if (index == HeaderSetCookie && value.StartsWith("ASP.NET_SessionId")) SetCookie = value.Split(';')[0];
+                if (index == HeaderSetCookie) Keep(value);
             }
             public override void SendUnknownResponseHeader(string name, string value)
             {
-                if (name == "Set-Cookie" && value.StartsWith("ASP.NET_SessionId")) SetCookie = value.Split(';')[0];
+                if (name == "Set-Cookie") Keep(value);
+            }
+            // A cookie the site sets (the session's, the anti-forgery one) replaces the one of its name that the browser sends.
+            void Keep(string value)
+            {
+                string pair = value.Split(';')[0], name = pair.Split('=')[0] + "=";
+                SetCookie = string.Join("; ", (SetCookie ?? "").Split(new[] { "; " }, StringSplitOptions.RemoveEmptyEntries).Where(c => !c.StartsWith(name)).Concat(new[] { pair }));
             }
             public override void SendStatus(int statusCode, string statusDescription) { Status = statusCode; }
             public override void EndOfRequest() { Done.Set(); }

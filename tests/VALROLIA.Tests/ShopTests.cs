@@ -42,6 +42,13 @@ namespace VALROLIA.Tests
             return b;
         }
 
+        // The Delete button of a row on an admin page: its form posts the page's anti-forgery token with the id.
+        static void Delete(Browser b, string page, string action, object id)
+        {
+            string token = Regex.Match(b.Page(page), "__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+            b.Go("POST", action, "__RequestVerificationToken=" + System.Uri.EscapeDataString(token) + "&id=" + id);
+        }
+
         // The admin's add-product form with its fields, one category and the main image only (image1-3 left empty).
         static string[] AddProduct(Browser b, string name, string price, string cat)
         {
@@ -227,9 +234,9 @@ namespace VALROLIA.Tests
             Assert.Contains("Toy Truck", b.Page("/Admin/Slider"));
             b.Go("POST", "/Admin/removeSlider", "id=" + car.product_id);
             Assert.DoesNotContain("Toy Truck", b.Page("/Admin/Slider"));
-            b.Go("GET", "/Admin/DeletePro?id=" + car.product_id);
+            Delete(b, "/Admin/Products", "/Admin/DeletePro", car.product_id);
             Assert.DoesNotContain("Toy Truck", b.Page("/Admin/Products"));
-            b.Go("GET", "/Admin/CatagoryDelete?id=CAT7");
+            Delete(b, "/Admin/ViewCatagories", "/Admin/CatagoryDelete", "CAT7");
             Assert.DoesNotContain("Games", b.Page("/Admin/ViewCatagories"));
 
             new Browser(shop).Go("POST", "/Login/Signup", "customer_firstname=Zed&customer_lastname=Q&customer_email=zed@example.com&customer_password=pw");
@@ -237,9 +244,12 @@ namespace VALROLIA.Tests
             b.Go("POST", "/Admin/UpdateUser", "customer_id=" + id + "&customer_firstname=Zeid&customer_lastname=Q&customer_email=zed@example.com&customer_city=Multan");
             Assert.Contains("Multan", b.Page("/Admin/UserView?id=" + id));
             Assert.Contains("Zeid", b.Page("/Admin/Users?name=Zei"));
-            b.Go("GET", "/Admin/UserDelete?id=" + id);
+            b.Go("GET", "/Admin/UserDelete?id=" + id); // a link, or a post without the page's token, deletes nobody
+            b.Go("POST", "/Admin/UserDelete", "id=" + id);
+            Assert.Contains("zed@example.com", b.Page("/Admin/Users"));
+            Delete(b, "/Admin/Users", "/Admin/UserDelete", id);
             Assert.DoesNotContain("zed@example.com", b.Page("/Admin/Users"));
-            b.Go("GET", "/Admin/UserDelete?id=" + new UserClass().getByEmail("admin@valrolia.com").customer_id);
+            Delete(b, "/Admin/Users", "/Admin/UserDelete", new UserClass().getByEmail("admin@valrolia.com").customer_id);
             Assert.Contains("admin@valrolia.com", b.Page("/Admin/Users"));
         }
 
@@ -252,7 +262,7 @@ namespace VALROLIA.Tests
             string id = new UserClass().getProducts("CAT8", "", "", "").Single().product_id.ToString();
             b.Go("POST", "/Admin/AddSlider", "id=" + id);
             b.Go("POST", "/Product/AddToWish", "pro_id=" + id);
-            b.Go("GET", "/Admin/DeletePro?id=" + id);
+            Delete(b, "/Admin/Products", "/Admin/DeletePro", id);
             foreach (string page in new[] { "/", "/Admin/Slider", "/AllProducts/Index?type=CAT8", "/Account/Wishlist", "/api/API/GetAll?type=bags" })
                 Assert.DoesNotContain("Tote Bag", b.Page(page));
             Assert.Equal("200", b.Go("POST", "/Home/Search", "type=bags&id=&min=&max=")[0]);
@@ -266,7 +276,7 @@ namespace VALROLIA.Tests
             AddProduct(b, "Watering Can", "700", "CAT5");
             Assert.Equal("Watering Can", (string)JArray.Parse(shop.Get("/api/API/GetAll?type=garden").Item2).Single()["Product_name"]);
             Assert.Equal(200, shop.Get("/api/API/GetProducts/Watering").Item1);
-            b.Go("GET", "/Admin/DeletePro?id=" + new UserClass().getProducts("CAT5", "", "", "").Single().product_id);
+            Delete(b, "/Admin/Products", "/Admin/DeletePro", new UserClass().getProducts("CAT5", "", "", "").Single().product_id);
         }
 
         [Fact]
@@ -278,7 +288,7 @@ namespace VALROLIA.Tests
             int id = new UserClass().getProducts("CAT6", "", "", "").Single().product_id;
             using (var de = new MyDataEntities()) { product p = de.products.Find(id); p.likes_no = p.sales = null; de.SaveChanges(); }
             Assert.Equal(0, (int)JArray.Parse(shop.Get("/api/API/GetAll?type=pets").Item2).Single()["Likes_no"]);
-            b.Go("GET", "/Admin/DeletePro?id=" + id);
+            Delete(b, "/Admin/Products", "/Admin/DeletePro", id);
         }
 
         [Fact]

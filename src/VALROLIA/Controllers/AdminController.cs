@@ -104,6 +104,8 @@ namespace VALROLIA.Controllers
             obj.UpdateUser(c);
             return RedirectToAction("Users");
         }
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult UserDelete(string id)
         {
             if (Session["ADMIN"] == null)
@@ -267,6 +269,8 @@ namespace VALROLIA.Controllers
             }
             return Json("false");
         }
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult CatagoryDelete(string id)
         {
             if (Session["ADMIN"] == null)
@@ -276,6 +280,8 @@ namespace VALROLIA.Controllers
             obj.catagoryDelete(id);
             return RedirectToAction("ViewCatagories");
         }
+        [HttpPost]
+        [ValidateAntiForgeryToken]
         public ActionResult DeletePro(string id)
         {
             if (Session["ADMIN"] == null)
